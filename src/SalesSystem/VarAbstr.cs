@@ -106,7 +106,7 @@ namespace SalesSystem
             }
         }
         // 1：根据Sql返回DataSet
-        public static DataSet GetDataSetbysql(string strSQL, string TableName)
+        public static DataSet GetDataSetbysql(string strSQL, string TableName = "")
         {
             try
             {
@@ -130,6 +130,11 @@ namespace SalesSystem
                 }
             }
 
+        }
+        // 参数化查询：值依次对应 SQL 中的 @p0、@p1…
+        public static DataSet GetDataSetbyParams(string strSQL, params object[] values)
+        {
+            return _webService.GetDataSetbysql(strSQL, values);
         }
         //根据存储过程
         public static string GetString_storedPro(string storedPro, string strStartDate, string strEndDate, string strOpt_Addr_Name, string strSuppCode)

@@ -1,0 +1,34 @@
+#!/usr/bin/env bash
+# Installs what is missing, starts PostgreSQL, creates the database (recreates it with --reset)
+# and builds the program and its tests.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+
+missing=()
+command -v mono >/dev/null || missing+=(mono-complete)
+command -v xvfb-run >/dev/null || missing+=(xvfb xauth)
+dpkg -s fonts-wqy-microhei >/dev/null 2>&1 || missing+=(fonts-wqy-microhei)
+command -v pg_ctlcluster >/dev/null || missing+=(postgresql)
+if [ ${#missing[@]} -gt 0 ]; then
+    apt-get update -q
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${missing[@]}"
+fi
+
+cluster=$(pg_lsclusters -h | head -n 1)
+pg_ctlcluster "$(echo "$cluster" | awk '{print $1}')" "$(echo "$cluster" | awk '{print $2}')" start 2>/dev/null || true
+for i in $(seq 1 30); do pg_isready -q -h 127.0.0.1 && break; sleep 1; done
+
+pgsql() { runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 "$@"; }
+pgsql -tc "select 1 from pg_roles where rolname='salessystem'" | grep -q 1 \
+    || pgsql -c "create role salessystem login password 'salessystem'"
+if [ "${1:-}" = "--reset" ]; then
+    pgsql -c "drop database if exists salessystem"
+fi
+if ! pgsql -tc "select 1 from pg_database where datname='salessystem'" | grep -q 1; then
+    pgsql -c "create database salessystem owner salessystem encoding 'UTF8' template template0"
+    for f in stubs/WebService/tsql.sql db/schema.sql db/seed.sql; do
+        PGPASSWORD=salessystem psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U salessystem -d salessystem -f "$f"
+    done
+fi
+
+dotnet build -nologo -v q tests/SalesSystem.Tests/SalesSystem.Tests.csproj
