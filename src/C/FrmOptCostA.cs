@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using SalesSystem.ValueClass;
 using DevExpress.XtraGrid.Columns;
 using SalesSystem;
 namespace SalesSystem.Sales.C

@@ -4,10 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using SalesSystem.ConFig;
-using SalesSystem.ComFunc;
-using SalesSystem.CalcuSQL;
-using SalesSystem.BasicData;
 
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;

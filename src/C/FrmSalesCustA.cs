@@ -404,8 +404,8 @@ namespace SalesSystem.Sales.C
         private void Com_City_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             VarAbstr.obj_frmName = "FrmSalesCustA";
-            FrmFindListCity.strvarCity = "2";
-            new FrmFindListCity { Owner = this }.ShowDialog();
+            FrmFindCity.strvarCity = "2";
+            new FrmFindCity { Owner = this }.ShowDialog();
         }
 
         /// <summary>

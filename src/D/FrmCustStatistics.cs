@@ -13,7 +13,7 @@ namespace SalesSystem.Sales.D
     using Microsoft.Office.Interop.Excel;
     using Microsoft.VisualBasic;
     using SalesSystem.Sales.P;
-    using SalesSystem.Sales.P.ExportExcel;
+    using static SalesSystem.Sales.P.ExportExcel;
     using System;
     using System.ComponentModel;
     using System.Data;

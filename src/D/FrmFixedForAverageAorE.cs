@@ -6,7 +6,6 @@ using System.Web;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Drawing.Printing; //打印用到的名字空间
-using SalesSystem.Common;
 namespace SalesSystem.Sales.D
 {
 	public partial class FrmFixedForAverageAorE : System.Windows.Forms.Form

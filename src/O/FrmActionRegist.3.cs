@@ -15,7 +15,6 @@ using DevExpress.XtraEditors;
 using BarcodeLib;//嵌套条形码　-----20110823
 using System.Data.SqlClient;//数据库
 
-using BarCodePrint;   //调用打印　-----20110823
 using Microsoft.VisualBasic;
 
 namespace SalesSystem.Sales.O

@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using SalesSystem.Sales.P.PrintRptPackage;
 using BarcodeLib;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.IO;
-using SalesSystem.Sales.P.ExportExcel;
-using SalesSystem.Sales.P.AttAction;
+using static SalesSystem.Sales.P.ExportExcel;
 
 namespace SalesSystem.Sales.O
 {

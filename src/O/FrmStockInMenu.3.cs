@@ -3,15 +3,12 @@ using DevExpress.XtraEditors.Controls;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using SalesSystem.SqlDAL;
 using DevExpress.XtraEditors.Repository;
-using SalesSystem.ProgressFrm;
 using DevExpress.XtraSplashScreen;
 using BarcodeLib;
 using System.Drawing.Printing;
 using DevExpress.XtraTab;
 using DevExpress.XtraCharts;
-using SalesSystem.Print;
 using SalesSystem.Sales.O;
 using Microsoft.VisualBasic;
 

@@ -13,7 +13,6 @@ using System.Resources;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Native;
 using DevExpress.XtraCharts.Designer;
-using SalesSystem.Sales.Bd;
 using Aspose.Cells;
 
 namespace SalesSystem.Sales.Q

@@ -9,9 +9,8 @@ using System.Reflection;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
-using SalesSystem.Sales.P.ExportExcel;
+using static SalesSystem.Sales.P.ExportExcel;
 using SalesSystem.Sales.P;
-using SalesSystem.Sales.P.ShippingSystem.Sales;
 using System.Web.Services;
 using System.Text;
 

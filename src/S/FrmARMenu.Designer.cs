@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using SalesSystem.ASP;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid; 
 using Microsoft.Office.Interop.Excel;

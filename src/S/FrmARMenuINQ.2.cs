@@ -8,9 +8,6 @@ using SalesSystem;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Entity;
-using BLL;
-using Model;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 

@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using Microsoft.VisualBasic;
 using System.Diagnostics;
-using SalesSystem.Sales.P.ExportExcel;
+using static SalesSystem.Sales.P.ExportExcel;
 using SalesSystem.Sales.P;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;

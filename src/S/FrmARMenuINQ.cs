@@ -14,7 +14,6 @@ using SalesSystem.Sales.P;
 using Microsoft.VisualBasic;
 using Microsoft.Office.Interop;
 using Microsoft.Office.Interop.Excel;
-using SalesSystem.Sales.R;
 using SalesSystem.Sales.S;
 
 namespace SalesSystem.Sales.S

@@ -1,4 +1,3 @@
-using SalesSystem.ASClass;
 namespace SalesSystem.Sales.S
 {
     partial class FrmARMenu_prilelin

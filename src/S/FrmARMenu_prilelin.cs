@@ -7,15 +7,10 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using SalesSystem.Basis.B;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using SalesSystem.ClassPub;
-using SalesSystem.BasisInfo.B;
 using System.Linq;
 using System.Management;
-using SalesSystem.Sales.PrintBK;
-using SalesSystem.Sales.Report;
 using SalesSystem.Sales.S;
 using SalesSystem.Sales.P;
 #endregion 定义命名空间

@@ -2,7 +2,7 @@ using System;
 using System.Management;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using SalesSystem.Sales.P.ExportExcel;
+using static SalesSystem.Sales.P.ExportExcel;
 using SalesSystem.Sales.P;
 
 namespace SalesSystem.Sales.S

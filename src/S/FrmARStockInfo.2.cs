@@ -6,12 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Microsoft.Office.Interop.Excel;
-using SalesSystem.Function;
 using SalesSystem.Sales.P;
-using SalesSystem.Sales.P.ExportExcel;
+using static SalesSystem.Sales.P.ExportExcel;
 using Microsoft.VisualBasic;
 using Application = Microsoft.Office.Interop.Excel.Application;
-using SystemGlobals;
 
 namespace SalesSystem.Sales.S
 { /// <summary>

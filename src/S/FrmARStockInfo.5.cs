@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using SalesSystem.MTN;
 using DevExpress.XtraEditors;
-using SalesSystem.PUBLIC;
 using SalesSystem.Sales.C;
 using System.Management;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data;
 using Excel = Microsoft.Office.Interop.Excel;
 using SalesSystem;
-using SalesSystem.SBO;
 using SalesSystem.Sales.S;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using SalesSystem.Sales.P.ExportExcel;
+using static SalesSystem.Sales.P.ExportExcel;
 
 namespace SalesSystem.Sales.S
 {

@@ -660,7 +660,7 @@ namespace SalesSystem
                 string ReturnValue = "";
                 VarAbstr.STE_Flag = "S";
                 VarAbstr.obj_frmName = "";
-                FrmFindListCity aa = new FrmFindListCity();
+                FrmFindCity aa = new FrmFindCity();
                 aa.ShowDialog();
                 if (VarAbstr.str_SCityCode != "" && VarAbstr.str_S_Addr_Name != "")
                 {

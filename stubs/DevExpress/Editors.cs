@@ -193,9 +193,14 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)Item; } }
 
+        /// <summary>The index of the item equal to Text (-1 when Text is not in the list).</summary>
         public int SelectedIndex
         {
-            get { return Combo.SelectedIndex; }
+            get
+            {
+                int index = Combo.SelectedIndex;
+                return index >= 0 && index < Combo.Items.Count && Combo.GetItemText(Combo.Items[index]) == Combo.Text ? index : IndexOfText(Combo.Text);
+            }
             set
             {
                 Combo.SelectedIndex = value < Combo.Items.Count ? value : -1;
@@ -203,7 +208,29 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public object SelectedItem { get { return Combo.SelectedItem; } }
+        public object SelectedItem
+        {
+            get { int index = SelectedIndex; return index >= 0 ? Combo.Items[index] : null; }
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (Inner == null) return;
+                value = value ?? "";
+                if (IndexOfText(value) < 0 && Combo.SelectedIndex >= 0) Combo.SelectedIndex = -1;
+                base.Text = value;
+            }
+        }
+
+        private int IndexOfText(string text)
+        {
+            for (int i = 0; i < Combo.Items.Count; i++)
+                if (Combo.GetItemText(Combo.Items[i]) == text) return i;
+            return -1;
+        }
 
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
@@ -248,7 +275,7 @@ namespace DevExpress.XtraEditors
 
         public DateEdit() : base(new TextBox(), new RepositoryItemDateEdit())
         {
-            EditorParts.SideButton(this, "▼", ShowCalendar);
+            EditorParts.SideButton(this, "...", ShowCalendar);
             Inner.Leave += (s, e) =>
             {
                 string text = Normalize(Inner.Text);

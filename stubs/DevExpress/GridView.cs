@@ -260,6 +260,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             else
             {
+                if (e.ListChangedType == ListChangedType.Reset && Table != null && string.IsNullOrEmpty(data?.Sort))
+                    foreach (DataGridViewColumn column in Table.Columns) column.HeaderCell.SortGlyphDirection = SortOrder.None;
                 SyncRows();
                 int count = DataRowCount, previous = focused;
                 focused = count == 0 ? InvalidRowHandle : focused < 0 ? 0 : Math.Min(focused, count - 1);
@@ -419,11 +421,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                     table.Columns.Add(column.Shown);
                 }
                 bool autoWidth = OptionsView.ColumnAutoWidth;
+                foreach (DataGridViewColumn shown in table.Columns) shown.Frozen = false;
                 table.AutoSizeColumnsMode = autoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 foreach (GridColumn column in Columns)
                 {
                     DataGridViewColumn shown = column.Shown;
-                    shown.Frozen = false;
                     shown.Name = column.Name;
                     shown.HeaderText = column.DisplayCaption;
                     shown.Visible = shownOrder.Contains(column);
@@ -444,7 +446,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 foreach (GridColumn column in order) column.Shown.DisplayIndex = index++;
                 foreach (GridColumn column in Columns) if (!shownOrder.Contains(column)) column.Shown.DisplayIndex = index++;
                 int fixedCount = order.Count(c => c.Fixed == FixedStyle.Left);
-                if (fixedCount > 0) order[fixedCount - 1].Shown.Frozen = true;
+                if (fixedCount > 0 && !autoWidth) order[fixedCount - 1].Shown.Frozen = true; // a filling grid has no frozen columns
                 table.MultiSelect = OptionsSelection.MultiSelect;
                 table.RowHeadersWidth = Math.Max(4, indicatorWidth > 0 ? indicatorWidth : 24);
                 Appearance.Row.ApplyTo(table.DefaultCellStyle);

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
+
+namespace SalesSystem.Tests
+{
+    /// <summary>
+    /// Runs the program's forms on one UI thread and acts on them as a user would.
+    /// </summary>
+    internal static class Ui
+    {
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        private static ExceptionDispatchInfo driveError;
+
+        /// <summary>The texts of the message boxes shown, in order.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        /// <summary>Buttons to press on the next message boxes; "OK" or "Yes" when none is queued.</summary>
+        public static readonly Queue<string> Answers = new Queue<string>();
+        /// <summary>Paths to give the next save-file dialogs; Cancel when none is queued.</summary>
+        public static readonly Queue<string> SavePaths = new Queue<string>();
+
+        static Ui()
+        {
+            Thread thread = new Thread(() =>
+            {
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+                foreach (Action action in work.GetConsumingEnumerable()) action();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        /// <summary>Runs body on the UI thread and waits for it.</summary>
+        public static void Run(Action body)
+        {
+            ExceptionDispatchInfo error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                work.Add(() =>
+                {
+                    Timer dialogs = new Timer { Interval = 50 };
+                    dialogs.Tick += delegate { AnswerDialogs(); };
+                    dialogs.Start();
+                    try { body(); }
+                    catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                    finally
+                    {
+                        dialogs.Dispose();
+                        Answers.Clear();
+                        SavePaths.Clear();
+                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                        done.Set();
+                    }
+                });
+                done.Wait();
+            }
+            error = error ?? driveError;
+            driveError = null;
+            if (error != null) error.Throw();
+        }
+
+        // Message boxes and file dialogs are answered as queued, so that no run waits for a user.
+        private static void AnswerDialogs()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                List<Button> buttons = form.Controls.OfType<Button>().ToList();
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                    string answer = Answers.Count > 0 ? Answers.Dequeue() : null;
+                    (buttons.FirstOrDefault(b => b.Text == answer) ?? buttons.First(b => b.Text == "OK" || b.Text == "Yes")).PerformClick();
+                }
+                else if (form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                {
+                    if (SavePaths.Count > 0)
+                    {
+                        form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = SavePaths.Dequeue();
+                        buttons.First(b => b.Text == "Save").PerformClick();
+                    }
+                    else
+                    {
+                        buttons.First(b => b.Text == "Cancel").PerformClick();
+                    }
+                }
+            }
+        }
+
+        /// <summary>Once a form of type T shows (a modal dialog, say), drive acts on it.</summary>
+        public static void WhenShown<T>(Action<T> drive) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            DateTime until = DateTime.Now.AddSeconds(20);
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null && DateTime.Now < until) return;
+                timer.Dispose();
+                if (form == null) throw new TimeoutException(typeof(T).Name + " did not show");
+                try { drive(form); }
+                catch (Exception e) { driveError = driveError ?? ExceptionDispatchInfo.Capture(e); }
+                finally { if (form.Modal && form.Visible) form.Close(); }
+            };
+            timer.Start();
+        }
+
+        /// <summary>A control or component the form holds in a field, as the designer names it.</summary>
+        public static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>A double-click of the user on a control.</summary>
+        public static void DoubleClick(Control control)
+        {
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+    }
+}
