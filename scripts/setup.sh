@@ -18,16 +18,17 @@ cluster=$(pg_lsclusters -h | head -n 1)
 pg_ctlcluster "$(echo "$cluster" | awk '{print $1}')" "$(echo "$cluster" | awk '{print $2}')" start 2>/dev/null || true
 for i in $(seq 1 30); do pg_isready -q -h 127.0.0.1 && break; sleep 1; done
 
+db=$(grep -o 'Database=[^;]*' App.config | cut -d= -f2)
 pgsql() { runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 "$@"; }
 pgsql -tc "select 1 from pg_roles where rolname='salessystem'" | grep -q 1 \
     || pgsql -c "create role salessystem login password 'salessystem'"
 if [ "${1:-}" = "--reset" ]; then
-    pgsql -c "drop database if exists salessystem"
+    pgsql -c "drop database if exists $db"
 fi
-if ! pgsql -tc "select 1 from pg_database where datname='salessystem'" | grep -q 1; then
-    pgsql -c "create database salessystem owner salessystem encoding 'UTF8' template template0"
+if ! pgsql -tc "select 1 from pg_database where datname='$db'" | grep -q 1; then
+    pgsql -c "create database $db owner salessystem encoding 'UTF8' template template0"
     for f in stubs/WebService/tsql.sql db/schema.sql db/seed.sql; do
-        PGPASSWORD=salessystem psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U salessystem -d salessystem -f "$f"
+        PGPASSWORD=salessystem psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U salessystem -d "$db" -f "$f"
     done
 fi
 

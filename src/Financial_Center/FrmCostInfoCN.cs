@@ -828,7 +828,7 @@ namespace SalesSystem.Sales.Financial_Center
             this.btnSelAll = new DevExpress.XtraEditors.SimpleButton();
             this.g2 = new DevExpress.XtraEditors.GroupControl();
             this.P5 = new DevExpress.XtraEditors.PanelControl();
-            this.pageControls1 = new SalesSystem.Sales.P.PageControls();
+            this.pageControls1 = new SalesSystem.PageControls();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
@@ -1397,7 +1397,7 @@ namespace SalesSystem.Sales.Financial_Center
             this.pageControls1.RowsTotal = 1;
             this.pageControls1.Size = new System.Drawing.Size(755, 26);
             this.pageControls1.TabIndex = 0;
-            this.pageControls1.PagerChanged += new SalesSystem.Sales.P.PageControls.ChangePagerEvent(this.pageControls1_PagerChanged);
+            this.pageControls1.PagerChanged += new SalesSystem.PageControls.ChangePagerEvent(this.pageControls1_PagerChanged);
             // 
             // FrmCostInfoCN
             // 

@@ -63,7 +63,7 @@ namespace SalesSystem.Sales.O
             this.BK_Vol = new DevExpress.XtraGrid.Columns.GridColumn();
             this.BK_WT = new DevExpress.XtraGrid.Columns.GridColumn();
             this.P5 = new DevExpress.XtraEditors.PanelControl();
-            this.pageControls1 = new SalesSystem.Sales.PageControls();
+            this.pageControls1 = new SalesSystem.PageControls();
             ((System.ComponentModel.ISupportInitialize)(this.P1)).BeginInit();
             this.P1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.p2)).BeginInit();
@@ -562,7 +562,7 @@ namespace SalesSystem.Sales.O
             this.pageControls1.RowsTotal = 1;
             this.pageControls1.Size = new System.Drawing.Size(755, 26);
             this.pageControls1.TabIndex = 0;
-            this.pageControls1.PagerChanged += new SalesSystem.Sales.PageControls.ChangePagerEvent(this.pageControls1_PagerChanged);
+            this.pageControls1.PagerChanged += new SalesSystem.PageControls.ChangePagerEvent(this.pageControls1_PagerChanged);
             // 
             // FrmScanMenuInfo
             // 

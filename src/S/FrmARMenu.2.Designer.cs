@@ -300,7 +300,7 @@ namespace SalesSystem.Sales.S
             this.EndDate = new DevExpress.XtraEditors.DateEdit();
             this.com_BillCustName = new DevExpress.XtraEditors.ComboBoxEdit();
             this.P5 = new DevExpress.XtraEditors.PanelControl();
-            this.pageControls1 = new SalesSystem.Sales.S.PageControls();
+            this.pageControls1 = new SalesSystem.PageControls();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.g2)).BeginInit();
             this.g2.SuspendLayout();

@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using SalesSystem.ClassCs;
 namespace SalesSystem.Sales.S
 {
     partial class FrmARMenu
@@ -537,7 +536,7 @@ namespace SalesSystem.Sales.S
             this.pageControls1.RowsTotal = 1;
             this.pageControls1.Size = new System.Drawing.Size(755, 26);
             this.pageControls1.TabIndex = 0;
-            this.pageControls1.PagerChanged += new SalesSystem.ClassCs.PageControls.ChangePagerEvent(this.pageControls1_PagerChanged);
+            this.pageControls1.PagerChanged += new SalesSystem.PageControls.ChangePagerEvent(this.pageControls1_PagerChanged);
             // 
             // FrmARMenu
             // 

@@ -156,7 +156,13 @@ namespace DevExpress.XtraBars
                 box.KeyPress += (s, e) => { if (combo.TextEditStyle != TextEditStyles.Standard && !char.IsControl(e.KeyChar)) e.Handled = true; };
                 editor = box;
             }
-            else editor = new ToolStripTextBox { AutoSize = false, Width = width };
+            else
+            {
+                var box = new ToolStripTextBox();
+                box.TextBox.MinimumSize = new Size(width, 0); // Mono lays a ToolStripTextBox out 0 wide otherwise
+                box.Width = width;
+                editor = box;
+            }
             if (editValue != null) editor.Text = Convert.ToString(editValue);
             editor.TextChanged += (s, e) =>
             {

@@ -334,6 +334,7 @@ namespace DevExpress.XtraEditors
             };
             drop.Closed += (s, e) => drop.Dispose();
             drop.Show(this, new Point(0, Height));
+            host.Size = calendar.Size; // the calendar sizes itself to the drop-down's font once shown
         }
 
         internal override void ApplyProperties()
@@ -432,6 +433,29 @@ namespace DevExpress.XtraEditors
     {
         private ToolTip toolTip;
         private string toolTipText = "";
+        private ImageList imageList;
+        private int imageIndex = -1;
+
+        /// <summary>The image list; an index outside it (e.g. a list whose images were not loaded) shows no image.</summary>
+        public new ImageList ImageList
+        {
+            get { return imageList; }
+            set { imageList = value; ApplyImage(); }
+        }
+
+        public new int ImageIndex
+        {
+            get { return imageIndex; }
+            set { imageIndex = value; ApplyImage(); }
+        }
+
+        private void ApplyImage()
+        {
+            bool valid = imageList != null && imageIndex >= 0 && imageIndex < imageList.Images.Count;
+            base.ImageIndex = -1;
+            base.ImageList = valid ? imageList : null;
+            if (valid) base.ImageIndex = imageIndex;
+        }
 
         public string ToolTip
         {

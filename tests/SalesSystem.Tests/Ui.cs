@@ -111,6 +111,16 @@ namespace SalesSystem.Tests
             timer.Start();
         }
 
+        /// <summary>Opens FrmMain and clicks its menu item menu → item, as a user opens a screen; returns the screen.</summary>
+        public static T OpenFromMenu<T>(string menu, string item) where T : Form
+        {
+            FrmMain main = new FrmMain();
+            main.Show();
+            ToolStripMenuItem top = Get<MenuStrip>(main, "menuMain").Items.OfType<ToolStripMenuItem>().Single(m => m.Text == menu);
+            top.DropDownItems.OfType<ToolStripMenuItem>().Single(m => m.Text == item).PerformClick();
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
         /// <summary>A control or component the form holds in a field, as the designer names it.</summary>
         public static T Get<T>(Form form, string name)
         {
