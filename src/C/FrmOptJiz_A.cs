@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 
 using DevExpress.XtraEditors;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using System.Management;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
-using DevExpress.XtraCharts;
 using Microsoft.VisualBasic;
 namespace SalesSystem.Sales.O
 {

@@ -9,19 +9,14 @@ using System.ComponentModel.Design;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevExpress.Utils;
-using DevExpress.Skins;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraCharts;
 
 namespace SalesSystem.Sales.O
 {

@@ -4,11 +4,9 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraSplashScreen;
 using BarcodeLib;
 using System.Drawing.Printing;
 using DevExpress.XtraTab;
-using DevExpress.XtraCharts;
 using SalesSystem.Sales.O;
 using Microsoft.VisualBasic;
 

@@ -14,7 +14,6 @@ using DevExpress.XtraEditors.Controls;
 
 using System.Management;
 using BarcodeLib;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace SalesSystem.Sales.O
 {

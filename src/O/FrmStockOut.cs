@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.ViewInfo;
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;

@@ -10,9 +10,6 @@ using Microsoft.VisualBasic;
 using System.Management;
 using System.Resources;
 
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraCharts.Designer;
 using Aspose.Cells;
 
 namespace SalesSystem.Sales.Q

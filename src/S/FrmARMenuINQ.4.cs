@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using System.Runtime.Serialization.Formatters.Binary;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraCharts.Designer; 
 using DevExpress.XtraEditors; 
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid; 

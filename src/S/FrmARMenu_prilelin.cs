@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using System.Linq;
 using System.Management;

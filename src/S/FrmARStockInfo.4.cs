@@ -9,11 +9,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.BandedGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils ;//存取用户自定义信息
-using DevExpress.Utils.StoreLoadHelpers;
 using DevExpress.XtraEditors.Repository;
 namespace SalesSystem.Sales.S
 {

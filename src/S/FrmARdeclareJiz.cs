@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using static SalesSystem.Sales.P.ExportExcel;
 

@@ -2,7 +2,6 @@ namespace SalesSystem.Sales.S
 {
     using BarcodeLib;
     using DevExpress.XtraBars;
-    using DevExpress.XtraCharts;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid;

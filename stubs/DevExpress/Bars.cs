@@ -254,8 +254,6 @@ namespace DevExpress.XtraBars
         private int initCount;
         private readonly List<ToolStrip> strips = new List<ToolStrip>();
 
-        public BarManager() { }
-
         public BarManager(IContainer container) { container?.Add(this); }
 
         public Bars Bars { get; } = new Bars();

@@ -93,7 +93,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Table = new DataGridView
+            Table = new GridTable
             {
                 Dock = DockStyle.Fill,
                 VirtualMode = true,
@@ -118,7 +118,7 @@ namespace DevExpress.XtraGrid
             Table.MouseDown += (s, e) => OnMouseDown(e);
         }
 
-        internal DataGridView Table { get; private set; }
+        internal GridTable Table { get; private set; }
         internal GridFooter Footer { get; private set; }
 
         public object DataSource
@@ -162,6 +162,19 @@ namespace DevExpress.XtraGrid
 
         public void BeginInit() { }
         public void EndInit() { (mainView as GridView)?.ApplyLayout(); }
+    }
+
+    /// <summary>The DataGridView of a grid; it notes whether a mouse press fell on the cell that was already current.</summary>
+    internal sealed class GridTable : DataGridView
+    {
+        internal bool PressedCurrentCell;
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            PressedCurrentCell = e.Clicks == 1 && CurrentCell != null && hit.RowIndex == CurrentCell.RowIndex && hit.ColumnIndex == CurrentCell.ColumnIndex;
+            base.OnMouseDown(e);
+        }
     }
 
     /// <summary>Draws the footer summaries under their columns.</summary>

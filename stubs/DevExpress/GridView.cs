@@ -104,7 +104,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler DataSourceChanged;
         public event KeyEventHandler KeyDown;
 
-        private DataGridView Table { get { return attached?.Table; } }
+        private GridTable Table { get { return attached?.Table; } }
 
         // ---------------------------------------------------------------- data and row handles
 
@@ -612,9 +612,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 FocusedRowHandle = e.RowIndex;
                 ToggleCheck(e.RowIndex, column);
             }
-            else if (column != null && !Table.IsCurrentCellInEditMode && Table.CurrentCell != null
-                && Table.CurrentCell.RowIndex == e.RowIndex && Table.CurrentCell.ColumnIndex == e.ColumnIndex && !column.Shown.ReadOnly)
-                Table.BeginEdit(true);
+            else if (column != null && Table.PressedCurrentCell && !Table.IsCurrentCellInEditMode && !column.Shown.ReadOnly)
+                Table.BeginEdit(true); // a click on the current cell opens its editor
         }
 
         private void OnTableKeyDown(object sender, KeyEventArgs e)

@@ -127,24 +127,3 @@ namespace DevExpress.XtraPrinting
     {
     }
 }
-
-// Namespaces the program imports but takes no type from. A namespace exists in an assembly only
-// when it holds a type, so each gets an internal placeholder.
-namespace DevExpress { internal static class NamespacePlaceholder { } }
-namespace DevExpress.LookAndFeel { internal static class NamespacePlaceholder { } }
-namespace DevExpress.Skins { internal static class NamespacePlaceholder { } }
-namespace DevExpress.Utils.Menu { internal static class NamespacePlaceholder { } }
-namespace DevExpress.Utils.StoreLoadHelpers { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraBars.Docking { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraCharts { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraCharts.Designer { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraCharts.Native { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraEditors.Container { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraEditors.DXErrorProvider { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraEditors.ViewInfo { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraGrid.BandedGrid { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraGrid.Repository { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraGrid.Views { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraGrid.Views.Card { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraSplashScreen { internal static class NamespacePlaceholder { } }
