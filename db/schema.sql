@@ -1071,3 +1071,51 @@ create table TR_CostByTotalMth (
     RecordDate timestamp,
     SignDate varchar
 );
+
+-- Warehouse 3: stock in, stock out, stock balance, reply standards
+
+-- 仓库储位：FrmFindStockAddr 按仓库代码列出可选储位
+create table TB_BaseStockAddr (
+    STK_CODE varchar,
+    LCR_Code varchar,
+    LCR_Name varchar
+);
+
+-- 出仓管理：派车单明细，带出所在仓库的储位与是否已出库
+create function P_Stat_FrmStockOutMenu_Det(strStk varchar, strPCNo varchar)
+returns table (BK_WB_NO varchar, BK_LINENO numeric, IsYesNoOut varchar, BK_OLD_NO varchar, BK_OLD_LINE numeric,
+    PC_WB_BusinessType varchar, PC_WB_OptSel varchar, PC_ShipperName varchar, PC_ConsigneeName varchar,
+    BK_ITM_NAME varchar, PC_InvoiceNumber varchar, BK_ITM_PLT numeric, BK_ITM_CTN numeric, BK_ITM_PCS numeric,
+    BK_ITM_WT numeric, BK_ITM_VOL numeric, PC_VOL_WT numeric, BK_ITM_QTY numeric, BK_ITM_QTY_UNIT varchar,
+    BK_LOC_CODE varchar, BK_IN_RMK varchar)
+language sql as $$
+    select a.PC_WB_NO, b.BK_LINENO,
+        (case when exists (select 1 from TB_StockInOut d where d.BK_WB_NO = a.PC_WB_NO and d.BK_LINENO = b.BK_LINENO
+            and d.PC_NO = a.PC_NO and d.BK_InOut_Type = 'O') then '已出库' else '未出库' end)::varchar,
+        b.BK_OLD_NO, b.BK_OLD_LINE, a.PC_WB_BusinessType, a.PC_WB_OptSel, a.PC_ShipperName, a.PC_ConsigneeName,
+        b.BK_ITM_NAME, a.PC_InvoiceNumber, b.BK_ITM_PLT, b.BK_ITM_CTN, b.BK_ITM_PCS, b.BK_ITM_WT, b.BK_ITM_VOL,
+        a.PC_VOL_WT, b.BK_ITM_QTY, b.BK_ITM_QTY_UNIT, c.BK_LOC_CODE, c.BK_IN_RMK
+    from TB_TransTruckDet a
+    left join TB_CustBookingDetail b on a.PC_WB_NO = b.BK_WB_NO
+    left join TB_StockMBA c on c.BK_WB_NO = (case when coalesce(b.BK_OLD_NO, '') = '' then b.BK_WB_NO else b.BK_OLD_NO end)
+        and c.BK_LINENO = (case when coalesce(b.BK_OLD_NO, '') = '' then b.BK_LINENO else b.BK_OLD_LINE end)
+        and (coalesce(strStk, '') = '' or c.BK_STOCK_CODE = strStk)
+    where a.PC_NO = strPCNo
+    order by a.PC_WB_NO, b.BK_LINENO
+$$;
+
+-- 入仓回覆标准：TB_SysParam 中 PARA_TYPE='Ord' 的行（VALUE1..4 = 发货人、收货人、目的地、结算客户）
+create function P_Stat_TB_SysParam_ADD(strCode varchar, strDESC varchar, strShipper varchar, strConsignee varchar,
+    strECity varchar, strBillCust varchar, strRmk varchar)
+returns void language sql as $$
+    insert into TB_SysParam (PARA_TYPE, PARA_CODE, PARA_DESC, PARA_VALUE1, PARA_VALUE2, PARA_VALUE3, PARA_VALUE4, PARA_RMK)
+    values ('Ord', strCode, strDESC, strShipper, strConsignee, strECity, strBillCust, strRmk)
+$$;
+
+create function P_Stat_TB_SysParam_Update(strCode varchar, strDESC varchar, strShipper varchar, strConsignee varchar,
+    strECity varchar, strBillCust varchar, strRmk varchar)
+returns void language sql as $$
+    update TB_SysParam set PARA_DESC = strDESC, PARA_VALUE1 = strShipper, PARA_VALUE2 = strConsignee,
+        PARA_VALUE3 = strECity, PARA_VALUE4 = strBillCust, PARA_RMK = strRmk
+    where PARA_TYPE = 'Ord' and PARA_CODE = strCode
+$$;

@@ -7,3 +7,7 @@ insert into T_sysUserManage (User_Name, Employee_Code, Employee_Name, Employee_B
 
 insert into TB_BaseWareHouseInfo (STK_CODE, STK_DESC, STK_TYPE, STK_TYPE_CODE, STK_ADDRESS)
     values ('HKWH', '香港示例仓', '自营', 'Z', '香港');
+
+-- Warehouse 3: stock in, stock out, stock balance, reply standards
+insert into TB_BaseStockAddr (STK_CODE, LCR_Code, LCR_Name) values
+    ('HKWH', 'A01-01', 'A区1排1层'), ('HKWH', 'A01-02', 'A区1排2层'), ('HKWH', 'B02-01', 'B区2排1层');
