@@ -11,6 +11,10 @@ namespace SalesSystem
         public FrmMain()
         {
             InitializeComponent();
+            AddMenu("仓库管理", "入仓管理", () => new Sales.O.FrmStockInMenu());
+            AddMenu("仓库管理", "出仓管理", () => new Sales.O.FrmStockOutMenu());
+            AddMenu("仓库管理", "库存管理", () => new Sales.O.FrmStockMBA());
+            AddMenu("仓库管理", "入仓标准", () => new Sales.O.FrmMessageReplyInfo());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
