@@ -1099,7 +1099,7 @@ language sql as $$
     left join TB_CustBookingDetail b on a.PC_WB_NO = b.BK_WB_NO
     left join TB_StockMBA c on c.BK_WB_NO = (case when coalesce(b.BK_OLD_NO, '') = '' then b.BK_WB_NO else b.BK_OLD_NO end)
         and c.BK_LINENO = (case when coalesce(b.BK_OLD_NO, '') = '' then b.BK_LINENO else b.BK_OLD_LINE end)
-        and (coalesce(strStk, '') = '' or c.BK_STOCK_CODE = strStk)
+        and c.BK_STOCK_CODE = strStk
     where a.PC_NO = strPCNo
     order by a.PC_WB_NO, b.BK_LINENO
 $$;

@@ -198,11 +198,14 @@ namespace SalesSystem.Sales.O
                     // number. The cast drops any fraction.
                     intBK_LINENO = (int)Conversion.Val(newlist.Tables[0].Rows[0]["BK_LINENO"].ToString().Trim());
 
-                    // The status is compared by its display label. On this path 有异常 also gives
-                    // "Y".
-                    if (newlist.Tables[0].Rows[0]["BK_RPT_STATUS"].ToString().Trim() == "已确认" || newlist.Tables[0].Rows[0]["BK_RPT_STATUS"].ToString().Trim()=="有异常")
+                    // The status is compared by its display label.
+                    if (newlist.Tables[0].Rows[0]["BK_RPT_STATUS"].ToString().Trim() == "已确认")
                     {
                         Sel_BK_RPT_Status = "Y";
+                    }
+                    else if (newlist.Tables[0].Rows[0]["BK_RPT_STATUS"].ToString().Trim() == "有异常")
+                    {
+                        Sel_BK_RPT_Status = "U";
                     }
                     else
                     {

@@ -691,7 +691,7 @@ namespace SalesSystem.Sales.O
 						// batch.
 						sqlBooking = sqlBooking + "update TB_CustBookingInfo set BK_RPT_KRNO='" + pcNo + "',BK_RPT_STATUS='Y' where BK_WB_NO='" + wbNo + "'" + ";";
 						// Every pallet label of the whole truck run is recorded again for each
-						// ticked row. The not-exists guard on cargo id and location code keeps
+						// ticked row. The not-exists guard on cargo id and warehouse code keeps
 						// repeated rows out.
 						SQL = "select * from TB_TruckForPlt where PC_NO='" + pcNo + "'";
 						rs = VarAbstr.GetDataSetbysql(SQL, "");
@@ -701,12 +701,10 @@ namespace SalesSystem.Sales.O
 							{
 								cargoId = SqlText(rs.Tables[0].Rows[j]["BK_CARGO_ID"].ToString());
 								SQL = "if(not exists (select BK_CARGO_ID from TB_InStockLabelList where BK_CARGO_ID='" + cargoId + "' ";
-								// The BK_STOCK_CODE column is compared with and filled from the
-								// row's location code, not the warehouse code.
-								SQL = SQL + "and BK_STOCK_CODE='" + locCode + "'))";
+								SQL = SQL + "and BK_STOCK_CODE='" + stockCode + "'))";
 								SQL += "insert into [TB_InStockLabelList]([BK_CARGO_ID],[BK_STOCK_CODE],";
 								SQL += "[BK_LOC_CODE],[BK_WB_NO],[BK_IN_SCAN],[BK_SCAN_INTIME],[BK_OUT_SCAN],";
-								SQL = SQL + "[BK_STATUS],[Recorder]) values('" + cargoId + "','" + locCode + "','',";
+								SQL = SQL + "[BK_STATUS],[Recorder]) values('" + cargoId + "','" + stockCode + "','" + locCode + "',";
 								SQL = SQL + "'" + wbNo + "','Y',getdate(),'N','Y','" + userName + "')";
 								sqlLabel = sqlLabel + SQL + ";";
 							}

@@ -296,11 +296,11 @@ namespace SalesSystem.Sales.O
                 string strOutStock = "";
                
                 //没值时，直接选择仓库
-                if (gridView2.DataRowCount > 0)
+                if (gridView5.DataRowCount > 0)
                 {
-                    // When the lines grid has rows, the warehouse comes from its selected row.
+                    // When the truck grid has rows, the warehouse comes from the selected truck.
                     // Otherwise it comes from the warehouse box.
-                    strOutStock = gridView2.GetDataRow(gridView2.GetSelectedRows()[0])["PC_OUT_STOCK"].ToString();
+                    strOutStock = gridView5.GetDataRow(gridView5.GetSelectedRows()[0])["PC_OUT_STOCK"].ToString();
                 }
                 else
                 {

@@ -17,6 +17,7 @@ namespace SalesSystem
         {
             List<string> literals = new List<string>();
             string masked = Mask(batch ?? "", literals);
+            masked = Regex.Replace(masked, @"\[([^\[\]]*)\](?=\w)", "$1 ");
             masked = Regex.Replace(masked, @"\[([^\[\]]*)\]", "$1");
             masked = Regex.Replace(masked, @"\bdbo\.", "", I);
             List<string> result = new List<string>();
