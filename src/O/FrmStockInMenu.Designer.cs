@@ -363,79 +363,79 @@ namespace SalesSystem.Sales.O
             // 
             this.txtWbNO.Location = new System.Drawing.Point(372, 26);
             this.txtWbNO.Name = "txtWbNO";
-            this.txtWbNO.Size = new System.Drawing.Size(100, 23);
+            this.txtWbNO.Size = new System.Drawing.Size(110, 23);
             this.txtWbNO.TabIndex = 6;
             // 
             // labelControl4
             // 
-            this.labelControl4.Location = new System.Drawing.Point(484, 29);
+            this.labelControl4.Location = new System.Drawing.Point(494, 29);
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Text = "订单号码:";
             // 
             // txtOrdNo
             // 
-            this.txtOrdNo.Location = new System.Drawing.Point(550, 26);
+            this.txtOrdNo.Location = new System.Drawing.Point(560, 26);
             this.txtOrdNo.Name = "txtOrdNo";
-            this.txtOrdNo.Size = new System.Drawing.Size(100, 23);
+            this.txtOrdNo.Size = new System.Drawing.Size(110, 23);
             this.txtOrdNo.TabIndex = 8;
             // 
             // labelControl5
             // 
-            this.labelControl5.Location = new System.Drawing.Point(662, 29);
+            this.labelControl5.Location = new System.Drawing.Point(682, 29);
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Text = "发票号码:";
             // 
             // txtInvNo
             // 
-            this.txtInvNo.Location = new System.Drawing.Point(728, 26);
+            this.txtInvNo.Location = new System.Drawing.Point(748, 26);
             this.txtInvNo.Name = "txtInvNo";
-            this.txtInvNo.Size = new System.Drawing.Size(100, 23);
+            this.txtInvNo.Size = new System.Drawing.Size(110, 23);
             this.txtInvNo.TabIndex = 10;
             // 
             // labelControl6
             // 
-            this.labelControl6.Location = new System.Drawing.Point(840, 29);
+            this.labelControl6.Location = new System.Drawing.Point(870, 29);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Text = "入仓号码:";
             // 
             // txtInNO
             // 
-            this.txtInNO.Location = new System.Drawing.Point(906, 26);
+            this.txtInNO.Location = new System.Drawing.Point(936, 26);
             this.txtInNO.Name = "txtInNO";
-            this.txtInNO.Size = new System.Drawing.Size(100, 23);
+            this.txtInNO.Size = new System.Drawing.Size(110, 23);
             this.txtInNO.TabIndex = 12;
             // 
             // labelControl7
             // 
-            this.labelControl7.Location = new System.Drawing.Point(1018, 29);
+            this.labelControl7.Location = new System.Drawing.Point(8, 59);
             this.labelControl7.Name = "labelControl7";
             this.labelControl7.Text = "收货仓库:";
             // 
             // com_Stock
             // 
-            this.com_Stock.Location = new System.Drawing.Point(1084, 26);
+            this.com_Stock.Location = new System.Drawing.Point(74, 56);
             this.com_Stock.Name = "com_Stock";
             this.com_Stock.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.com_Stock.Size = new System.Drawing.Size(130, 23);
+            this.com_Stock.Size = new System.Drawing.Size(140, 23);
             this.com_Stock.TabIndex = 14;
             // 
             // labelControl8
             // 
-            this.labelControl8.Location = new System.Drawing.Point(8, 59);
+            this.labelControl8.Location = new System.Drawing.Point(226, 59);
             this.labelControl8.Name = "labelControl8";
             this.labelControl8.Text = "发货人:";
             // 
             // txtShipperCode
             // 
-            this.txtShipperCode.Location = new System.Drawing.Point(62, 56);
+            this.txtShipperCode.Location = new System.Drawing.Point(280, 56);
             this.txtShipperCode.Name = "txtShipperCode";
             this.txtShipperCode.Size = new System.Drawing.Size(60, 23);
             this.txtShipperCode.TabIndex = 16;
             // 
             // com_ShipperName
             // 
-            this.com_ShipperName.Location = new System.Drawing.Point(134, 56);
+            this.com_ShipperName.Location = new System.Drawing.Point(352, 56);
             this.com_ShipperName.Name = "com_ShipperName";
             this.com_ShipperName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -446,20 +446,20 @@ namespace SalesSystem.Sales.O
             // 
             // labelControl9
             // 
-            this.labelControl9.Location = new System.Drawing.Point(296, 59);
+            this.labelControl9.Location = new System.Drawing.Point(514, 59);
             this.labelControl9.Name = "labelControl9";
             this.labelControl9.Text = "收货人:";
             // 
             // txtConsigneeCode
             // 
-            this.txtConsigneeCode.Location = new System.Drawing.Point(350, 56);
+            this.txtConsigneeCode.Location = new System.Drawing.Point(568, 56);
             this.txtConsigneeCode.Name = "txtConsigneeCode";
             this.txtConsigneeCode.Size = new System.Drawing.Size(60, 23);
             this.txtConsigneeCode.TabIndex = 19;
             // 
             // com_ConsigneeName
             // 
-            this.com_ConsigneeName.Location = new System.Drawing.Point(422, 56);
+            this.com_ConsigneeName.Location = new System.Drawing.Point(640, 56);
             this.com_ConsigneeName.Name = "com_ConsigneeName";
             this.com_ConsigneeName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -470,20 +470,20 @@ namespace SalesSystem.Sales.O
             // 
             // labelControl10
             // 
-            this.labelControl10.Location = new System.Drawing.Point(584, 59);
+            this.labelControl10.Location = new System.Drawing.Point(8, 89);
             this.labelControl10.Name = "labelControl10";
             this.labelControl10.Text = "结算客户:";
             // 
             // txtBillCustCode
             // 
-            this.txtBillCustCode.Location = new System.Drawing.Point(650, 56);
+            this.txtBillCustCode.Location = new System.Drawing.Point(74, 86);
             this.txtBillCustCode.Name = "txtBillCustCode";
             this.txtBillCustCode.Size = new System.Drawing.Size(60, 23);
             this.txtBillCustCode.TabIndex = 22;
             // 
             // com_BillCustName
             // 
-            this.com_BillCustName.Location = new System.Drawing.Point(722, 56);
+            this.com_BillCustName.Location = new System.Drawing.Point(146, 86);
             this.com_BillCustName.Name = "com_BillCustName";
             this.com_BillCustName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -519,7 +519,7 @@ namespace SalesSystem.Sales.O
             this.g1.Controls.Add(this.labelControl1);
             this.g1.Dock = System.Windows.Forms.DockStyle.Top;
             this.g1.Name = "g1";
-            this.g1.Size = new System.Drawing.Size(1000, 92);
+            this.g1.Size = new System.Drawing.Size(1000, 122);
             this.g1.Text = "查询条件";
             // 
             // pageControls1
@@ -1089,46 +1089,46 @@ namespace SalesSystem.Sales.O
             // 
             this.txtTruckWBNO.Location = new System.Drawing.Point(560, 26);
             this.txtTruckWBNO.Name = "txtTruckWBNO";
-            this.txtTruckWBNO.Size = new System.Drawing.Size(100, 23);
+            this.txtTruckWBNO.Size = new System.Drawing.Size(110, 23);
             this.txtTruckWBNO.TabIndex = 31;
             // 
             // labelControl15
             // 
-            this.labelControl15.Location = new System.Drawing.Point(672, 29);
+            this.labelControl15.Location = new System.Drawing.Point(682, 29);
             this.labelControl15.Name = "labelControl15";
             this.labelControl15.Text = "车牌号码:";
             // 
             // txtCarNo
             // 
-            this.txtCarNo.Location = new System.Drawing.Point(738, 26);
+            this.txtCarNo.Location = new System.Drawing.Point(748, 26);
             this.txtCarNo.Name = "txtCarNo";
-            this.txtCarNo.Size = new System.Drawing.Size(80, 23);
+            this.txtCarNo.Size = new System.Drawing.Size(90, 23);
             this.txtCarNo.TabIndex = 33;
             // 
             // labelControl16
             // 
-            this.labelControl16.Location = new System.Drawing.Point(830, 29);
+            this.labelControl16.Location = new System.Drawing.Point(8, 59);
             this.labelControl16.Name = "labelControl16";
             this.labelControl16.Text = "收货仓库:";
             // 
             // com_instock
             // 
-            this.com_instock.Location = new System.Drawing.Point(896, 26);
+            this.com_instock.Location = new System.Drawing.Point(74, 56);
             this.com_instock.Name = "com_instock";
             this.com_instock.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.com_instock.Size = new System.Drawing.Size(130, 23);
+            this.com_instock.Size = new System.Drawing.Size(140, 23);
             this.com_instock.TabIndex = 35;
             // 
             // labelControl17
             // 
-            this.labelControl17.Location = new System.Drawing.Point(1038, 29);
+            this.labelControl17.Location = new System.Drawing.Point(226, 59);
             this.labelControl17.Name = "labelControl17";
             this.labelControl17.Text = "入库:";
             // 
             // comIn
             // 
-            this.comIn.Location = new System.Drawing.Point(1080, 26);
+            this.comIn.Location = new System.Drawing.Point(268, 56);
             this.comIn.Name = "comIn";
             this.comIn.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1138,18 +1138,18 @@ namespace SalesSystem.Sales.O
             "否",
             "部分"});
             this.comIn.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.comIn.Size = new System.Drawing.Size(55, 23);
+            this.comIn.Size = new System.Drawing.Size(60, 23);
             this.comIn.TabIndex = 37;
             // 
             // labelControl18
             // 
-            this.labelControl18.Location = new System.Drawing.Point(8, 59);
+            this.labelControl18.Location = new System.Drawing.Point(340, 59);
             this.labelControl18.Name = "labelControl18";
             this.labelControl18.Text = "始发地:";
             // 
             // com_SCity
             // 
-            this.com_SCity.Location = new System.Drawing.Point(62, 56);
+            this.com_SCity.Location = new System.Drawing.Point(394, 56);
             this.com_SCity.Name = "com_SCity";
             this.com_SCity.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1159,13 +1159,13 @@ namespace SalesSystem.Sales.O
             // 
             // labelControl19
             // 
-            this.labelControl19.Location = new System.Drawing.Point(184, 59);
+            this.labelControl19.Location = new System.Drawing.Point(516, 59);
             this.labelControl19.Name = "labelControl19";
             this.labelControl19.Text = "目的地:";
             // 
             // com_ECity
             // 
-            this.com_ECity.Location = new System.Drawing.Point(238, 56);
+            this.com_ECity.Location = new System.Drawing.Point(570, 56);
             this.com_ECity.Name = "com_ECity";
             this.com_ECity.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1175,13 +1175,13 @@ namespace SalesSystem.Sales.O
             // 
             // labelControl20
             // 
-            this.labelControl20.Location = new System.Drawing.Point(360, 59);
+            this.labelControl20.Location = new System.Drawing.Point(8, 89);
             this.labelControl20.Name = "labelControl20";
             this.labelControl20.Text = "车辆性质:";
             // 
             // com_TruckType
             // 
-            this.com_TruckType.Location = new System.Drawing.Point(426, 56);
+            this.com_TruckType.Location = new System.Drawing.Point(74, 86);
             this.com_TruckType.Name = "com_TruckType";
             this.com_TruckType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1190,33 +1190,37 @@ namespace SalesSystem.Sales.O
             // 
             // labelControl21
             // 
-            this.labelControl21.Location = new System.Drawing.Point(523, 59);
+            this.labelControl21.Location = new System.Drawing.Point(171, 89);
             this.labelControl21.Name = "labelControl21";
             this.labelControl21.Text = "业务类型:";
             // 
             // comBussinType
             // 
-            this.comBussinType.Location = new System.Drawing.Point(589, 56);
+            this.comBussinType.Location = new System.Drawing.Point(237, 86);
             this.comBussinType.Name = "comBussinType";
             this.comBussinType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comBussinType.Properties.Items.AddRange(new object[] {
             "",
+            "普货业务",
+            "中港业务",
+            "结转业务",
+            "出口一体化",
+            "进口一体化",
             "本地提派",
-            "国内运输",
-            "跨境运输"});
+            "海运业务"});
             this.comBussinType.Size = new System.Drawing.Size(94, 23);
             this.comBussinType.TabIndex = 45;
             // 
             // labelControl22
             // 
-            this.labelControl22.Location = new System.Drawing.Point(695, 59);
+            this.labelControl22.Location = new System.Drawing.Point(343, 89);
             this.labelControl22.Name = "labelControl22";
             this.labelControl22.Text = "派车类型:";
             // 
             // com_CarType
             // 
-            this.com_CarType.Location = new System.Drawing.Point(761, 56);
+            this.com_CarType.Location = new System.Drawing.Point(409, 86);
             this.com_CarType.Name = "com_CarType";
             this.com_CarType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1225,13 +1229,13 @@ namespace SalesSystem.Sales.O
             // 
             // labelControl23
             // 
-            this.labelControl23.Location = new System.Drawing.Point(863, 59);
+            this.labelControl23.Location = new System.Drawing.Point(511, 89);
             this.labelControl23.Name = "labelControl23";
             this.labelControl23.Text = "车型:";
             // 
             // comCarSize
             // 
-            this.comCarSize.Location = new System.Drawing.Point(905, 56);
+            this.comCarSize.Location = new System.Drawing.Point(553, 86);
             this.comCarSize.Name = "comCarSize";
             this.comCarSize.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1240,7 +1244,7 @@ namespace SalesSystem.Sales.O
             // 
             // checkEdit1
             // 
-            this.checkEdit1.Location = new System.Drawing.Point(987, 56);
+            this.checkEdit1.Location = new System.Drawing.Point(635, 86);
             this.checkEdit1.Name = "checkEdit1";
             this.checkEdit1.Properties.Caption = "含提派车";
             this.checkEdit1.Size = new System.Drawing.Size(110, 23);
@@ -1277,7 +1281,7 @@ namespace SalesSystem.Sales.O
             this.g2.Controls.Add(this.labelControl11);
             this.g2.Dock = System.Windows.Forms.DockStyle.Top;
             this.g2.Name = "g2";
-            this.g2.Size = new System.Drawing.Size(1000, 92);
+            this.g2.Size = new System.Drawing.Size(1000, 122);
             this.g2.Text = "查询条件";
             // 
             // pageControls3
