@@ -1071,3 +1071,15 @@ create table TR_CostByTotalMth (
     RecordDate timestamp,
     SignDate varchar
 );
+
+-- Warehouse 1: gate registration (FrmActionRegist) with its dialogs and label printing
+alter table TB_CustBookingInfo add column if not exists BK_RPT_STATUS_RMK varchar;
+alter table TB_CustBookingInfo add column if not exists BK_EditOptTime timestamp;
+alter table TB_AttachFileInfo add column if not exists F_FileName varchar;
+
+-- The booking with the names of its order documents and of its exception documents.
+create view V_CustBookingInfo_OrderAttaFile as
+select b.*,
+    (select string_agg(f.F_FileName, '/') from TB_AttachFileInfo f where f.F_Key = b.BK_WB_NO and f.F_Class = 'order') as F_FileList,
+    (select string_agg(f.F_FileName, '/') from TB_AttachFileInfo f where f.F_Key = b.BK_WB_NO and f.F_Class = 'UnRpt') as F_FileList_UnRpt
+from TB_CustBookingInfo b;

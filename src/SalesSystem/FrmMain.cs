@@ -11,6 +11,7 @@ namespace SalesSystem
         public FrmMain()
         {
             InitializeComponent();
+            AddMenu("仓库管理", "出入仓登记", () => new SalesSystem.Sales.O.FrmActionRegist());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
