@@ -279,8 +279,8 @@ namespace SalesSystem.Sales.O
                     string str3 = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, this.gridView1.Columns["RPT_WB_NO"]).ToString();
                     // If the booking for this waybill is already confirmed (BK_RPT_STATUS='Y'),
                     // deletion is refused.
-                    this.SQL = "select BK_RPT_STATUS,BK_RPT_KRNO from TB_CustBookingInfo where BK_RPT_STATUS='Y'  and BK_WB_NO='" + EscapeSql(str3) + "'";
-                    this.rs = VarAbstr.GetDataSetbysql(this.SQL, "");
+                    string strCheck = "select BK_RPT_STATUS,BK_RPT_KRNO from TB_CustBookingInfo where BK_RPT_STATUS='Y'  and BK_WB_NO='" + EscapeSql(str3) + "'";
+                    this.rs = VarAbstr.GetDataSetbysql(strCheck, "");
                     if (this.rs.Tables[0].Rows.Count <= 0)
                     {
                         if (MessageBox.Show("确定要刪除ID號【 " + str + "】收據號碼為【 " + str2 + "】的记录？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)

@@ -346,7 +346,7 @@ namespace SalesSystem.Sales.O
 
                 // Rows without an RPT_KR_NO value do not open the dialog.
                 if (strRPT_KR_NO == "") { return; }
-                FrmActionStorageE ofrmStorageE = new FrmActionStorageE();
+                FrmActionStorageE ofrmStorageE = new FrmActionStorageE((int)Conversion.Val(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["RPT_ID"]).ToString().Trim()));
                 ofrmStorageE.Owner = this;
                 ofrmStorageE.ShowDialog();
             }

@@ -334,7 +334,7 @@ namespace SalesSystem.Sales.O
             // This query must use the same waybill and settlement filter as
             // btnPrint_Regist_ItemClick. If it does not, the drawn lines stop matching the page
             // height computed there. Quotes are doubled so the value stays inside the SQL literal.
-            SQL = "select * from TB_CustOrderCharge where BK_No='" + this.gridView1.GetDataRow(this.gridView1.FocusedRowHandle)["RPT_WB_NO"].ToString().Replace("'", "''") + "' and BK_Sett_Type='现金'";
+            string SQL = "select * from TB_CustOrderCharge where BK_No='" + this.gridView1.GetDataRow(this.gridView1.FocusedRowHandle)["RPT_WB_NO"].ToString().Replace("'", "''") + "' and BK_Sett_Type='现金'";
             rs = VarAbstr.GetDataSetbysql(SQL, "");
             if (rs.Tables[0].Rows.Count > 0)
             {
@@ -428,7 +428,7 @@ namespace SalesSystem.Sales.O
                 // empty or non-numeric value as 0, so such rows print no slip.
                 if (Conversion.Val(this.gridView1.GetDataRow(this.gridView1.FocusedRowHandle)["AC_RPT_OthFee"].ToString()) > 0)
                 {
-                    SQL = "select * from TB_CustOrderCharge where BK_No='" + this.gridView1.GetDataRow(this.gridView1.FocusedRowHandle)["RPT_WB_NO"].ToString().Replace("'", "''") + "' ";
+                    string SQL = "select * from TB_CustOrderCharge where BK_No='" + this.gridView1.GetDataRow(this.gridView1.FocusedRowHandle)["RPT_WB_NO"].ToString().Replace("'", "''") + "' ";
                     SQL += "and BK_Sett_Type='现金'";
                     rs = VarAbstr.GetDataSetbysql(SQL, "");
                     if (rs.Tables[0].Rows.Count == 0)

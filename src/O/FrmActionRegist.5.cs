@@ -75,7 +75,7 @@ namespace SalesSystem.Sales.O
                 {
                     string strWB = gridView2.GetDataRow(gridView2.FocusedRowHandle)["BK_WB_NO"].ToString().Trim();
 
-                    SQL = "select top 1 a.BK_ShipperCode,a.BK_ShipperName,a.BK_ConsigneeName,a.BK_InvNo_List,a.BK_RPT_TOTAL_PLT,a.BK_RPT_KRNO,a.BK_OrdNo,";
+                    string SQL = "select top 1 a.BK_ShipperCode,a.BK_ShipperName,a.BK_ConsigneeName,a.BK_InvNo_List,a.BK_RPT_TOTAL_PLT,a.BK_RPT_KRNO,a.BK_OrdNo,";
                     SQL = SQL + "a.BK_RPT_TOTAL_CTN,a.BK_RPT_TOTAL_PCS,b.RPT_NO,b.RPT_DATE,b.RPT_TRUCK,b.RPT_DestName from TB_CustBookingInfo a,";
                     // The inner join on waybill means a booking without an in-stock registration
                     // returns no rows. "top 1 … order by RPT_CREATE_DATE desc" picks the latest
@@ -547,7 +547,7 @@ namespace SalesSystem.Sales.O
                 string sPickOptInfo = gridView2.GetDataRow(gridView2.FocusedRowHandle)["BK_PickOptInfo"].ToString().Trim();
                 // The print action is logged with type 'PRINT_OPT' before Excel starts. The record
                 // is kept even if the workbook later fails to open or print.
-                SQL = "insert into TB_CustOrderMessage(BK_No,BK_InOut_Type,BK_Act_Type,BK_MPInfo,Recorder,RecordDate)" +
+                string SQL = "insert into TB_CustOrderMessage(BK_No,BK_InOut_Type,BK_Act_Type,BK_MPInfo,Recorder,RecordDate)" +
                          "values('" + strWB.Replace("'", "''") + "','I','PRINT_OPT',";
                 // Quotes are doubled in every value concatenated into the SQL text so that names
                 // containing an apostrophe still form a valid string literal.

@@ -116,7 +116,7 @@ namespace SalesSystem.Sales.O
             this.txtWbNOIn.Text = "";
             this.txtInvNoIn.Text = "";
             this.com_SCityIn.Text = "";
-            this.com_ECity.Text = "";
+            this.com_ECityIn.Text = "";
             this.txtOrdNoIn.Text = "";
             this.txtShipperCodeIn.Text = "";
             this.com_ShipperNameIn.Text = "";
