@@ -7,3 +7,8 @@ insert into T_sysUserManage (User_Name, Employee_Code, Employee_Name, Employee_B
 
 insert into TB_BaseWareHouseInfo (STK_CODE, STK_DESC, STK_TYPE, STK_TYPE_CODE, STK_ADDRESS)
     values ('HKWH', '香港示例仓', '自营', 'Z', '香港');
+
+-- Quotations 1: FrmSalesPrice (sales quotes) and the quote header FrmSalesPriceA
+-- 业务类型（PARA_TYPE='BT'）：报价列表的查询条件与报价资料的业务类型
+insert into TB_SysParam (PARA_TYPE, PARA_CODE, PARA_VALUE1) values
+    ('BT', 'B01', '国内运输'), ('BT', 'B02', '中港运输'), ('BT', 'B06', '仓储'), ('BT', 'B08', '海运'), ('BT', 'B10', '国际货代');

@@ -18,6 +18,7 @@ namespace SalesSystem.Sales.Q
         private string strSQL = "";
         private System.Drawing.Printing.PrintDocument pdDocument = new System.Drawing.Printing.PrintDocument();
         private System.Int32 pagerows = 0;
+        private DataSet mrc;
 
         #endregion
         public FrmSalesPrice()
@@ -518,7 +519,7 @@ namespace SalesSystem.Sales.Q
             }
             else if (this.TabPage.SelectedTabPageIndex == 5)
             {
-                FrmSalesPriceRmkList FrmM = new FrmSalesPriceRmkList();
+                FrmSalesPriceRmkList FrmM = new FrmSalesPriceRmkList(no, bustype, opttype, custcode, custname, "");
                 FrmM.Owner = this;
                 FrmM.ShowDialog();
             }

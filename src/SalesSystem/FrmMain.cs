@@ -11,6 +11,7 @@ namespace SalesSystem
         public FrmMain()
         {
             InitializeComponent();
+            AddMenu("报价管理", "市场报价", () => new SalesSystem.Sales.Q.FrmSalesPrice());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
