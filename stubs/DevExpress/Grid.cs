@@ -116,6 +116,7 @@ namespace DevExpress.XtraGrid
             Controls.Add(Footer);
             base.TabStop = false;
             Table.MouseDown += (s, e) => OnMouseDown(e);
+            Table.KeyDown += (s, e) => OnKeyDown(e);
         }
 
         internal DataGridView Table { get; private set; }

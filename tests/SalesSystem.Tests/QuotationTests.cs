@@ -1,0 +1,149 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using SalesSystem.Sales.Q;
+using Xunit;
+
+namespace SalesSystem.Tests
+{
+    public class QuotationTests
+    {
+        // Each test works on its own customers (TQ<n>..), and clears their quotes with routes and items first.
+        private static void Clear(string customers)
+        {
+            string nos = "(select RP_NO from TB_SalesPriceMain where RP_Cust_Code like '" + customers + "%')";
+            foreach (string table in new[] { "TB_SalesPriceRoute", "TB_SalesPriceForCarInfo", "TB_SalesPriceRouteTime", "TB_SalesPriceRecItem", "TB_SalesPriceRecItemAdd" })
+                Db.Exec("delete from " + table + " where RP_NO in " + nos);
+            Db.Exec("delete from TB_SalesPriceMain where RP_Cust_Code like '" + customers + "%'");
+            Db.Exec("delete from T_custExisting where Cust_Code like '" + customers + "%'");
+        }
+
+        private static void Customer(string code, string name)
+        {
+            Db.Exec("insert into T_custExisting(Cust_Code,Cust_Name,Cust_Name_Eng,System_State) values ('" + code + "','" + name + "','" + code + " Ltd','Y')");
+        }
+
+        private static void Quote(string no, string customer, string status, string start, string end, string sales = "demo", string type = "B01-国内运输", string opt = "整车")
+        {
+            Db.Exec("insert into TB_SalesPriceMain(RP_NO,RP_Cust_Code,RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_TruckType,RP_STATUS,RP_SalesCode,RP_SalesName,"
+                + "RP_Currency,RP_Start_Date,RP_End_Date,AccountsDay) values ('" + no + "','" + customer + "','客户" + customer + "','" + type + "','" + opt + "','普通车','"
+                + status + "','" + sales + "','" + sales + "-销售','RMB','" + start + "','" + end + "',1)");
+        }
+
+        private static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        private static void Search(FrmSalesPrice form, string customer)
+        {
+            TextEdit code = Ui.Get<TextEdit>(form, "txtINQ_Code");
+            code.Text = customer;
+            Raise(code, "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        private static string[] Column(GridView view, string field)
+        {
+            return Enumerable.Range(0, view.DataRowCount).Select(i => view.GetDataRow(i)[field].ToString()).ToArray();
+        }
+
+        [Fact]
+        public void The_list_shows_the_users_and_subordinates_live_quotes_with_the_derived_status_filtered_and_paged()
+        {
+            Clear("TQ1");
+            Db.Exec("delete from T_sysUserRelation_New where User_Name='tq1sub'");
+            Db.Exec("insert into T_sysUserRelation_New(FatherUser_Name,User_Name) values ('demo','tq1sub')");
+            string today = DateTime.Today.ToString("yyyy-MM-dd"), past = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
+            Quote("TQ1A", "TQ101", "N", "2020-01-01", "2099-12-31");
+            Quote("TQ1B", "TQ102", "Y", "2020-01-01", today);
+            Quote("TQ1C", "TQ103", "Y", "2020-01-01", past);
+            Quote("TQ1D", "TQ104", "N", "2020-01-01", "2099-12-31", "tq1sub");
+            Quote("TQ1E", "TQ105", "N", "2020-01-01", "2099-12-31", "tq1other");
+            Quote("TQ1F", "TQ106", "D", "2020-01-01", "2099-12-31");
+            Quote("TQ1G", "TQ107", "N", "2020-01-01", "2099-12-31", "demo", "B06-仓储");
+            Quote("TQ1H", "TQ108", "N", "2020-01-01", "2099-12-31", "demo", "B01-国内运输", "散拼");
+            Ui.Run(() =>
+            {
+                FrmSalesPrice form = Ui.OpenFromMenu<FrmSalesPrice>("报价管理", "市场报价");
+                GridView view = Ui.Get<GridView>(form, "gridView9");
+                Search(form, "TQ1");
+                Assert.Equal(new[] { "TQ1H", "TQ1D", "TQ1C", "TQ1B", "TQ1A" }, Column(view, "RP_NO"));
+                Assert.Equal(new[] { "未审核", "未审核", "已过期", "已审核", "未审核" }, Column(view, "RP_STATUS"));
+
+                Ui.Get<ComboBoxEdit>(form, "Com_OptSel").Text = "整车";
+                Ui.Get<ComboBoxEdit>(form, "comboBoxEdit1").Text = "未过期";
+                Raise(form, "OnKeyDown", new KeyEventArgs(Keys.F5));
+                Assert.Equal(new[] { "TQ1D", "TQ1B", "TQ1A" }, Column(view, "RP_NO"));
+
+                PageControls pager = Ui.Get<PageControls>(form, "pageControls1");
+                pager.RowsInPage = 2;
+                Ui.Get<BarButtonItem>(form, "btnSearch").PerformClick();
+                Assert.Equal(new[] { "TQ1D", "TQ1B" }, Column(view, "RP_NO"));
+                ((Button)pager.Controls.Find("btnNext", true).Single()).PerformClick();
+                Assert.Equal(new[] { "TQ1A" }, Column(view, "RP_NO"));
+            });
+        }
+
+        [Fact]
+        public void The_focused_quotes_details_show_on_each_tab_and_the_memo_tab_opens_the_memo_of_that_quote()
+        {
+            Clear("TQ2");
+            Quote("TQ2A", "TQ201", "N", "2020-01-01", "2099-12-31");
+            Quote("TQ2B", "TQ202", "N", "2020-01-01", "2099-12-31");
+            Db.Exec("update TB_SalesPriceMain set RP_RmkList='含税价，月结30天' where RP_NO='TQ2A'");
+            Db.Exec("delete from TB_BaseRouteMainCity where RT_CODE='TQ2-SZX-SHA'");
+            Db.Exec("insert into TB_BaseRouteMainCity(RT_CODE,RT_CITYNAME) values ('TQ2-SZX-SHA','深圳,上海')");
+            Db.Exec("insert into TB_SalesPriceRoute(RP_NO,RT_CODE,RT_SHORTNAME,RT_NAME) values ('TQ2A','TQ2-SZX-SHA','深圳-上海','深圳至上海'),('TQ2B','TQ2-SZX-CAN','深圳-广州','深圳至广州')");
+            Db.Exec("insert into TB_SalesPriceForCarInfo values ('TQ2A','5T',2),('TQ2A','2T',1)");
+            Db.Exec("insert into TB_SalesPriceRouteTime values ('TQ2A','48H',1)");
+            Db.Exec("insert into TB_SalesPriceRecItem(RP_NO,RT_Code,RT_NAME,RP_Rec_Type,RP_Rec_Code,RP_Rec_Unit,RP_Value) values "
+                + "('TQ2A','TQ2-SZX-SHA','深圳至上海','T','TIN','5T',3200),('TQ2A','TQ2-SZX-SHA','深圳至上海','P','T01','KG',0.5),"
+                + "('TQ2A','TQ2-SZX-SHA','深圳至上海','D','T02','KG',0.6),('TQ2A','TQ2-SZX-SHA','深圳至上海','OP','C01','票',20)");
+            Db.Exec("insert into TB_SalesPriceRecItemAdd(RP_NO,RT_Code,RP_Rec_Code,RP_Rec_Name,RP_Value,RP_Start_Date,RP_End_Date) values "
+                + "('TQ2A','TQ2-SZX-SHA','T09','疫情附加费',100,'2026-01-01','2026-03-31')");
+            Ui.Run(() =>
+            {
+                FrmSalesPrice form = Ui.OpenFromMenu<FrmSalesPrice>("报价管理", "市场报价");
+                GridView view = Ui.Get<GridView>(form, "gridView9");
+                DevExpress.XtraTab.XtraTabControl tabs = Ui.Get<DevExpress.XtraTab.XtraTabControl>(form, "TabPage");
+                Search(form, "TQ2");
+                view.FocusedRowHandle = 1;
+                Assert.Equal("TQ2A", Ui.Get<LabelControl>(form, "LabSelQT_No").Text);
+                Assert.Equal("TQ201", VarAbstr.strCust_No);
+                Assert.Equal(new[] { "深圳,上海" }, Column(Ui.Get<GridView>(form, "gridView1"), "RT_CITYNAME"));
+                Assert.Equal("【 2T 】【 5T 】", Ui.Get<LabelControl>(form, "labRPUnit").Text);
+                Assert.Equal("【 48H 】", Ui.Get<LabelControl>(form, "labRPTime").Text);
+
+                string[] shown = new string[5];
+                string[] grids = { null, "gridView3", "gridView5", "gridView7", "gridView2" };
+                for (int tab = 1; tab <= 4; tab++)
+                {
+                    tabs.SelectedTabPageIndex = tab;
+                    Raise(tabs, "OnClick", EventArgs.Empty);
+                    shown[tab] = string.Join(",", Column(Ui.Get<GridView>(form, grids[tab]), "RP_Rec_Code"));
+                }
+                Assert.Equal(new[] { null, "TIN", "T01,T02", "C01", "T09" }, shown);
+                tabs.SelectedTabPageIndex = 5;
+                Raise(tabs, "OnClick", EventArgs.Empty);
+                Assert.Equal("含税价，月结30天", Ui.Get<MemoEdit>(form, "txt_Rmk").Text);
+
+                Ui.WhenShown<FrmSalesPriceRmkList>(dialog =>
+                {
+                    MemoEdit memo = Ui.Get<MemoEdit>(dialog, "txtRmkList");
+                    Assert.Equal("含税价，月结30天", memo.Text);
+                    memo.Text = "含税价，月结45天";
+                    Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
+                });
+                Ui.DoubleClick(tabs);
+                Assert.Equal("含税价，月结45天", Ui.Get<MemoEdit>(form, "txt_Rmk").Text);
+            });
+            Assert.Equal("含税价，月结45天", Db.Query("select RP_RmkList from TB_SalesPriceMain where RP_NO='TQ2A'").Rows[0][0]);
+        }
+    }
+}
