@@ -145,5 +145,88 @@ namespace SalesSystem.Tests
             });
             Assert.Equal("含税价，月结45天", Db.Query("select RP_RmkList from TB_SalesPriceMain where RP_NO='TQ2A'").Rows[0][0]);
         }
+
+        private static void PickCustomer(FrmSalesPriceA dialog, string code)
+        {
+            Ui.WhenShown<FrmSearchCust>(picker =>
+            {
+                Ui.Get<TextEdit>(picker, "txtCodeName").Text = code;
+                Ui.Get<SimpleButton>(picker, "btnSearch").PerformClick();
+                Ui.Get<GridView>(picker, "gridView1").FocusedRowHandle = 0;
+                Ui.DoubleClick(Ui.Get<GridControl>(picker, "GridMain").Controls.OfType<DataGridView>().Single());
+            });
+            Ui.Get<ButtonEdit>(dialog, "Cust_Code").Controls.OfType<Button>().Single().PerformClick();
+        }
+
+        [Fact]
+        public void A_quote_added_through_FrmSalesPriceA_is_listed_copied_with_its_routes_and_items_edited_and_viewed()
+        {
+            Clear("TQ3");
+            Customer("TQ301", "华东报价客户");
+            Customer("TQ302", "华西报价客户");
+            Ui.Messages.Clear();
+            string added = null, copy = null, end = DateTime.Today.AddYears(2).ToString("yyyy-MM-dd");
+            Ui.Run(() =>
+            {
+                FrmSalesPrice form = Ui.OpenFromMenu<FrmSalesPrice>("报价管理", "市场报价");
+                GridView view = Ui.Get<GridView>(form, "gridView9");
+                Ui.WhenShown<FrmSalesPriceA>(dialog =>
+                {
+                    PickCustomer(dialog, "TQ301");
+                    Assert.Equal("华东报价客户", Ui.Get<TextEdit>(dialog, "Cust_Name").Text);
+                    Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
+                });
+                Ui.Get<BarButtonItem>(form, "btnAddnew").PerformClick();
+                Search(form, "TQ30");
+                Assert.Equal(1, view.DataRowCount);
+                added = view.GetDataRow(0)["RP_NO"].ToString();
+                Assert.StartsWith(DateTime.Today.ToString("yyMM"), added);
+                Assert.Equal(new object[] { "未审核", "B01-国内运输", "整车", DateTime.Today.AddYears(1).AddDays(-1).ToString("yyyy-MM-dd") },
+                    new[] { "RP_STATUS", "RP_BusinessType", "RP_OptSel", "RP_End_Date" }.Select(f => view.GetDataRow(0)[f]));
+
+                Db.Exec("insert into TB_SalesPriceRoute(RP_NO,RT_CODE,RT_SHORTNAME) values ('" + added + "','SZX-SHA','深圳-上海'),('" + added + "','SZX-CAN','深圳-广州')");
+                Db.Exec("insert into TB_SalesPriceForCarInfo values ('" + added + "','5T',1)");
+                Db.Exec("insert into TB_SalesPriceRouteTime values ('" + added + "','48H',1)");
+                Db.Exec("insert into TB_SalesPriceRecItem(RP_NO,RT_Code,RP_Rec_Type,RP_Rec_Code,RP_Rec_Unit,RP_Value) values ('" + added + "','SZX-SHA','T','TIN','5T',3200)");
+                Ui.WhenShown<FrmSalesPriceA>(dialog =>
+                {
+                    Assert.Equal("", Ui.Get<ButtonEdit>(dialog, "Cust_Code").Text);
+                    ButtonEdit code = Ui.Get<ButtonEdit>(dialog, "Cust_Code");
+                    code.Text = "TQ302";
+                    Raise(code, "OnKeyPress", new KeyPressEventArgs('\r'));
+                    Assert.Equal("华西报价客户", Ui.Get<TextEdit>(dialog, "Cust_Name").Text);
+                    Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
+                });
+                Ui.Get<BarButtonItem>(form, "btnCopy").PerformClick();
+                Search(form, "TQ302");
+                copy = view.GetDataRow(0)["RP_NO"].ToString();
+
+                Ui.WhenShown<FrmSalesPriceA>(dialog =>
+                {
+                    Assert.Equal("【修改】", dialog.Text);
+                    Ui.Get<DateEdit>(dialog, "End_Date").Text = end;
+                    Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
+                });
+                Ui.Get<BarButtonItem>(form, "btnEdit").PerformClick();
+                Assert.Equal(end, view.GetDataRow(0)["RP_End_Date"]);
+
+                Ui.WhenShown<FrmSalesPriceA>(dialog =>
+                {
+                    Assert.Equal("【查看】", dialog.Text);
+                    Assert.False(Ui.Get<BarButtonItem>(dialog, "btnSave").Enabled);
+                    Assert.Equal("TQ302", Ui.Get<ButtonEdit>(dialog, "Cust_Code").Text);
+                });
+                Ui.DoubleClick(Ui.Get<GridControl>(form, "GridMain").Controls.OfType<DataGridView>().Single());
+            });
+            Assert.Equal(new[] { "新增报价资料保存成功！", "复制报价资料保存成功！", "修改报价资料保存成功！" }, Ui.Messages.Select(m => m.Trim()));
+            Assert.NotEqual(added, copy);
+            Func<string, string, string> rows = (table, columns) => string.Join(";", Db.Query("select " + columns + " from " + table + " where RP_NO='" + copy + "' order by 1")
+                .Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)));
+            Assert.Equal("SZX-CAN,深圳-广州;SZX-SHA,深圳-上海", rows("TB_SalesPriceRoute", "RT_CODE,RT_SHORTNAME"));
+            Assert.Equal("5T,1", rows("TB_SalesPriceForCarInfo", "RP_UNIT,RP_SortNum"));
+            Assert.Equal("48H,1", rows("TB_SalesPriceRouteTime", "RP_TIME,RP_SortNum"));
+            Assert.Equal("SZX-SHA,T,TIN,5T,3200", rows("TB_SalesPriceRecItem", "RT_Code,RP_Rec_Type,RP_Rec_Code,RP_Rec_Unit,RP_Value"));
+            Assert.Equal("TQ302,华西报价客户,B01-国内运输,整车,N", rows("TB_SalesPriceMain", "RP_Cust_Code,RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_STATUS"));
+        }
     }
 }
