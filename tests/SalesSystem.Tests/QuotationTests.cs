@@ -228,5 +228,38 @@ namespace SalesSystem.Tests
             Assert.Equal("SZX-SHA,T,TIN,5T,3200", rows("TB_SalesPriceRecItem", "RT_Code,RP_Rec_Type,RP_Rec_Code,RP_Rec_Unit,RP_Value"));
             Assert.Equal("TQ302,华西报价客户,B01-国内运输,整车,N", rows("TB_SalesPriceMain", "RP_Cust_Code,RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_STATUS"));
         }
+
+        [Fact]
+        public void Approve_refuses_twice_and_locks_edit_and_delete_unapprove_refuses_twice_then_the_delete_key_deletes_softly()
+        {
+            Clear("TQ4");
+            Quote("TQ4A", "TQ401", "N", "2020-01-01", "2099-12-31");
+            Ui.Messages.Clear();
+            Func<string> status = () => string.Join(",", Db.Query("select RP_STATUS,Signer from TB_SalesPriceMain where RP_NO='TQ4A'").Rows[0].ItemArray);
+            string[] seen = new string[3];
+            Ui.Run(() =>
+            {
+                FrmSalesPrice form = Ui.OpenFromMenu<FrmSalesPrice>("报价管理", "市场报价");
+                GridView view = Ui.Get<GridView>(form, "gridView9");
+                Search(form, "TQ4");
+                foreach (string button in new[] { "btnSignIn", "btnSignIn", "btnEdit", "btnDelete" })
+                    Ui.Get<BarButtonItem>(form, button).PerformClick();
+                Assert.Equal(new object[] { "已审核", "demo-IT" }, new[] { "RP_STATUS", "Signer" }.Select(f => view.GetDataRow(0)[f]));
+                seen[0] = status();
+
+                foreach (string button in new[] { "btnSignOut", "btnSignOut" })
+                    Ui.Get<BarButtonItem>(form, button).PerformClick();
+                Assert.Equal("未审核", view.GetDataRow(0)["RP_STATUS"]);
+                seen[1] = status();
+
+                Raise(Ui.Get<GridControl>(form, "GridMain").Controls.OfType<DataGridView>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                Assert.Equal(0, view.DataRowCount);
+                seen[2] = status();
+            });
+            Assert.Equal(new[] { "Y,demo-IT", "N,", "D," }, seen);
+            Assert.Equal(new[] { "确定要【审核】报价编号为【TQ4A】 的记录？", "报价单资料【审核】成功！", "所选记录已审核！", "报价已审核，不能再操作！", "报价已审核,不能删除!",
+                "确定要【反审核】报价编号为【TQ4A】 的记录？", "报价单资料【反审核】成功！", "记录未审核！",
+                "确认要删除报价编号为【 TQ4A】的数据？", "删除市场报价资料成功！" }, Ui.Messages.Select(m => m.Trim()));
+        }
     }
 }
