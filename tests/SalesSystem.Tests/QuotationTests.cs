@@ -261,5 +261,43 @@ namespace SalesSystem.Tests
                 "确定要【反审核】报价编号为【TQ4A】 的记录？", "报价单资料【反审核】成功！", "记录未审核！",
                 "确认要删除报价编号为【 TQ4A】的数据？", "删除市场报价资料成功！" }, Ui.Messages.Select(m => m.Trim()));
         }
+
+        [Fact]
+        public void Saving_a_new_quote_is_refused_without_customer_with_end_before_start_non_numeric_rate_a_live_quote_or_another_cutoff_day()
+        {
+            Clear("TQ5");
+            Customer("TQ501", "华南报价客户");
+            Quote("TQ5A", "TQ501", "N", "2020-01-01", "2099-12-31");
+            Ui.Messages.Clear();
+            Ui.Run(() =>
+            {
+                FrmSalesPrice form = Ui.OpenFromMenu<FrmSalesPrice>("报价管理", "市场报价");
+                Ui.WhenShown<FrmSalesPriceA>(dialog =>
+                {
+                    BarButtonItem save = Ui.Get<BarButtonItem>(dialog, "btnSave");
+                    save.PerformClick();
+                    ButtonEdit code = Ui.Get<ButtonEdit>(dialog, "Cust_Code");
+                    code.Text = "TQ501";
+                    Raise(code, "OnKeyPress", new KeyPressEventArgs('\r'));
+                    DateEdit end = Ui.Get<DateEdit>(dialog, "End_Date");
+                    string endText = end.Text;
+                    end.Text = Ui.Get<DateEdit>(dialog, "Start_Date").Text;
+                    save.PerformClick();
+                    end.Text = endText;
+                    TextEdit rate = Ui.Get<TextEdit>(dialog, "RP_Cal_CurrRate");
+                    rate.Text = "6.9元";
+                    save.PerformClick();
+                    rate.Text = "";
+                    save.PerformClick();
+                    Ui.Get<ComboBoxEdit>(dialog, "com_CarType").Text = "冷藏车";
+                    Ui.Get<TextEdit>(dialog, "AccountsDay").Text = "5";
+                    save.PerformClick();
+                });
+                Ui.Get<BarButtonItem>(form, "btnAddnew").PerformClick();
+            });
+            Assert.Equal(new[] { "请选择客户资料！", "此报价的结束日期不能小于或等于开始日期！", "请确认输入的是数字！",
+                "此客户已存在相同业务类型的报价,请检查日期时间段！", "与已有帐单截止日【1】不一致, 不能保存！" }, Ui.Messages.Select(m => m.Trim()));
+            Assert.Equal(1, Db.Query("select RP_NO from TB_SalesPriceMain where RP_Cust_Code='TQ501'").Rows.Count);
+        }
     }
 }
