@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,20 +9,29 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using SalesSystem.Sales.Q;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using Xunit;
 
 namespace SalesSystem.Tests
 {
-    public class QuotationTests
+    public class QuotationTests : IDisposable
     {
-        // Each test works on its own customers (TQ<n>..), and clears their quotes with routes and items first.
-        private static void Clear(string customers)
+        // The tests work on customers TQ.. and their quotes; each starts and ends without them.
+        public QuotationTests()
         {
-            string nos = "(select RP_NO from TB_SalesPriceMain where RP_Cust_Code like '" + customers + "%')";
+            Dispose();
+        }
+
+        public void Dispose()
+        {
+            string nos = "(select RP_NO from TB_SalesPriceMain where RP_Cust_Code like 'TQ%')";
             foreach (string table in new[] { "TB_SalesPriceRoute", "TB_SalesPriceForCarInfo", "TB_SalesPriceRouteTime", "TB_SalesPriceRecItem", "TB_SalesPriceRecItemAdd" })
                 Db.Exec("delete from " + table + " where RP_NO in " + nos);
-            Db.Exec("delete from TB_SalesPriceMain where RP_Cust_Code like '" + customers + "%'");
-            Db.Exec("delete from T_custExisting where Cust_Code like '" + customers + "%'");
+            Db.Exec("delete from TB_SalesPriceMain where RP_Cust_Code like 'TQ%'");
+            Db.Exec("delete from T_custExisting where Cust_Code like 'TQ%'");
+            Db.Exec("delete from T_sysUserRelation_New where User_Name='tq1sub'");
+            Db.Exec("delete from TB_BaseRouteMainCity where RT_CODE like 'TQ%'");
         }
 
         private static void Customer(string code, string name)
@@ -56,8 +66,6 @@ namespace SalesSystem.Tests
         [Fact]
         public void The_list_shows_the_users_and_subordinates_live_quotes_with_the_derived_status_filtered_and_paged()
         {
-            Clear("TQ1");
-            Db.Exec("delete from T_sysUserRelation_New where User_Name='tq1sub'");
             Db.Exec("insert into T_sysUserRelation_New(FatherUser_Name,User_Name) values ('demo','tq1sub')");
             string today = DateTime.Today.ToString("yyyy-MM-dd"), past = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
             Quote("TQ1A", "TQ101", "N", "2020-01-01", "2099-12-31");
@@ -93,11 +101,9 @@ namespace SalesSystem.Tests
         [Fact]
         public void The_focused_quotes_details_show_on_each_tab_and_the_memo_tab_opens_the_memo_of_that_quote()
         {
-            Clear("TQ2");
             Quote("TQ2A", "TQ201", "N", "2020-01-01", "2099-12-31");
             Quote("TQ2B", "TQ202", "N", "2020-01-01", "2099-12-31");
             Db.Exec("update TB_SalesPriceMain set RP_RmkList='含税价，月结30天' where RP_NO='TQ2A'");
-            Db.Exec("delete from TB_BaseRouteMainCity where RT_CODE='TQ2-SZX-SHA'");
             Db.Exec("insert into TB_BaseRouteMainCity(RT_CODE,RT_CITYNAME) values ('TQ2-SZX-SHA','深圳,上海')");
             Db.Exec("insert into TB_SalesPriceRoute(RP_NO,RT_CODE,RT_SHORTNAME,RT_NAME) values ('TQ2A','TQ2-SZX-SHA','深圳-上海','深圳至上海'),('TQ2B','TQ2-SZX-CAN','深圳-广州','深圳至广州')");
             Db.Exec("insert into TB_SalesPriceForCarInfo values ('TQ2A','5T',2),('TQ2A','2T',1)");
@@ -161,9 +167,8 @@ namespace SalesSystem.Tests
         [Fact]
         public void A_quote_added_through_FrmSalesPriceA_is_listed_copied_with_its_routes_and_items_edited_and_viewed()
         {
-            Clear("TQ3");
-            Customer("TQ301", "华东报价客户");
-            Customer("TQ302", "华西报价客户");
+            Customer("TQ301", "甲报价客户");
+            Customer("TQ302", "乙报价客户");
             Ui.Messages.Clear();
             string added = null, copy = null, end = DateTime.Today.AddYears(2).ToString("yyyy-MM-dd");
             Ui.Run(() =>
@@ -173,7 +178,7 @@ namespace SalesSystem.Tests
                 Ui.WhenShown<FrmSalesPriceA>(dialog =>
                 {
                     PickCustomer(dialog, "TQ301");
-                    Assert.Equal("华东报价客户", Ui.Get<TextEdit>(dialog, "Cust_Name").Text);
+                    Assert.Equal("甲报价客户", Ui.Get<TextEdit>(dialog, "Cust_Name").Text);
                     Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
                 });
                 Ui.Get<BarButtonItem>(form, "btnAddnew").PerformClick();
@@ -194,7 +199,7 @@ namespace SalesSystem.Tests
                     ButtonEdit code = Ui.Get<ButtonEdit>(dialog, "Cust_Code");
                     code.Text = "TQ302";
                     Raise(code, "OnKeyPress", new KeyPressEventArgs('\r'));
-                    Assert.Equal("华西报价客户", Ui.Get<TextEdit>(dialog, "Cust_Name").Text);
+                    Assert.Equal("乙报价客户", Ui.Get<TextEdit>(dialog, "Cust_Name").Text);
                     Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
                 });
                 Ui.Get<BarButtonItem>(form, "btnCopy").PerformClick();
@@ -226,13 +231,12 @@ namespace SalesSystem.Tests
             Assert.Equal("5T,1", rows("TB_SalesPriceForCarInfo", "RP_UNIT,RP_SortNum"));
             Assert.Equal("48H,1", rows("TB_SalesPriceRouteTime", "RP_TIME,RP_SortNum"));
             Assert.Equal("SZX-SHA,T,TIN,5T,3200", rows("TB_SalesPriceRecItem", "RT_Code,RP_Rec_Type,RP_Rec_Code,RP_Rec_Unit,RP_Value"));
-            Assert.Equal("TQ302,华西报价客户,B01-国内运输,整车,N", rows("TB_SalesPriceMain", "RP_Cust_Code,RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_STATUS"));
+            Assert.Equal("TQ302,乙报价客户,B01-国内运输,整车,N", rows("TB_SalesPriceMain", "RP_Cust_Code,RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_STATUS"));
         }
 
         [Fact]
         public void Approve_refuses_twice_and_locks_edit_and_delete_unapprove_refuses_twice_then_the_delete_key_deletes_softly()
         {
-            Clear("TQ4");
             Quote("TQ4A", "TQ401", "N", "2020-01-01", "2099-12-31");
             Ui.Messages.Clear();
             Func<string> status = () => string.Join(",", Db.Query("select RP_STATUS,Signer from TB_SalesPriceMain where RP_NO='TQ4A'").Rows[0].ItemArray);
@@ -265,8 +269,7 @@ namespace SalesSystem.Tests
         [Fact]
         public void Saving_a_new_quote_is_refused_without_customer_with_end_before_start_non_numeric_rate_a_live_quote_or_another_cutoff_day()
         {
-            Clear("TQ5");
-            Customer("TQ501", "华南报价客户");
+            Customer("TQ501", "丙报价客户");
             Quote("TQ5A", "TQ501", "N", "2020-01-01", "2099-12-31");
             Ui.Messages.Clear();
             Ui.Run(() =>
@@ -298,6 +301,58 @@ namespace SalesSystem.Tests
             Assert.Equal(new[] { "请选择客户资料！", "此报价的结束日期不能小于或等于开始日期！", "请确认输入的是数字！",
                 "此客户已存在相同业务类型的报价,请检查日期时间段！", "与已有帐单截止日【1】不一致, 不能保存！" }, Ui.Messages.Select(m => m.Trim()));
             Assert.Equal(1, Db.Query("select RP_NO from TB_SalesPriceMain where RP_Cust_Code='TQ501'").Rows.Count);
+        }
+
+        private static ISheet Export(FrmSalesPrice form, string customer, string path)
+        {
+            File.Delete(path);
+            Search(form, customer);
+            DevExpress.XtraTab.XtraTabControl tabs = Ui.Get<DevExpress.XtraTab.XtraTabControl>(form, "TabPage");
+            tabs.SelectedTabPageIndex = 5;
+            Raise(tabs, "OnClick", EventArgs.Empty);
+            Ui.SavePaths.Enqueue(path);
+            Ui.Get<BarButtonItem>(form, "btnExport").PerformClick();
+            using (FileStream file = File.OpenRead(path)) return new HSSFWorkbook(file).GetSheetAt(0);
+        }
+
+        private static string Cells(ISheet sheet, int row, params int[] columns)
+        {
+            return string.Join("|", columns.Select(c => sheet.GetRow(row)?.GetCell(c)?.ToString() ?? ""));
+        }
+
+        [Fact]
+        public void Export_fills_the_truckload_and_consolidated_templates_and_hides_the_unused_rate_columns()
+        {
+            Quote("TQ6A", "TQ601", "N", "2020-01-01", "2099-12-31");
+            Quote("TQ6B", "TQ602", "N", "2020-01-01", "2099-12-31", "demo", "B01-国内运输", "散拼");
+            Db.Exec("update TB_SalesPriceMain set RP_RmkList='价格含税' where RP_NO in ('TQ6A','TQ6B')");
+            Db.Exec("insert into TB_SalesPriceRoute(RP_NO,RT_CODE,RT_SHORTNAME) values ('TQ6A','SZX-SHA','深圳-上海'),('TQ6A','SZX-WUH-CKG','深圳-武汉-重庆'),('TQ6B','SZX-SHA','深圳-上海')");
+            Db.Exec("insert into TB_SalesPriceRecItem(RP_NO,RT_Code,RT_NAME,RP_Rec_Type,RP_Rec_Code,RP_Rec_Unit,RP_Value,RP_Value1) values "
+                + "('TQ6A','SZX-SHA','','T','TIN','5T',3200,0),('TQ6A','SZX-SHA','','T','T05','吨车',300,0),('TQ6A','SZX-WUH-CKG','','T','TIN','10T',5000,0),"
+                + "('TQ6B','SZX-SHA','','T','TIN','KG',1.2,50),('TQ6B','SZX-SHA','','T','TIN','CBM',300,0),"
+                + "('TQ6B','SZX-BA','深圳-宝安','P','T01','KG',0.5,0),('TQ6B','SHA-PD','上海-浦东','D','T02','3T',200,0)");
+            string truckload = Path.Combine(Path.GetTempPath(), "salessystem-quote-B.xls"), consolidated = Path.Combine(Path.GetTempPath(), "salessystem-quote-C.xls");
+            Ui.Messages.Clear();
+            ISheet b = null, c = null;
+            Ui.Run(() =>
+            {
+                FrmSalesPrice form = Ui.OpenFromMenu<FrmSalesPrice>("报价管理", "市场报价");
+                b = Export(form, "TQ601", truckload);
+                c = Export(form, "TQ602", consolidated);
+                Search(form, "TQ6XX");
+                Ui.Get<BarButtonItem>(form, "btnExport").PerformClick();
+            });
+            Assert.Equal("有效期: 2020-01-01至2099-12-31|B01-国内运输|TQ601|客户TQ601|RMB", string.Join("|", Cells(b, 1, 1), Cells(b, 2, 2), Cells(b, 3, 2, 3, 17)));
+            Assert.Equal(new[] { "深圳||上海|3200||300", "深圳|武汉|重庆||5000|" }, new[] { 6, 7 }.Select(r => Cells(b, r, 1, 2, 3, 6, 8, 12)).OrderBy(r => r, StringComparer.Ordinal));
+            Assert.Equal("备注:|价格含税", Cells(b, 10, 1) + "|" + Cells(b, 11, 1));
+            Assert.Equal(new[] { 4, 5, 7, 9, 10, 11 }, Enumerable.Range(4, 8).Where(b.IsColumnHidden));
+
+            Assert.Equal("TQ602-客户TQ602|币种:RMB", Cells(c, 3, 2, 5));
+            Assert.Equal("干线|深圳||上海|50|1.2|300", Cells(c, 6, 1, 2, 3, 4, 5, 6, 7));
+            Assert.Equal(new[] { "提货|深圳|宝安|0.5|", "派送|上海|浦东||200" }, new[] { 7, 8 }.Select(r => Cells(c, r, 1, 2, 4, 6, 10)).OrderBy(r => r, StringComparer.Ordinal));
+            Assert.Equal("价格含税", Cells(c, 12, 1));
+            Assert.Equal(new[] { 8, 9, 11 }, Enumerable.Range(6, 6).Where(c.IsColumnHidden));
+            Assert.Equal("没有报价资料可以导出，请确认！", Ui.Messages.Last().Trim());
         }
     }
 }
