@@ -354,5 +354,35 @@ namespace SalesSystem.Tests
             Assert.Equal(new[] { 8, 9, 11 }, Enumerable.Range(6, 6).Where(c.IsColumnHidden));
             Assert.Equal("没有报价资料可以导出，请确认！", Ui.Messages.Last().Trim());
         }
+
+        [Fact]
+        public void Ctrl_C_copies_the_focused_cell_and_the_saved_list_layout_comes_back_when_the_screen_reopens()
+        {
+            Quote("TQ7A", "TQ701", "N", "2020-01-01", "2099-12-31");
+            Ui.Messages.Clear();
+            string copied = null;
+            bool hiddenAfterReopen = false;
+            Ui.Run(() =>
+            {
+                FrmSalesPrice form = Ui.OpenFromMenu<FrmSalesPrice>("报价管理", "市场报价");
+                GridView view = Ui.Get<GridView>(form, "gridView9");
+                Search(form, "TQ7");
+                DataGridView table = Ui.Get<GridControl>(form, "GridMain").Controls.OfType<DataGridView>().Single();
+                table.CurrentCell = table[table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "报价编号").Index, 0];
+                Raise(table, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.C));
+                copied = Clipboard.GetText();
+
+                view.Columns["RP_Year"].Visible = false;
+                Ui.Get<BarButtonItem>(form, "btnGridSet").PerformClick();
+                form.Close();
+                form = Ui.OpenFromMenu<FrmSalesPrice>("报价管理", "市场报价");
+                view = Ui.Get<GridView>(form, "gridView9");
+                try { hiddenAfterReopen = !view.Columns["RP_Year"].Visible; }
+                finally { SalesSystem.Sales.P.DGviewSave.CancelDGViewXtra(view); }
+            });
+            Assert.Equal("TQ7A", copied);
+            Assert.True(hiddenAfterReopen);
+            Assert.Equal(new[] { "列表网格设置保存成功！" }, Ui.Messages.Select(m => m.Trim()));
+        }
     }
 }
