@@ -11,3 +11,7 @@ insert into TB_BaseWareHouseInfo (STK_CODE, STK_DESC, STK_TYPE, STK_TYPE_CODE, S
 -- Warehouse 3: stock in, stock out, stock balance, reply standards
 insert into TB_BaseStockAddr (STK_CODE, LCR_Code, LCR_Name) values
     ('HKWH', 'A01-01', 'A区1排1层'), ('HKWH', 'A01-02', 'A区1排2层'), ('HKWH', 'B02-01', 'B区2排1层');
+-- Quotations 1: FrmSalesPrice (sales quotes) and the quote header FrmSalesPriceA
+-- 业务类型（PARA_TYPE='BT'）：报价列表的查询条件与报价资料的业务类型
+insert into TB_SysParam (PARA_TYPE, PARA_CODE, PARA_VALUE1) values
+    ('BT', 'B01', '国内运输'), ('BT', 'B02', '中港运输'), ('BT', 'B06', '仓储'), ('BT', 'B08', '海运'), ('BT', 'B10', '国际货代');
