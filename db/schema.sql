@@ -1071,3 +1071,34 @@ create table TR_CostByTotalMth (
     RecordDate timestamp,
     SignDate varchar
 );
+
+-- Receivables 1: FrmARMenu (AR freight records) with its dialogs, the pager, and the AR view
+alter table TB_CustBookingInfo add column BK_AR_Status varchar, add column BK_SettUserName varchar,
+    add column BK_BusinessType_S varchar, add column BK_RP_OptSel varchar, add column BK_RP_OptSel_S varchar,
+    add column BK_RP_Time_F varchar, add column BK_RP_Time_S varchar, add column BK_CHG_WB_NO_S varchar,
+    add column BK_Deli_Cust_Flag varchar;
+alter table TB_CustBookingSignStatus add column CUST_TRUCKIN_STATUS varchar, add column CUST_TRUCKIN_NAME varchar,
+    add column CUST_TRUCKIN_DATE timestamp, add column CUST_TRUCKOUT_STATUS varchar, add column CUST_TRUCKOUT_NAME varchar,
+    add column CUST_TRUCKOUT_DATE timestamp, add column CUST_OPT_STATUS varchar, add column CUST_OPT_NAME varchar,
+    add column CUST_OPT_DATE timestamp;
+alter table TB_BillReceiptForTruck add column T02_QTY numeric, add column T03_QTY numeric,
+    add column PC_PICK_CARNO varchar, add column TC_PICK_RTNAME varchar, add column TC_PICK_CHGUNIT varchar,
+    add column PC_DELI_CARNO varchar, add column TC_DELI_RTNAME varchar, add column TC_DELI_CHGUNIT varchar;
+alter table TB_BillReceiptForBroker add column COT_AMT numeric, add column Broker_Rmk varchar;
+alter table TB_BillReceiptForOPT add column OPT_OTHER_Rmk varchar;
+
+-- One row per waybill: booking, its truck/broker/operation receipts and sign status; departure date and
+-- plates from the truck runs of its dispatch notes; customer-service quantities summed over the runs.
+create view V_TB_AR_Info as
+select 'N'::varchar as Sel, a.*, ti.PC_DATE, ti.PC_CAR_NO, ti.PC_CAR_NO as PC_IN_CarNo, tout.PC_CAR_NO as PC_Out_CarNo,
+    c.CIN_QTY, c.C11_QTY, c.C12_QTY, c.C13_QTY, c.C14_QTY, c.P01_QTY
+from (TB_CustBookingInfo
+    left join TB_BillReceiptForTruck using (BK_WB_NO)
+    left join TB_BillReceiptForBroker using (BK_WB_NO)
+    left join TB_BillReceiptForOPT using (BK_WB_NO)
+    left join TB_CustBookingSignStatus using (BK_WB_NO)) as a
+left join TB_TransTruckInfo ti on ti.PC_NO = a.PC_IN_NO
+left join TB_TransTruckInfo tout on tout.PC_NO = a.PC_OUT_NO
+left join (select BK_NO, sum(CIN_QTY) as CIN_QTY, sum(C11_QTY) as C11_QTY, sum(C12_QTY) as C12_QTY,
+        sum(C13_QTY) as C13_QTY, sum(C14_QTY) as C14_QTY, sum(P01_QTY) as P01_QTY
+    from TB_CustBookingChargeForConfirm group by BK_NO) c on c.BK_NO = a.BK_WB_NO;

@@ -4,8 +4,10 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/setup.sh
 export MONO_IOMAP=all
+# From the program's folder, as the code expects (it starts SOPCalByWBNO.exe from the current directory).
+cd bin/Debug/net48
 if [ -n "${DISPLAY:-}" ]; then
-    exec mono bin/Debug/net48/SalesSystem.exe
+    exec mono SalesSystem.exe
 else
-    exec xvfb-run -a mono bin/Debug/net48/SalesSystem.exe
+    exec xvfb-run -a mono SalesSystem.exe
 fi

@@ -305,7 +305,6 @@ namespace SalesSystem.Sales.S
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn154;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn153;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn155;
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         public FrmARMenu()
@@ -324,6 +323,7 @@ namespace SalesSystem.Sales.S
         /// </summary>
         private string SelBK_WB_NO = "";
         private Int32 intColumnsCount = 0;
+        public static string strCurrWBNO = "";
         #region GridView操作公用函数
 
         protected Action<Form, GridView> initGridView = null;

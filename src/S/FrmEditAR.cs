@@ -322,6 +322,7 @@ namespace SalesSystem.Sales.S
                     txtS10_AMT.Text = rDs.Tables[0].Rows[0]["S10_AMT"].ToString();
                     txtS11_AMT.Text = rDs.Tables[0].Rows[0]["S11_AMT"].ToString();
                     txtS12_AMT.Text = rDs.Tables[0].Rows[0]["S12_AMT"].ToString();
+                    txtSBSX_OTHER_AMT.Text = rDs.Tables[0].Rows[0]["SBSX_OTHER_AMT"].ToString();
                 }
             }
             catch (Exception err)

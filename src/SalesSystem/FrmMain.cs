@@ -11,6 +11,7 @@ namespace SalesSystem
         public FrmMain()
         {
             InitializeComponent();
+            AddMenu("应收管理", "应收运费信息", () => new SalesSystem.Sales.S.FrmARMenu());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
