@@ -256,21 +256,21 @@ namespace SalesSystem.Sales.S
                                     xRg1.Merge(missing);
                                     xRg1.Application.DisplayAlerts = true;
                                 }
-                                if (indexThree != 0)
+                                if (indexNine != 0)
                                 {
                                     Microsoft.Office.Interop.Excel.Range xRg1 = xSt.get_Range(xSt.Cells[maxCount, indexNine], xSt.Cells[totalCount, indexNine]);
                                     xRg1.Application.DisplayAlerts = false;
                                     xRg1.Merge(missing);
                                     xRg1.Application.DisplayAlerts = true;
                                 }
-                                if (indexFour != 0)
+                                if (indexTen != 0)
                                 {
                                     Microsoft.Office.Interop.Excel.Range xRg1 = xSt.get_Range(xSt.Cells[maxCount, indexTen], xSt.Cells[totalCount, indexTen]);
                                     xRg1.Application.DisplayAlerts = false;
                                     xRg1.Merge(missing);
                                     xRg1.Application.DisplayAlerts = true;
                                 }
-                                if (indexFive != 0)
+                                if (indexEle != 0)
                                 {
                                     Microsoft.Office.Interop.Excel.Range xRg1 = xSt.get_Range(xSt.Cells[maxCount, indexEle], xSt.Cells[totalCount, indexEle]);
                                     xRg1.Application.DisplayAlerts = false;
