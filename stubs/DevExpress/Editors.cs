@@ -220,8 +220,20 @@ namespace DevExpress.XtraEditors
             {
                 if (Inner == null) return;
                 value = value ?? "";
-                if (IndexOfText(value) < 0 && Combo.SelectedIndex >= 0) Combo.SelectedIndex = -1;
+                bool leavesItem = IndexOfText(value) < 0 && Combo.SelectedIndex >= 0;
+                if (leavesItem)
+                {
+                    // Leaving the selected item: SelectedIndexChanged comes once the new text is in place.
+                    syncing = true;
+                    Combo.SelectedIndex = -1;
+                    syncing = false;
+                }
                 base.Text = value;
+                if (leavesItem)
+                {
+                    SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                    SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+                }
             }
         }
 

@@ -27,11 +27,13 @@ namespace SalesSystem.Tests
             Db.Exec("delete from TB_CustBookingChargeForConfirm where BK_NO like 'TAR%'");
             Db.Exec("delete from TB_TransTruckInfo where PC_NO like 'TAR%'");
             Db.Exec("delete from T_BalanceCustRelation where Cust_Code like 'TAR%'");
+            Db.Exec("delete from T_custExisting where Cust_Code like 'TAR%'");
             Db.Exec("delete from T_sysUserRelation_New where User_Name='tarsub'");
             // Visible to demo: TAR001 (demo's customer), TAR002 (customer of demo's subordinate), TAR004 (no settlement
             // clerk, not flagged for AR); TAR003 belongs to someone else.
             Db.Exec("insert into T_BalanceCustRelation(Cust_Code,User_Name) values ('TARC1','demo'),('TARC2','tarsub'),('TARC3','tarother')");
             Db.Exec("insert into T_sysUserRelation_New(FatherUser_Name,User_Name) values ('demo','tarsub')");
+            Db.Exec("insert into T_custExisting(Cust_Code,Cust_Name,System_State) values ('TARC1','应收测试一号客户','Y'),('TARC2','应收测试二号客户','Y')");
             Db.Exec("insert into TB_TransTruckInfo(PC_NO,PC_DATE,PC_CAR_NO) values ('TARPC1',current_date,'粤B1234'),('TARPC2',current_date,'粤B5678')");
             Db.Exec("insert into TB_CustBookingInfo(BK_WB_NO,BK_CHG_WB_NO,BK_CHG_WB_NO_S,BK_SettUserName,BK_RTNAME_F,BK_RTNAME_S,BK_RP_OptSel,BK_RP_OptSel_S,BK_CHGUNIT_F,BK_CHGUNIT_S,BK_AR_Status) values "
                 + "('TAR001','TARCHG1','TARCHS1','张三','深圳-香港','香港-九龙','专车','散拼','车','方','Y'),('TAR002','TARCHG1','TARCHS1','李四','深圳-香港','香港-九龙','专车','散拼','车','方','Y'),"
@@ -111,6 +113,24 @@ namespace SalesSystem.Tests
                 Ui.Get<TextEdit>(form, "txtWbNO").Text = "TAR00";
                 Click(form, "btnSearch");
                 Assert.Equal(new[] { "TAR001", "TAR002" }, Waybills(view));
+
+                ComboBoxEdit custName = Ui.Get<ComboBoxEdit>(form, "com_BillCustName");
+                Ui.WhenShown<FrmBalanceCust>(dlg =>
+                {
+                    // The picker's controls are fields of its base class, FrmSearchCust.
+                    Func<string, object> get = name => typeof(FrmSearchCust).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dlg);
+                    ((TextEdit)get("txtCodeName")).Text = "应收测试一号";
+                    ((SimpleButton)get("btnSearch")).PerformClick();
+                    ((GridView)get("gridView1")).FocusedRowHandle = 0;
+                    ((SimpleButton)get("btnOK")).PerformClick();
+                });
+                custName.Controls.OfType<Button>().Single().PerformClick();
+                Assert.Equal("应收测试一号客户", custName.Text);
+                Assert.Equal("TARC1", Ui.Get<TextEdit>(form, "txtBillCustCode").Text);
+                Click(form, "btnSearch");
+                Assert.Equal(new[] { "TAR001" }, Waybills(view));
+                custName.SelectedIndex = 0;
+                Assert.Equal("", Ui.Get<TextEdit>(form, "txtBillCustCode").Text);
 
                 Ui.Get<CheckEdit>(form, "chk_AR_Status").Checked = false;
                 Ui.Get<ComboBoxEdit>(form, "comTrucksignIn").Text = "N";
