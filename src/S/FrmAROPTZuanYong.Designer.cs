@@ -45,7 +45,7 @@ namespace SalesSystem.Sales.S
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Location = new System.Drawing.Point(0, 0);
             this.panelTop.Name = "panelTop";
-            this.panelTop.Size = new System.Drawing.Size(420, 64);
+            this.panelTop.Size = new System.Drawing.Size(480, 64);
             this.panelTop.TabIndex = 0;
             // 
             // labelControl1
@@ -82,12 +82,12 @@ namespace SalesSystem.Sales.S
             this.panelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelBottom.Location = new System.Drawing.Point(0, 480);
             this.panelBottom.Name = "panelBottom";
-            this.panelBottom.Size = new System.Drawing.Size(420, 40);
+            this.panelBottom.Size = new System.Drawing.Size(480, 40);
             this.panelBottom.TabIndex = 2;
             // 
             // btnClose
             // 
-            this.btnClose.Location = new System.Drawing.Point(330, 8);
+            this.btnClose.Location = new System.Drawing.Point(390, 8);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(75, 23);
             this.btnClose.TabIndex = 0;
@@ -100,7 +100,7 @@ namespace SalesSystem.Sales.S
             this.GridMain.Location = new System.Drawing.Point(0, 64);
             this.GridMain.MainView = this.gridView1;
             this.GridMain.Name = "GridMain";
-            this.GridMain.Size = new System.Drawing.Size(420, 416);
+            this.GridMain.Size = new System.Drawing.Size(480, 416);
             this.GridMain.TabIndex = 1;
             this.GridMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
@@ -133,7 +133,7 @@ namespace SalesSystem.Sales.S
             this.colItemName.Name = "colItemName";
             this.colItemName.Visible = true;
             this.colItemName.VisibleIndex = 1;
-            this.colItemName.Width = 160;
+            this.colItemName.Width = 150;
             // 
             // colAmt
             // 
@@ -144,13 +144,13 @@ namespace SalesSystem.Sales.S
             this.colAmt.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colAmt.Visible = true;
             this.colAmt.VisibleIndex = 2;
-            this.colAmt.Width = 100;
+            this.colAmt.Width = 90;
             // 
             // FrmAROPTZuanYong
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(420, 520);
+            this.ClientSize = new System.Drawing.Size(480, 520);
             this.Controls.Add(this.GridMain);
             this.Controls.Add(this.panelTop);
             this.Controls.Add(this.panelBottom);
