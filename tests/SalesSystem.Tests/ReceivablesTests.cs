@@ -16,19 +16,11 @@ using Xunit;
 namespace SalesSystem.Tests
 {
     /// <summary>FrmARMenu (应收运费信息) and its dialogs, on waybills TAR001–TAR004.</summary>
-    public class ReceivablesTests
+    public class ReceivablesTests : IDisposable
     {
         public ReceivablesTests()
         {
-            foreach (string table in new[] { "TB_CustBookingInfo", "TB_BillReceiptForTruck", "TB_BillReceiptForBroker", "TB_BillReceiptForOPT", "TB_CustBookingSignStatus" })
-            {
-                Db.Exec("delete from " + table + " where BK_WB_NO like 'TAR%'");
-            }
-            Db.Exec("delete from TB_CustBookingChargeForConfirm where BK_NO like 'TAR%'");
-            Db.Exec("delete from TB_TransTruckInfo where PC_NO like 'TAR%'");
-            Db.Exec("delete from T_BalanceCustRelation where Cust_Code like 'TAR%'");
-            Db.Exec("delete from T_custExisting where Cust_Code like 'TAR%'");
-            Db.Exec("delete from T_sysUserRelation_New where User_Name='tarsub'");
+            Dispose();
             // Visible to demo: TAR001 (demo's customer), TAR002 (customer of demo's subordinate), TAR004 (no settlement
             // clerk, not flagged for AR); TAR003 belongs to someone else.
             Db.Exec("insert into T_BalanceCustRelation(Cust_Code,User_Name) values ('TARC1','demo'),('TARC2','tarsub'),('TARC3','tarother')");
@@ -48,6 +40,19 @@ namespace SalesSystem.Tests
             Db.Exec("insert into TB_CustBookingSignStatus(BK_WB_NO,AR_TRUCK_STATUS,AR_OPT_STATUS,System_LockStatus) values "
                 + "('TAR001','N','N','Y'),('TAR002','Y','Y','N'),('TAR003','N','N','Y'),('TAR004','N','N','Y')");
             Ui.Messages.Clear();
+        }
+
+        public void Dispose()
+        {
+            foreach (string table in new[] { "TB_CustBookingInfo", "TB_BillReceiptForTruck", "TB_BillReceiptForBroker", "TB_BillReceiptForOPT", "TB_CustBookingSignStatus" })
+            {
+                Db.Exec("delete from " + table + " where BK_WB_NO like 'TAR%'");
+            }
+            Db.Exec("delete from TB_CustBookingChargeForConfirm where BK_NO like 'TAR%'");
+            Db.Exec("delete from TB_TransTruckInfo where PC_NO like 'TAR%'");
+            Db.Exec("delete from T_BalanceCustRelation where Cust_Code like 'TAR%'");
+            Db.Exec("delete from T_custExisting where Cust_Code like 'TAR%'");
+            Db.Exec("delete from T_sysUserRelation_New where User_Name='tarsub'");
         }
 
         // The screen as the menu opens it, searched for the test waybills.
