@@ -17,6 +17,7 @@ namespace SalesSystem
             AddMenu("仓库管理", "库存管理", () => new Sales.O.FrmStockMBA());
             AddMenu("仓库管理", "入仓标准", () => new Sales.O.FrmMessageReplyInfo());
             AddMenu("报价管理", "市场报价", () => new SalesSystem.Sales.Q.FrmSalesPrice());
+            AddMenu("应收管理", "应收运费信息", () => new SalesSystem.Sales.S.FrmARMenu());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
