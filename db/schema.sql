@@ -1071,3 +1071,20 @@ create table TR_CostByTotalMth (
     RecordDate timestamp,
     SignDate varchar
 );
+
+-- Statistics and finance: src/D and src/Financial_Center
+-- The day rates behind F_getRate, and the supplier name the supplier picker (FrmSupplier) shows.
+alter table T_baseBalanceExchange_RateDay add column if not exists Exchange_Rate numeric;
+alter table TB_AcVenInfo add column if not exists AC_VEN_NAME varchar;
+
+-- Monthly rate of ccy to target (currency codes or names; codes are read as their names through
+-- T_baseBalance_CurrencyType): 1 for the same currency, else the last day rate of the month
+-- yyyymm ('yyyy-MM'); NULL when there is none.
+create or replace function F_getRate(ccy varchar, target varchar, yyyymm varchar) returns numeric language sql stable as $$
+    select case when c.f = c.t then 1
+        else (select r.Exchange_Rate from T_baseBalanceExchange_RateDay r
+              where r.Contract_Currency = c.f and r.Balance_Currency = c.t and to_char(r.Rate_Day, 'YYYY-MM') = yyyymm
+              order by r.Rate_Day desc limit 1) end
+    from (select coalesce((select Currency_Type_Name from T_baseBalance_CurrencyType where Currency_Sign = ccy limit 1), ccy) as f,
+                 coalesce((select Currency_Type_Name from T_baseBalance_CurrencyType where Currency_Sign = target limit 1), target) as t) c
+$$;

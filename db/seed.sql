@@ -7,3 +7,16 @@ insert into T_sysUserManage (User_Name, Employee_Code, Employee_Name, Employee_B
 
 insert into TB_BaseWareHouseInfo (STK_CODE, STK_DESC, STK_TYPE, STK_TYPE_CODE, STK_ADDRESS)
     values ('HKWH', '香港示例仓', '自营', 'Z', '香港');
+
+-- Statistics and finance: src/D and src/Financial_Center
+-- Cost items: the columns of the vehicle cost lists (C/CP domestic, H/HP cross-border and Hong Kong)
+-- and the warehouse fee items (S/SC); entry types of the deduction statistics.
+insert into TB_BaseCostItemInfo (CostType, CostActType, CostCode, CostName, CostCcyCode, CostTypeName) values
+    ('C', 'CP', 'CP01', '油费', 'RMB', '车辆变动成本'), ('C', 'CP', 'CP02', '路桥费', 'RMB', '车辆变动成本'),
+    ('C', 'CP', 'CP03', '维修保养费', 'RMB', '车辆变动成本'),
+    ('H', 'HP', 'HP01', '油费', 'HKD', '车辆变动成本'), ('H', 'HP', 'HP02', '过境费', 'HKD', '车辆变动成本'),
+    ('S', 'SC', 'SC01', '仓库租金', 'RMB', '仓库费用'), ('S', 'SC', 'SC02', '水电费', 'RMB', '仓库费用'),
+    ('S', 'SC', 'SC03', '装卸费', 'RMB', '仓库费用');
+
+insert into TB_SysParam (PARA_TYPE, PARA_DESC, PARA_CODE, PARA_VALUE1) values
+    ('AC', '入账类型', '01', '运输成本'), ('AC', '入账类型', '02', '仓储成本'), ('AC', '入账类型', '03', '管理费用');

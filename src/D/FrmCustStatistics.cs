@@ -608,7 +608,8 @@ namespace SalesSystem.Sales.D
                 // rows or the query throws.
                 this.GridMain.DataSource = null;
                 string str = "";
-                if (Convert.ToDateTime(this.Find_SDate.Text.Trim()) > Convert.ToDateTime(this.Find_EDate.Text.Trim()))
+                // An empty bound is left out of the range, so only two filled dates are compared.
+                if ((this.Find_SDate.Text.Trim() != "") && (this.Find_EDate.Text.Trim() != "") && (Convert.ToDateTime(this.Find_SDate.Text.Trim()) > Convert.ToDateTime(this.Find_EDate.Text.Trim())))
                 {
                     MessageBox.Show("终止日期不能小于起始日期！       ", "提示");
                 }

@@ -230,9 +230,8 @@ namespace SalesSystem.Sales.D
 				txtAny_Name.Focus();
 				
 				if (strAddorEdit=="A") {
-					// The existence check uses strAny_Year and strAny_Code; a match stops the
-					// insert.
-					SQL = "select * from TR_AcctFixedForAverage where Any_Year='" + SqlText(strAny_Year) +"' and Any_Code='" + SqlText(strAny_Code) +"'";
+					// The existence check uses the typed year and code; a match stops the insert.
+					SQL = "select * from TR_AcctFixedForAverage where Any_Year='" + SqlText(txtAny_Year.Text.Trim()) +"' and Any_Code='" + SqlText(txtAny_Code.Text.Trim()) +"'";
 					rs =VarAbstr.GetDataSetbysql(SQL,"");
 					if (rs.Tables[0].Rows .Count>0) {
 						MessageBox.Show("年度固定费用已存在,请确认！","提示",MessageBoxButtons.OK,MessageBoxIcon.Information);

@@ -313,9 +313,9 @@ namespace SalesSystem.Sales.Financial_Center
             openFileDialog.RestoreDirectory = true;
             openFileDialog.Title = "Open File";
             openFileDialog.ShowDialog();
-            // A chosen file's full path contains a drive colon. A cancelled dialog leaves FileName
+            // A chosen file comes back as a full (rooted) path. A cancelled dialog leaves FileName
             // empty, so the earlier selection stays.
-            if (openFileDialog.FileName.IndexOf(":") >= 0)
+            if (Path.IsPathRooted(openFileDialog.FileName))
             {
                 this.txtInvFile.Text = openFileDialog.FileName;
                 // Only the bare file name is kept as the import tag written to inPortDesc.

@@ -173,9 +173,9 @@ namespace SalesSystem.Sales.Financial_Center
                 column2.SummaryItem.SummaryType = SummaryItemType.Sum;
                 column2.Width = 0x4b;
                 column2.Visible = true;
-                // With n cost codes the total gets index n+6 and the remark gets n+7. Example: n=3
-                // gives 9 and 10.
-                column2.VisibleIndex = this.mrc.Tables[0].Rows.Count + 6;
+                // With n cost codes the total gets index n+7 and the remark gets n+8. Example: n=3
+                // gives 10 and 11.
+                column2.VisibleIndex = this.mrc.Tables[0].Rows.Count + 7;
                 this.gridView1.Columns.Add(column2);
                 GridColumn column3 = new GridColumn();
                 column3.Name = "colsRmk";
@@ -183,7 +183,7 @@ namespace SalesSystem.Sales.Financial_Center
                 column3.FieldName = "COST_RMK";
                 column3.Width = 180;
                 column3.Visible = true;
-                column3.VisibleIndex = this.mrc.Tables[0].Rows.Count + 7;
+                column3.VisibleIndex = this.mrc.Tables[0].Rows.Count + 8;
                 this.gridView1.Columns.Add(column3);
             }
             // Starts at 1 so column 0, the Sel checkbox, stays editable. Every other column,

@@ -157,10 +157,10 @@ namespace SalesSystem.Sales.Financial_Center
                         // Source rows are limited to the source month, the ticked CostCode values
                         // and the ticked STK_CODE values, which are matched against SYS_CODE.
                         this.SQL = this.SQL + "from TR_CostByTotalMth where COST_YYMM ='" + this.strYYMM + "' and COST_CODE in (" + BeginMaker + ") and SYS_CODE in (" + this.strSysCode + ") ";
-                        // Skips any row whose COST_CODE+SYS_CODE+COST_YYMM text already exists in
-                        // the target month for the selected warehouses, so running the copy twice
-                        // adds nothing new.
-                        this.SQL = this.SQL + "and COST_CODE+SYS_CODE+COST_YYMM not in(select COST_CODE+SYS_CODE+COST_YYMM from TR_CostByTotalMth where ";
+                        // Skips any row whose COST_CODE+SYS_CODE with the target month already
+                        // exists in the target month for the selected warehouses, so running the
+                        // copy twice adds nothing new.
+                        this.SQL = this.SQL + "and COST_CODE+SYS_CODE+'" + this.strYYMM2 + "' not in(select COST_CODE+SYS_CODE+COST_YYMM from TR_CostByTotalMth where ";
                         this.SQL = this.SQL + "COST_YYMM ='" + this.strYYMM2 + "' and SYS_CODE in (" + this.strSysCode + ") group by COST_CODE,SYS_CODE,COST_YYMM) ";
                         VarAbstr.DoSqlString(this.SQL);
                         MessageBox.Show("数据【 复制 】完成！  ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -11,6 +11,15 @@ namespace SalesSystem
         public FrmMain()
         {
             InitializeComponent();
+            AddMenu("统计查询", "客服作业数据统计报表", () => new SalesSystem.Sales.D.FrmCustStatistics());
+            AddMenu("统计查询", "订单查询", () => new SalesSystem.Sales.D.FrmOrderSearch());
+            AddMenu("统计查询", "年度固定费用分摊", () => new SalesSystem.Sales.D.FrmFixedForAverage());
+            AddMenu("统计查询", "车辆在途到达", () => new SalesSystem.Sales.D.FrmVehicleDis());
+            AddMenu("财务管理", "抵扣统计表", () => new SalesSystem.Sales.Financial_Center.FrmAcInv_Inq2());
+            AddMenu("财务管理", "国内自营车费用", () => new SalesSystem.Sales.Financial_Center.FrmCostInfoCN(""));
+            AddMenu("财务管理", "中港车及港车费用", () => new SalesSystem.Sales.Financial_Center.FrmCostInfoCN("2") { Text = "中港车及港车费用" });
+            AddMenu("财务管理", "抵扣清单资料", () => new SalesSystem.Sales.Financial_Center.FrmAcInv());
+            AddMenu("财务管理", "仓库费用", () => new SalesSystem.Sales.Financial_Center.FrmStockFee());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)

@@ -22,7 +22,7 @@ namespace SalesSystem.Tests
         public static readonly List<string> Messages = new List<string>();
         /// <summary>Buttons to press on the next message boxes; "OK" or "Yes" when none is queued.</summary>
         public static readonly Queue<string> Answers = new Queue<string>();
-        /// <summary>Paths to give the next save-file dialogs; Cancel when none is queued.</summary>
+        /// <summary>Paths to give the next save- or open-file dialogs; Cancel when none is queued.</summary>
         public static readonly Queue<string> SavePaths = new Queue<string>();
 
         static Ui()
@@ -83,7 +83,7 @@ namespace SalesSystem.Tests
                     if (SavePaths.Count > 0)
                     {
                         form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = SavePaths.Dequeue();
-                        buttons.First(b => b.Text == "Save").PerformClick();
+                        buttons.First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
                     }
                     else
                     {
