@@ -20,7 +20,7 @@ using Xunit;
 namespace SalesSystem.Tests
 {
     /// <summary>Helpers shared by the statistics and finance screens' tests.</summary>
-    internal static class Screen
+    internal static class Drive
     {
         public static void Click(Form form, string item) { Ui.Get<BarButtonItem>(form, item).PerformClick(); }
 
@@ -65,27 +65,31 @@ namespace SalesSystem.Tests
         public static string Value(string sql) { return Db.Query(sql).Rows[0][0].ToString(); }
     }
 
-    public class CustStatisticsTests
+    public class CustStatisticsTests : IDisposable
     {
+        private const string Clean = "delete from T_sysUserManage where User_Name in ('t11a','t11b');"
+            + "delete from TB_CustBookingInfo where BK_WB_NO like 'T11CS%';"
+            + "delete from TB_TransTruckInfo where PC_NO like 'T11CS%';"
+            + "delete from TB_CustPlan_TruckInfo where TC_NO like 'T11CS%';"
+            + "delete from TB_CustBookingChargeForConfirm where BK_NO like 'T11CS%';"
+            + "delete from TB_OperateCostMain where BillCode like 'T11CS%'";
+
         public CustStatisticsTests()
         {
-            Db.Exec("delete from T_sysUserManage where User_Name in ('t11a','t11b')");
+            Db.Exec(Clean);
             Db.Exec("insert into T_sysUserManage(User_Name,Employee_Name,Employee_ByDept,UserDelState,Operation_Company_Code) values "
                 + "('t11a','客服T11甲','客服管理部','Y','SZX'),('t11b','客服T11乙','客服管理部','Y','SZX')");
-            Db.Exec("delete from TB_CustBookingInfo where BK_WB_NO like 'T11CS%'");
             Db.Exec("insert into TB_CustBookingInfo(BK_WB_NO,BK_STATUS,Recorder,RecordDate) values ('T11CS1','N','t11a-客服T11甲',getdate()),"
                 + "('T11CS2','N','t11a-客服T11甲',getdate()),('T11CS3','D','t11a-客服T11甲',getdate()),('T11CS4','N','t11a-客服T11甲','2000-01-01'),"
                 + "('T11CS5','N','t11b-客服T11乙',getdate())");
-            Db.Exec("delete from TB_TransTruckInfo where PC_NO like 'T11CS%'");
             Db.Exec("insert into TB_TransTruckInfo(PC_NO,PC_OPT_TYPE,PC_LONG_SHORT,PC_TRUCK_TYPE,Recorder,RecordDate) values "
                 + "('T11CS1','TS','LCN','CN-国内车','t11a-客服T11甲',getdate()),('T11CS2','TS','LHK','HK-香港车','t11a-客服T11甲',getdate())");
-            Db.Exec("delete from TB_CustPlan_TruckInfo where TC_NO like 'T11CS%'");
             Db.Exec("insert into TB_CustPlan_TruckInfo(TC_NO,TC_OPT_TYPE,Recorder,RecordDate) values ('T11CS1','PS','t11a-客服T11甲',getdate()),('T11CS2','DS','t11a-客服T11甲',getdate())");
-            Db.Exec("delete from TB_CustBookingChargeForConfirm where BK_NO like 'T11CS%'");
             Db.Exec("insert into TB_CustBookingChargeForConfirm(BK_NO,Recorder,RecordDate) values ('T11CS1','t11a-客服T11甲',getdate())");
-            Db.Exec("delete from TB_OperateCostMain where BillCode like 'T11CS%'");
             Db.Exec("insert into TB_OperateCostMain(BillCode,Recorder,RecordDate) values ('T11CS1','t11a-客服T11甲',getdate())");
         }
+
+        public void Dispose() { Db.Exec(Clean); }
 
         [Fact]
         public void Counts_each_customer_service_users_work_in_the_month_with_totals_and_exports_it()
@@ -95,8 +99,8 @@ namespace SalesSystem.Tests
             {
                 FrmCustStatistics form = Ui.OpenFromMenu<FrmCustStatistics>("统计查询", "客服作业数据统计报表");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
-                Screen.Set(form, "txtRecorder", "客服T11");
-                Screen.Click(form, "btnSearch");
+                Drive.Set(form, "txtRecorder", "客服T11");
+                Drive.Click(form, "btnSearch");
 
                 Assert.Equal(2, view.DataRowCount);
                 DataRow first = view.GetDataRow(0);
@@ -106,9 +110,9 @@ namespace SalesSystem.Tests
                 Assert.Equal("1", view.GetDataRow(1)["TotNum"].ToString());
                 Assert.Equal("9", Ui.Get<GridColumn>(form, "gridColumn1").SummaryText);
 
-                Screen.Export(form, "btnExport", path);
+                Drive.Export(form, "btnExport", path);
             });
-            ISheet sheet = Screen.Sheet(path);
+            ISheet sheet = Drive.Sheet(path);
             Assert.Equal("用户名", sheet.GetRow(0).GetCell(2).StringCellValue);
             Assert.Equal("t11a-客服T11甲", sheet.GetRow(1).GetCell(2).StringCellValue);
             Assert.Equal(8, sheet.GetRow(1).GetCell(10).NumericCellValue);
@@ -123,27 +127,29 @@ namespace SalesSystem.Tests
             {
                 FrmCustStatistics form = Ui.OpenFromMenu<FrmCustStatistics>("统计查询", "客服作业数据统计报表");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
-                Screen.Set(form, "txtRecorder", "客服T11甲");
-                Screen.Set(form, "Find_EDate", "2001-01-01");
-                Screen.Click(form, "btnSearch");
+                Drive.Set(form, "txtRecorder", "客服T11甲");
+                Drive.Set(form, "Find_EDate", "2001-01-01");
+                Drive.Click(form, "btnSearch");
                 Assert.Equal(0, view.DataRowCount);
                 Assert.StartsWith("终止日期不能小于起始日期！", Ui.Messages.Single());
 
-                Screen.Set(form, "Find_SDate", "");
-                Screen.Click(form, "btnSearch");
+                Drive.Set(form, "Find_SDate", "");
+                Drive.Click(form, "btnSearch");
                 Assert.Single(Ui.Messages);
                 Assert.Equal("1", view.GetDataRow(0)["运单票数"].ToString());
             });
         }
     }
 
-    public class OrderSearchTests
+    public class OrderSearchTests : IDisposable
     {
+        private const string Clean = "delete from T_custExisting where Cust_Code='T11C1';"
+            + "delete from TB_CustBookingInfo where BK_WB_NO like 'T11OS%'";
+
         public OrderSearchTests()
         {
-            Db.Exec("delete from T_custExisting where Cust_Code='T11C1'");
+            Db.Exec(Clean);
             Db.Exec("insert into T_custExisting(Cust_Code,Cust_Name,Cust_Name_Short,System_State) values ('T11C1','华东T11客户','华东T11','Y')");
-            Db.Exec("delete from TB_CustBookingInfo where BK_WB_NO like 'T11OS%'");
             string columns = "insert into TB_CustBookingInfo(BK_WB_NO,BK_BillCustCode,BK_BillCustName,BK_CHG_WB_NO,BK_RTNAME_F,BK_CHGUNIT_F,BK_STATUS,BK_Date,BK_PickDateTime) values ";
             Db.Exec(columns + "('T11OS1','T11C1','华东T11客户','T11CB1','深圳-上海','5T','N',getdate(),getdate()),"
                 + "('T11OS2','T11C1','华东T11客户','T11CB1','深圳-上海','5T','N',getdate(),getdate()),"
@@ -151,6 +157,8 @@ namespace SalesSystem.Tests
                 + "('T11OS4','T11C1','华东T11客户','T11CB3','深圳-苏州','3T','D',getdate(),getdate()),"
                 + "('T11OS5','T11C2','华东T11客户','T11CB4','深圳-苏州','3T','N',getdate(),getdate())");
         }
+
+        public void Dispose() { Db.Exec(Clean); }
 
         [Fact]
         public void Finds_the_orders_of_the_picked_billing_party_merges_shared_charge_bills_and_exports_them()
@@ -169,9 +177,9 @@ namespace SalesSystem.Tests
                     ((SimpleButton)field("btnSearch")).PerformClick();
                     Ui.DoubleClick(((GridControl)field("GridMain")).Controls.OfType<DataGridView>().Single());
                 });
-                Screen.Pick(form, "com_BillCustName");
+                Drive.Pick(form, "com_BillCustName");
                 Assert.Equal("T11C1", Ui.Get<TextEdit>(form, "txtBillCustCode").Text);
-                Screen.Click(form, "btnSearch");
+                Drive.Click(form, "btnSearch");
                 Assert.Equal(new[] { "T11OS1", "T11OS2", "T11OS3" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetDataRow(i)["BK_WB_NO"].ToString()).OrderBy(s => s));
 
                 // Rows of one charge bill show its number, route and tonnage once; other columns are not merged.
@@ -182,14 +190,14 @@ namespace SalesSystem.Tests
                 Assert.Equal("T11CB2", shown(2, "BK_CHG_WB_NO"));
                 Assert.Equal(view.GetDataRow(1)["BK_Date"].ToString(), shown(1, "BK_Date"));
 
-                Screen.Export(form, "btnExport", path);
-                Screen.Click(form, "btnGridSet");
+                Drive.Export(form, "btnExport", path);
+                Drive.Click(form, "btnGridSet");
                 DGviewSave.CancelDGViewXtra(view);
-                Screen.Set(form, "com_BillCustName", "");
-                Screen.Click(form, "btnSearch");
+                Drive.Set(form, "com_BillCustName", "");
+                Drive.Click(form, "btnSearch");
             });
             Assert.Equal(new[] { "数据导出完成！", "列表网格设置保存成功！", "结算客户不能为空！" }, Ui.Messages.Select(m => m.Trim()));
-            ISheet sheet = Screen.Sheet(path);
+            ISheet sheet = Drive.Sheet(path);
             Assert.Equal("计费单号", sheet.GetRow(0).GetCell(5).StringCellValue);
             Assert.Contains(Enumerable.Range(0, sheet.NumMergedRegions).Select(i => sheet.GetMergedRegion(i)),
                 r => r.FirstRow == 1 && r.LastRow == 2 && r.FirstColumn == 5);
@@ -197,13 +205,15 @@ namespace SalesSystem.Tests
         }
     }
 
-    public class AcInvStatisticsTests
+    public class AcInvStatisticsTests : IDisposable
     {
+        private const string Clean = "delete from TB_AcVenInfo where AC_VEN_CODE like 'T11V%';"
+            + "delete from TB_AcInvInfo where INV_AC_VEN_CODE like 'T11V%'";
+
         public AcInvStatisticsTests()
         {
-            Db.Exec("delete from TB_AcVenInfo where AC_VEN_CODE like 'T11V%'");
+            Db.Exec(Clean);
             Db.Exec("insert into TB_AcVenInfo(AC_VEN_CODE,AC_CODE,AC_TAX_NO,AC_VEN_NAME) values ('T11V1','T11AC1','T11TAX1','深圳T11供应商'),('T11V2','T11AC2','T11TAX2','广州T11供应商')");
-            Db.Exec("delete from TB_AcInvInfo where INV_AC_VEN_CODE like 'T11V%'");
             string month = DateTime.Now.ToString("yyyy-MM");
             string columns = "insert into TB_AcInvInfo(INV_AC_VEN_CODE,INV_AC_CODE,INV_AC_VEN_NAME,INV_OPT_CODE,INV_WL_FLAG,INV_STATUS,INV_DK_YYMM,INV_TAX,INV_PRICE_AMT,INV_AMT) values ";
             Db.Exec(columns + "('T11V1','T11AC1','深圳T11供应商','SZG-示例供应链','N','N','" + month + "',13,100,113),"
@@ -212,6 +222,8 @@ namespace SalesSystem.Tests
                 + "('T11V1','T11AC1','深圳T11供应商','SZG-示例供应链','Y','N','" + month + "',1,1,2),"
                 + "('T11V2','T11AC2','广州T11供应商','SZG-示例供应链','N','N','" + month + "',26,200,226)");
         }
+
+        public void Dispose() { Db.Exec(Clean); }
 
         [Fact]
         public void Sums_the_months_deductions_per_supplier_narrows_to_the_picked_supplier_and_exports()
@@ -222,57 +234,61 @@ namespace SalesSystem.Tests
                 FrmAcInv_Inq2 form = Ui.OpenFromMenu<FrmAcInv_Inq2>("财务管理", "抵扣统计表");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
                 Assert.Equal("SZG-示例供应链", Ui.Get<ComboBoxEdit>(form, "comInvOptCode").Text);
-                Screen.Set(form, "txtCode", "T11AC");
-                Screen.Click(form, "btnSearch");
+                Drive.Set(form, "txtCode", "T11AC");
+                Drive.Click(form, "btnSearch");
                 Assert.Equal(new[] { "T11V2", "T11V1" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetDataRow(i)["INV_AC_VEN_CODE"].ToString()));
                 Assert.Equal(169.5m, Convert.ToDecimal(view.GetDataRow(1)["Total_AMT"]));
                 Assert.Equal(19.5m, Convert.ToDecimal(view.GetDataRow(1)["INV_TAX"]));
 
                 Ui.WhenShown<FrmSupplier>(dlg =>
                 {
-                    Screen.Set(dlg, "txtCodeName", "深圳T11");
-                    Screen.Press(dlg, "btnSearch");
+                    Drive.Set(dlg, "txtCodeName", "深圳T11");
+                    Drive.Press(dlg, "btnSearch");
                     Ui.DoubleClick(Ui.Get<GridControl>(dlg, "GridMain").Controls.OfType<DataGridView>().Single());
                 });
-                Screen.Pick(form, "com_SuppName");
+                Drive.Pick(form, "com_SuppName");
                 Assert.Equal("深圳T11供应商", Ui.Get<ComboBoxEdit>(form, "com_SuppName").Text);
-                Screen.Click(form, "btnSearch");
+                Drive.Click(form, "btnSearch");
                 Assert.Equal("T11V1", view.GetDataRow(view.DataRowCount - 1)["INV_AC_VEN_CODE"].ToString());
                 Assert.Equal(1, view.DataRowCount);
 
-                Screen.Export(form, "btnExport", path);
+                Drive.Export(form, "btnExport", path);
                 Assert.True(view.Columns[0].Visible);
             });
-            ISheet sheet = Screen.Sheet(path);
+            ISheet sheet = Drive.Sheet(path);
             Assert.Equal("结算系统编号", sheet.GetRow(0).GetCell(0).StringCellValue);
             Assert.Equal("T11AC1", sheet.GetRow(1).GetCell(0).StringCellValue);
         }
     }
 
-    public class CostInfoCNTests
+    public class CostInfoCNTests : IDisposable
     {
         private readonly string year = DateTime.Now.Year.ToString();
 
+        private const string Clean = "delete from TR_CostByTotalMth where SYS_CODE in (select RowID from T_TransVehicle_Info where Car_Name like '%T11%');"
+            + "delete from T_TransVehicle_Info where Car_Name like '%T11%'";
+
         public CostInfoCNTests()
         {
-            Db.Exec("delete from TR_CostByTotalMth where SYS_CODE in (select RowID from T_TransVehicle_Info where Car_Name like '%T11%')");
-            Db.Exec("delete from T_TransVehicle_Info where Car_Name like '%T11%'");
+            Db.Exec(Clean);
             Db.Exec("insert into T_TransVehicle_Info(Car_Name,Vehicle_Kind,Vehicle_Manage_Type,Vehicle_Type) values "
                 + "('粤BT1101','CN-国内车','自营','4.2米厢式'),('港T1103','HH-港车','自营','牵引车'),('中T1104','CH-中港车','自营','牵引车')");
-            string hk = Screen.Value("select RowID from T_TransVehicle_Info where Car_Name='港T1103'");
-            string ch = Screen.Value("select RowID from T_TransVehicle_Info where Car_Name='中T1104'");
+            string hk = Drive.Value("select RowID from T_TransVehicle_Info where Car_Name='港T1103'");
+            string ch = Drive.Value("select RowID from T_TransVehicle_Info where Car_Name='中T1104'");
             string columns = "insert into TR_CostByTotalMth(SYS_CODE,COST_YYMM,Fee_Type,Driver_Name,COST_CODE,COST_AMT,SignStatus,Sys_LockStatus) values ";
             Db.Exec(columns + "('" + hk + "','" + year + "-01','C','陈师傅','HP01',800,'N','N'),('" + hk + "','" + year + "-01','C','陈师傅','HP02',200,'N','N'),"
                 + "('" + ch + "','" + year + "-02','C','李师傅','HP01',100,'N','Y')");
         }
 
+        public void Dispose() { Db.Exec(Clean); }
+
         private static void Fill(FrmCostInfoCNAorEorC dlg, string car, string month, params string[] codeAmounts)
         {
-            if (car != null) Screen.Set(dlg, "comCarName", car);
-            if (month != null) Screen.Set(dlg, "cboMonth", month);
+            if (car != null) Drive.Set(dlg, "comCarName", car);
+            if (month != null) Drive.Set(dlg, "cboMonth", month);
             GridView items = Ui.Get<GridView>(dlg, "gridView1");
-            for (int i = 0; i < codeAmounts.Length; i += 2) Screen.SetCell(items, "CostCode", codeAmounts[i], "COST_AMT", codeAmounts[i + 1]);
-            Screen.Click(dlg, "btnSave");
+            for (int i = 0; i < codeAmounts.Length; i += 2) Drive.SetCell(items, "CostCode", codeAmounts[i], "COST_AMT", codeAmounts[i + 1]);
+            Drive.Click(dlg, "btnSave");
         }
 
         [Fact]
@@ -286,28 +302,28 @@ namespace SalesSystem.Tests
                 int lastItem = new[] { "CP01", "CP02", "CP03" }.Max(c => view.Columns[c].VisibleIndex);
                 Assert.Equal(lastItem + 1, view.Columns["TotAmt"].VisibleIndex);
                 Assert.Equal(lastItem + 2, view.Columns["COST_RMK"].VisibleIndex);
-                Screen.Set(form, "txtCarNo", "粤BT1101");
+                Drive.Set(form, "txtCarNo", "粤BT1101");
 
                 Ui.WhenShown<FrmCostInfoCNAorEorC>(dlg =>
                 {
-                    Screen.Set(dlg, "txtDriverName", "王师傅");
+                    Drive.Set(dlg, "txtDriverName", "王师傅");
                     Fill(dlg, "粤BT1101", "01", "CP01", "1200", "CP02", "300.5");
                 });
-                Screen.Click(form, "btnAdd");
-                Screen.Click(form, "btnSearch");
+                Drive.Click(form, "btnAdd");
+                Drive.Click(form, "btnSearch");
                 DataRow row = view.GetDataRow(0);
                 Assert.Equal(new[] { year + "-01", "王师傅", "N", "1200", "300.5", "", "1500.5" },
                     new[] { "COST_YYMM", "Driver_Name", "SignStatus", "CP01", "CP02", "CP03", "TotAmt" }.Select(c => row[c].ToString()));
 
-                Screen.Press(form, "btnSelAll");
+                Drive.Press(form, "btnSelAll");
                 Ui.WhenShown<FrmCostInfoCNAorEorC>(dlg =>
                 {
                     Assert.True(Ui.Get<ComboBoxEdit>(dlg, "comCarName").Properties.ReadOnly);
                     Assert.Equal("1200", Ui.Get<GridView>(dlg, "gridView1").GetDataRow(0)["COST_AMT"].ToString());
                     Fill(dlg, null, null, "CP01", "1000", "CP02", "", "CP03", "50");
                 });
-                Screen.Click(form, "btnEdit");
-                Screen.Click(form, "btnSearch");
+                Drive.Click(form, "btnEdit");
+                Drive.Click(form, "btnSearch");
                 Assert.Equal(new[] { "1000", "", "50", "1050" }, new[] { "CP01", "CP02", "CP03", "TotAmt" }.Select(c => view.GetDataRow(0)[c].ToString()));
 
                 Ui.WhenShown<FrmCostInfoCNAorEorC>(dlg =>
@@ -319,20 +335,20 @@ namespace SalesSystem.Tests
 
                 Ui.WhenShown<FrmCostInfoCNAorEorC>(dlg =>
                 {
-                    Screen.Set(dlg, "comCarName", "粤BT1101");
-                    Screen.Set(dlg, "cboYearF", year);
-                    Screen.Set(dlg, "cboMonthF", "01");
-                    Screen.Press(dlg, "btnLoad");
+                    Drive.Set(dlg, "comCarName", "粤BT1101");
+                    Drive.Set(dlg, "cboYearF", year);
+                    Drive.Set(dlg, "cboMonthF", "01");
+                    Drive.Press(dlg, "btnLoad");
                     Assert.Equal("王师傅", Ui.Get<TextEdit>(dlg, "txtDriverName").Text);
                     Fill(dlg, null, "02");
                 });
-                Screen.Click(form, "btnCopy");
-                Screen.Click(form, "btnSearch");
+                Drive.Click(form, "btnCopy");
+                Drive.Click(form, "btnSearch");
                 Assert.Equal(2, view.DataRowCount);
                 Assert.Equal(new[] { year + "-02", "1050" }, new[] { "COST_YYMM", "TotAmt" }.Select(c => view.GetDataRow(0)[c].ToString()));
             });
             Assert.Equal(3, Ui.Messages.Count(m => m.StartsWith("车辆变动成本 保存成功！")));
-            Assert.Equal("1000.00", Screen.Value("select COST_AMT_RMB from TR_CostByTotalMth where COST_CODE='CP01' and COST_YYMM='" + year + "-02' and Driver_Name='王师傅'"));
+            Assert.Equal("1000.00", Drive.Value("select COST_AMT_RMB from TR_CostByTotalMth where COST_CODE='CP01' and COST_YYMM='" + year + "-02' and Driver_Name='王师傅'"));
         }
 
         [Fact]
@@ -343,20 +359,20 @@ namespace SalesSystem.Tests
             {
                 FrmCostInfoCN form = Ui.OpenFromMenu<FrmCostInfoCN>("财务管理", "中港车及港车费用");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
-                Screen.Set(form, "txtCarNo", "T110");
-                Screen.Click(form, "btnSearch");
+                Drive.Set(form, "txtCarNo", "T110");
+                Drive.Click(form, "btnSearch");
 
                 Ui.WhenShown<FrmCostInfoCNAorEorC>(dlg =>
                 {
                     Fill(dlg, "港T1103", "01", "HP01", "八百");
                     Fill(dlg, null, null, "HP01", "800");
                 });
-                Screen.Click(form, "btnAdd");
-                Screen.Click(form, "btnEdit");
-                Screen.Press(form, "btnSelAll");
-                Screen.Click(form, "btnEdit");
-                Screen.SetCell(view, "Car_Name", "中T1104", "Sel", "Y");
-                Screen.Click(form, "btnEdit");
+                Drive.Click(form, "btnAdd");
+                Drive.Click(form, "btnEdit");
+                Drive.Press(form, "btnSelAll");
+                Drive.Click(form, "btnEdit");
+                Drive.SetCell(view, "Car_Name", "中T1104", "Sel", "Y");
+                Drive.Click(form, "btnEdit");
             });
             Assert.Equal(new[] { "请确认输入的是数字！", "车辆【港T1103】【" + year + "-01】的费用已存在，请确认！", "请选择要修改的记录！",
                 "只能选择一条记录进行修改！", "记录已审核或者已锁定，不能修改记录！" }, Ui.Messages.Select(m => m.Trim()));
@@ -372,41 +388,45 @@ namespace SalesSystem.Tests
                 FrmCostInfoCN form = Ui.OpenFromMenu<FrmCostInfoCN>("财务管理", "中港车及港车费用");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
                 Assert.Equal("过境费", view.Columns["HP02"].Caption);
-                Screen.Set(form, "txtCarNo", "T110");
-                Action<string> tick = car => { Screen.Click(form, "btnSearch"); Screen.SetCell(view, "Car_Name", car, "Sel", "Y"); };
-                Screen.Click(form, "btnSearch");
-                Assert.Equal("1000", view.GetDataRow(Screen.Row(view, "Car_Name", "港T1103"))["TotAmt"].ToString());
+                Drive.Set(form, "txtCarNo", "T110");
+                Action<string> tick = car => { Drive.Click(form, "btnSearch"); Drive.SetCell(view, "Car_Name", car, "Sel", "Y"); };
+                Drive.Click(form, "btnSearch");
+                Assert.Equal("1000", view.GetDataRow(Drive.Row(view, "Car_Name", "港T1103"))["TotAmt"].ToString());
 
-                tick("港T1103"); Screen.Click(form, "btnSignIn");
-                tick("港T1103"); Screen.Click(form, "btnSignIn");
-                tick("港T1103"); Screen.Click(form, "btnDel");
-                tick("港T1103"); Screen.Click(form, "btnSignOut");
-                tick("港T1103"); Screen.Click(form, "btnSignOut");
-                tick("中T1104"); Screen.Click(form, "btnSignOut");
-                Screen.Click(form, "btnSearch");
-                Screen.Click(form, "btnDel");
-                tick("港T1103"); Screen.Click(form, "btnDel");
+                tick("港T1103"); Drive.Click(form, "btnSignIn");
+                tick("港T1103"); Drive.Click(form, "btnSignIn");
+                tick("港T1103"); Drive.Click(form, "btnDel");
+                tick("港T1103"); Drive.Click(form, "btnSignOut");
+                tick("港T1103"); Drive.Click(form, "btnSignOut");
+                tick("中T1104"); Drive.Click(form, "btnSignOut");
+                Drive.Click(form, "btnSearch");
+                Drive.Click(form, "btnDel");
+                tick("港T1103"); Drive.Click(form, "btnDel");
                 Assert.Equal(new[] { "中T1104" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetDataRow(i)["Car_Name"].ToString()));
 
-                Screen.Export(form, "btnExport", path);
-                Screen.Click(form, "btnGridSet");
+                Drive.Export(form, "btnExport", path);
+                Drive.Click(form, "btnGridSet");
                 DGviewSave.CancelDGViewXtra(view);
             });
             Assert.Equal(new[] { "【审核】成功！", "记录已审核，不能再审！", "记录已审核或者已锁定，不能删除记录！", "【反审】成功！", "记录未审核，不需反审！",
                 "记录已锁定，不能反审！", "请选择要删除的记录！", "所选记录 删除完成！", "列表网格设置保存成功！" },
                 Ui.Messages.Where(m => !m.StartsWith("确定要")).Select(m => m.Trim()));
-            Assert.Equal("0", Screen.Value("select count(*) from TR_CostByTotalMth a join T_TransVehicle_Info b on a.SYS_CODE=b.RowID where Car_Name='港T1103'"));
-            Assert.Equal("审核状态", Screen.Sheet(path).GetRow(0).GetCell(0).StringCellValue);
+            Assert.Equal("0", Drive.Value("select count(*) from TR_CostByTotalMth a join T_TransVehicle_Info b on a.SYS_CODE=b.RowID where Car_Name='港T1103'"));
+            Assert.Equal("审核状态", Drive.Sheet(path).GetRow(0).GetCell(0).StringCellValue);
         }
     }
 
-    public class FixedForAverageTests
+    public class FixedForAverageTests : IDisposable
     {
+        private const string Clean = "delete from TR_AcctFixedForAverage where Any_Code like 'T11%'";
+
         public FixedForAverageTests()
         {
-            Db.Exec("delete from TR_AcctFixedForAverage where Any_Code like 'T11%'");
+            Db.Exec(Clean);
             Db.Exec("insert into TR_AcctFixedForAverage(Any_Year,Any_Code,Any_Type,Any_TypeName,Any_Name,Grand_Amt,Any_CcyCode) values ('2031','T11F2','C','车辆扣款费用','停车费',1200,'RMB')");
         }
+
+        public void Dispose() { Db.Exec(Clean); }
 
         [Fact]
         public void Adds_a_years_cost_spread_over_twelve_months_and_edits_it()
@@ -418,29 +438,29 @@ namespace SalesSystem.Tests
                 GridView view = Ui.Get<GridView>(form, "gridView1");
                 Ui.WhenShown<FrmFixedForAverageAorE>(dlg =>
                 {
-                    Screen.Set(dlg, "txtAny_Year", "2031");
-                    Screen.Set(dlg, "txtAny_Code", "T11F1");
-                    Screen.Set(dlg, "txtAny_Name", "办公室租金");
-                    Screen.Set(dlg, "txtGrand_Amt", "1000");
+                    Drive.Set(dlg, "txtAny_Year", "2031");
+                    Drive.Set(dlg, "txtAny_Code", "T11F1");
+                    Drive.Set(dlg, "txtAny_Name", "办公室租金");
+                    Drive.Set(dlg, "txtGrand_Amt", "1000");
                     Ui.Get<CheckBox>(dlg, "Chk_Average").Checked = true;
                     Assert.Equal("83.33", Ui.Get<TextEdit>(dlg, "txtTotal_01").Text);
-                    Screen.Set(dlg, "txtTotal_12", "83.37");
-                    Screen.LoseFocus(Ui.Get<TextEdit>(dlg, "txtTotal_12"));
+                    Drive.Set(dlg, "txtTotal_12", "83.37");
+                    Drive.LoseFocus(Ui.Get<TextEdit>(dlg, "txtTotal_12"));
                     Assert.Equal("1000", Ui.Get<TextEdit>(dlg, "txtGrand_Amt").Text);
-                    Screen.Click(dlg, "btnSave");
+                    Drive.Click(dlg, "btnSave");
                 });
-                Screen.Click(form, "btnAdd");
-                view.FocusedRowHandle = Screen.Row(view, "Any_Code", "T11F1");
+                Drive.Click(form, "btnAdd");
+                view.FocusedRowHandle = Drive.Row(view, "Any_Code", "T11F1");
                 Assert.Equal("1000", view.GetDataRow(view.FocusedRowHandle)["Grand_Amt"].ToString());
 
                 Ui.WhenShown<FrmFixedForAverageAorE>(dlg =>
                 {
                     Assert.True(Ui.Get<TextEdit>(dlg, "txtAny_Code").Properties.ReadOnly);
                     Assert.Equal("83.37", Ui.Get<TextEdit>(dlg, "txtTotal_12").Text);
-                    Screen.Set(dlg, "txtAny_Name", "仓库租金");
-                    Screen.Click(dlg, "btnSave");
+                    Drive.Set(dlg, "txtAny_Name", "仓库租金");
+                    Drive.Click(dlg, "btnSave");
                 });
-                Screen.Click(form, "btnEdit");
+                Drive.Click(form, "btnEdit");
             });
             Assert.Equal(new[] { "年度固定费用 新增成功！", "年度固定费用 修改成功！" }, Ui.Messages.Select(m => m.Trim()));
             DataRow saved = Db.Query("select * from TR_AcctFixedForAverage where Any_Code='T11F1'").Rows[0];
@@ -457,35 +477,39 @@ namespace SalesSystem.Tests
                 FrmFixedForAverage form = Ui.OpenFromMenu<FrmFixedForAverage>("统计查询", "年度固定费用分摊");
                 Ui.WhenShown<FrmFixedForAverageAorE>(dlg =>
                 {
-                    Screen.Set(dlg, "txtAny_Year", "2031");
-                    Screen.Set(dlg, "txtAny_Code", "T11F2");
-                    Screen.Set(dlg, "txtTotal_03", "一百");
-                    Screen.Click(dlg, "btnSave");
-                    Screen.Set(dlg, "txtTotal_03", "100");
-                    Screen.Click(dlg, "btnSave");
+                    Drive.Set(dlg, "txtAny_Year", "2031");
+                    Drive.Set(dlg, "txtAny_Code", "T11F2");
+                    Drive.Set(dlg, "txtTotal_03", "一百");
+                    Drive.Click(dlg, "btnSave");
+                    Drive.Set(dlg, "txtTotal_03", "100");
+                    Drive.Click(dlg, "btnSave");
                 });
-                Screen.Click(form, "btnAdd");
+                Drive.Click(form, "btnAdd");
             });
             Assert.Equal(new[] { "请确认输入的是数字！", "年度固定费用已存在,请确认！" }, Ui.Messages);
-            Assert.Equal("1", Screen.Value("select count(*) from TR_AcctFixedForAverage where Any_Code='T11F2'"));
+            Assert.Equal("1", Drive.Value("select count(*) from TR_AcctFixedForAverage where Any_Code='T11F2'"));
         }
     }
 
-    public class VehicleArriveTests
+    public class VehicleArriveTests : IDisposable
     {
+        private const string Clean = "delete from TB_TransTruckInfo where PC_NO like 'T11VA%'";
+
         public VehicleArriveTests()
         {
-            Db.Exec("delete from TB_TransTruckInfo where PC_NO like 'T11VA%'");
+            Db.Exec(Clean);
             Db.Exec("insert into TB_TransTruckInfo(PC_NO,PC_STATUS,PC_DATE,PC_Plan_ArriveDateTime) values "
                 + "('T11VA1','2',getdate(),'2026-01-02 09:15'),('T11VA2','2',getdate(),null),('T11VA3','2',getdate(),null)");
         }
 
+        public void Dispose() { Db.Exec(Clean); }
+
         private static void Arrive(FrmVehicleDis form, string pcNo, Action<FrmVArrive> drive)
         {
             GridView view = Ui.Get<GridView>(form, "gridView2");
-            foreach (string no in pcNo.Split(',')) Screen.SetCell(view, "PC_NO", no, "Sel", "Y");
+            foreach (string no in pcNo.Split(',')) Drive.SetCell(view, "PC_NO", no, "Sel", "Y");
             Ui.WhenShown(drive);
-            Screen.Click(form, "btnArrive");
+            Drive.Click(form, "btnArrive");
         }
 
         [Fact]
@@ -496,13 +520,13 @@ namespace SalesSystem.Tests
             Ui.Run(() =>
             {
                 FrmVehicleDis form = Ui.OpenFromMenu<FrmVehicleDis>("统计查询", "车辆在途到达");
-                Arrive(form, "T11VA1,T11VA2", dlg => Screen.Press(dlg, "simpleButton1"));
-                Assert.Equal(-1, Screen.Row(Ui.Get<GridView>(form, "gridView2"), "PC_NO", "T11VA1"));
+                Arrive(form, "T11VA1,T11VA2", dlg => Drive.Press(dlg, "simpleButton1"));
+                Assert.Equal(-1, Drive.Row(Ui.Get<GridView>(form, "gridView2"), "PC_NO", "T11VA1"));
                 Arrive(form, "T11VA3", dlg =>
                 {
                     Ui.Get<RadioButton>(dlg, "Opt_Value2").Checked = true;
-                    Screen.Set(dlg, "In_Time", "08:30");
-                    Screen.Press(dlg, "simpleButton1");
+                    Drive.Set(dlg, "In_Time", "08:30");
+                    Drive.Press(dlg, "simpleButton1");
                 });
             });
             Assert.Equal(new[] { "确定要按预计到达时间更新？", "有 【1】条预计到达时间为空的记录不会更新！", "数据更新完成！", "确定要按实际到达时间更新？", "数据更新完成！" }, Ui.Messages);
@@ -523,27 +547,29 @@ namespace SalesSystem.Tests
                     Ui.Get<RadioButton>(dlg, "Opt_Value2").Checked = true;
                     foreach (string date in new[] { "", DateTime.Now.AddDays(3).ToString("yyyy-MM-dd"), DateTime.Now.AddDays(-61).ToString("yyyy-MM-dd") })
                     {
-                        Screen.Set(dlg, "DtDate", date);
-                        Screen.Press(dlg, "simpleButton1");
+                        Drive.Set(dlg, "DtDate", date);
+                        Drive.Press(dlg, "simpleButton1");
                     }
                 });
             });
             Assert.Equal(new[] { "实际到达时间不能为空！", "实际到达时间不能超过2天！", "实际到达时间不能小于60天！" }, Ui.Messages.Where(m => !m.StartsWith("确定要")));
-            Assert.Equal("2", Screen.Value("select PC_STATUS from TB_TransTruckInfo where PC_NO='T11VA3'"));
+            Assert.Equal("2", Drive.Value("select PC_STATUS from TB_TransTruckInfo where PC_NO='T11VA3'"));
         }
     }
 
-    public class AcInvImportTests
+    public class AcInvImportTests : IDisposable
     {
         private readonly string path = Path.Combine(Path.GetTempPath(), "t11-inv.xls");
-        private readonly string month = (DateTime.Now.Year + 1) + "-12";
-        private readonly string yymm = ((DateTime.Now.Year + 1) % 100).ToString("00") + "12";
+        private static readonly string month = (DateTime.Now.Year + 1) + "-12";
+        private static readonly string yymm = ((DateTime.Now.Year + 1) % 100).ToString("00") + "12";
+
+        private static readonly string Clean = "delete from TB_AcVenInfo where AC_VEN_CODE like 'T11V%';"
+            + "delete from TB_AcInvInfo where INV_YYMM='" + yymm + "'";
 
         public AcInvImportTests()
         {
-            Db.Exec("delete from TB_AcVenInfo where AC_VEN_CODE like 'T11V%'");
+            Db.Exec(Clean);
             Db.Exec("insert into TB_AcVenInfo(AC_VEN_CODE,AC_CODE,AC_TAX_NO,AC_VEN_NAME) values ('T11V1','T11AC1','T11TAX1','深圳T11供应商')");
-            Db.Exec("delete from TB_AcInvInfo where INV_YYMM='" + yymm + "'");
             var book = new HSSFWorkbook();
             ISheet sheet = book.CreateSheet("清单");
             object[][] rows =
@@ -565,20 +591,22 @@ namespace SalesSystem.Tests
             using (FileStream file = File.Create(path)) book.Write(file);
         }
 
+        public void Dispose() { Db.Exec(Clean); }
+
         private void Import(FrmAcInv form, string answer)
         {
             Ui.WhenShown<FrmAcInvInPort>(dlg =>
             {
-                Screen.Press(dlg, "btnSave");
+                Drive.Press(dlg, "btnSave");
                 Ui.SavePaths.Enqueue(path);
-                Screen.Press(dlg, "btnSelFile");
+                Drive.Press(dlg, "btnSelFile");
                 Assert.Equal(path, Ui.Get<TextEdit>(dlg, "txtInvFile").Text);
-                Screen.Set(dlg, "comInvOptCode", "SZG-示例甲供应链");
-                Screen.Set(dlg, "comYYMM", month);
+                Drive.Set(dlg, "comInvOptCode", "SZG-示例甲供应链");
+                Drive.Set(dlg, "comYYMM", month);
                 Ui.Answers.Enqueue(answer);
-                Screen.Press(dlg, "btnSave");
+                Drive.Press(dlg, "btnSave");
             });
-            Screen.Click(form, "btnInPort");
+            Drive.Click(form, "btnInPort");
         }
 
         [Fact]
@@ -590,7 +618,7 @@ namespace SalesSystem.Tests
                 FrmAcInv form = Ui.OpenFromMenu<FrmAcInv>("财务管理", "抵扣清单资料");
                 Import(form, "OK");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
-                Assert.Equal("T11N002", view.GetDataRow(Screen.Row(view, "INV_SEQ_NO", yymm + "002"))["INV_NO"].ToString());
+                Assert.Equal("T11N002", view.GetDataRow(Drive.Row(view, "INV_SEQ_NO", yymm + "002"))["INV_NO"].ToString());
                 Import(form, "Cancel");
                 Import(form, "OK");
             });
@@ -603,21 +631,25 @@ namespace SalesSystem.Tests
         }
     }
 
-    public class StockFeeCopyTests
+    public class StockFeeCopyTests : IDisposable
     {
         private readonly DateTime from = DateTime.Now, to = DateTime.Now.AddMonths(1);
 
+        private const string Clean = "delete from TB_BaseWareHouseInfo where STK_CODE like 'T11W%';"
+            + "delete from TR_CostByTotalMth where SYS_CODE like 'T11W%'";
+
         public StockFeeCopyTests()
         {
-            Db.Exec("delete from TB_BaseWareHouseInfo where STK_CODE like 'T11W%'");
+            Db.Exec(Clean);
             Db.Exec("insert into TB_BaseWareHouseInfo(STK_CODE,STK_DESC) values ('T11W1','T11一号仓'),('T11W2','T11二号仓')");
-            Db.Exec("delete from TR_CostByTotalMth where SYS_CODE like 'T11W%'");
             string source = from.ToString("yyyy-MM"), target = to.ToString("yyyy-MM");
             string columns = "insert into TR_CostByTotalMth(SYS_CODE,Stock_Name,COST_YYMM,Fee_Type,COST_CODE,COST_Name,COST_AMT,COST_CCY,COST_Rate,COST_AMT_RMB) values ";
             Db.Exec(columns + "('T11W1','T11一号仓','" + source + "','S','SC01','仓库租金',1000,'RMB',1,1000),('T11W1','T11一号仓','" + source + "','S','SC02','水电费',200,'XTS',0.5,100),"
                 + "('T11W1','T11一号仓','" + source + "','S','SC03','装卸费',300,'RMB',1,300),('T11W2','T11二号仓','" + source + "','S','SC01','仓库租金',500,'RMB',1,500),"
                 + "('T11W1','T11一号仓','" + target + "','S','SC01','仓库租金',999,'RMB',1,999)");
         }
+
+        public void Dispose() { Db.Exec(Clean); }
 
         [Fact]
         public void Copies_the_ticked_warehouses_fees_to_another_month_skipping_what_is_there_with_its_refusals()
@@ -629,18 +661,18 @@ namespace SalesSystem.Tests
                 Ui.WhenShown<FrmStockFeeC>(dlg =>
                 {
                     GridView stocks = Ui.Get<GridView>(dlg, "gridView2");
-                    Assert.Equal(new[] { "Y", "Y" }, new[] { "T11W1", "T11W2" }.Select(s => stocks.GetDataRow(Screen.Row(stocks, "STK_CODE", s))["Sel"].ToString()));
-                    Screen.Click(dlg, "btnSave");
-                    Screen.Set(dlg, "cboYear2", to.Year.ToString());
-                    Screen.Set(dlg, "cboMonth2", to.ToString("MM"));
-                    Screen.Press(dlg, "btnUnSelAll2");
-                    Screen.Click(dlg, "btnSave");
-                    Screen.SetCell(stocks, "STK_CODE", "T11W1", "Sel", "Y");
-                    Screen.Click(dlg, "btnSave");
-                    Screen.Press(dlg, "btnSelAll");
-                    Screen.Click(dlg, "btnSave");
+                    Assert.Equal(new[] { "Y", "Y" }, new[] { "T11W1", "T11W2" }.Select(s => stocks.GetDataRow(Drive.Row(stocks, "STK_CODE", s))["Sel"].ToString()));
+                    Drive.Click(dlg, "btnSave");
+                    Drive.Set(dlg, "cboYear2", to.Year.ToString());
+                    Drive.Set(dlg, "cboMonth2", to.ToString("MM"));
+                    Drive.Press(dlg, "btnUnSelAll2");
+                    Drive.Click(dlg, "btnSave");
+                    Drive.SetCell(stocks, "STK_CODE", "T11W1", "Sel", "Y");
+                    Drive.Click(dlg, "btnSave");
+                    Drive.Press(dlg, "btnSelAll");
+                    Drive.Click(dlg, "btnSave");
                 });
-                Screen.Click(form, "btnCopy");
+                Drive.Click(form, "btnCopy");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
                 Assert.Equal(3, Enumerable.Range(0, view.DataRowCount).Count(i => view.GetDataRow(i)["COST_YYMM"].ToString() == to.ToString("yyyy-MM") && view.GetDataRow(i)["SYS_CODE"].ToString() == "T11W1"));
             });
