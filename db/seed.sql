@@ -15,3 +15,15 @@ insert into TB_BaseStockAddr (STK_CODE, LCR_Code, LCR_Name) values
 -- 业务类型（PARA_TYPE='BT'）：报价列表的查询条件与报价资料的业务类型
 insert into TB_SysParam (PARA_TYPE, PARA_CODE, PARA_VALUE1) values
     ('BT', 'B01', '国内运输'), ('BT', 'B02', '中港运输'), ('BT', 'B06', '仓储'), ('BT', 'B08', '海运'), ('BT', 'B10', '国际货代');
+-- Statistics and finance: src/D and src/Financial_Center
+-- Cost items: the columns of the vehicle cost lists (C/CP domestic, H/HP cross-border and Hong Kong)
+-- and the warehouse fee items (S/SC); entry types of the deduction statistics.
+insert into TB_BaseCostItemInfo (CostType, CostActType, CostCode, CostName, CostCcyCode, CostTypeName) values
+    ('C', 'CP', 'CP01', '油费', 'RMB', '车辆变动成本'), ('C', 'CP', 'CP02', '路桥费', 'RMB', '车辆变动成本'),
+    ('C', 'CP', 'CP03', '维修保养费', 'RMB', '车辆变动成本'),
+    ('H', 'HP', 'HP01', '油费', 'HKD', '车辆变动成本'), ('H', 'HP', 'HP02', '过境费', 'HKD', '车辆变动成本'),
+    ('S', 'SC', 'SC01', '仓库租金', 'RMB', '仓库费用'), ('S', 'SC', 'SC02', '水电费', 'RMB', '仓库费用'),
+    ('S', 'SC', 'SC03', '装卸费', 'RMB', '仓库费用');
+
+insert into TB_SysParam (PARA_TYPE, PARA_DESC, PARA_CODE, PARA_VALUE1) values
+    ('AC', '入账类型', '01', '运输成本'), ('AC', '入账类型', '02', '仓储成本'), ('AC', '入账类型', '03', '管理费用');
