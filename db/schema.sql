@@ -1176,3 +1176,4 @@ create or replace function F_getRate(ccy varchar, target varchar, yyyymm varchar
               order by r.Rate_Day desc limit 1) end
     from (select coalesce((select Currency_Type_Name from T_baseBalance_CurrencyType where Currency_Sign = ccy limit 1), ccy) as f,
                  coalesce((select Currency_Type_Name from T_baseBalance_CurrencyType where Currency_Sign = target limit 1), target) as t) c
+$$;
