@@ -1131,3 +1131,24 @@ returns void language sql as $$
         PARA_VALUE3 = strECity, PARA_VALUE4 = strBillCust, PARA_RMK = strRmk
     where PARA_TYPE = 'Ord' and PARA_CODE = strCode
 $$;
+
+-- Warehouse 2: pallet labels (FrmDimension) and the scan hub (FrmScanMenuInfo)
+
+-- 整票的实收规格（运单行的在 TB_CustBookingDetail.BK_RPT_SpecList）
+alter table TB_CustBookingInfo add column if not exists BK_RPT_SpecList varchar;
+
+-- 由标签重写实收规格：按 长*宽*高 归并，每组写成 "长*宽*高*标签数"，以逗号相连；运单行只计该行的标签，整票计全部标签
+create function P_RefreshBookingAndDtlSpecFrmLabel(BK_WB_NO varchar, LineNO integer)
+returns void language sql as $$
+    update TB_CustBookingDetail set BK_RPT_SpecList = (
+        select string_agg(trim_scale(BK_LH) || '*' || trim_scale(BK_WH) || '*' || trim_scale(BK_HH) || '*' || n, ',' order by BK_LH desc, BK_WH desc, BK_HH desc)
+        from (select BK_LH, BK_WH, BK_HH, count(*) as n from TB_LabelList where BK_WB_NO = $1 and BK_LINENO = $2 group by BK_LH, BK_WH, BK_HH) t)
+    where BK_WB_NO = $1 and BK_LINENO = $2;
+    update TB_CustBookingInfo set BK_RPT_SpecList = (
+        select string_agg(trim_scale(BK_LH) || '*' || trim_scale(BK_WH) || '*' || trim_scale(BK_HH) || '*' || n, ',' order by BK_LH desc, BK_WH desc, BK_HH desc)
+        from (select BK_LH, BK_WH, BK_HH, count(*) as n from TB_LabelList where BK_WB_NO = $1 group by BK_LH, BK_WH, BK_HH) t)
+    where BK_WB_NO = $1;
+$$;
+
+-- 计费重：三者中最大的一个（空值不计）
+create function GetMaxValue(a numeric, b numeric, c numeric) returns numeric language sql immutable as 'select greatest(a, b, c)';

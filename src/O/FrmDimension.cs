@@ -686,9 +686,8 @@ namespace SalesSystem.Sales.O
                         return;
                     }
                 }
-                // The stock label row is deleted only for the warehouse chosen in the search
-                // panel. The label itself and its truck link are deleted whatever the warehouse.
-                SQL = "Delete TB_InStockLabelList where BK_CARGO_ID = '" + SqlText(strBK_CARGO_ID) + "' and BK_STOCK_CODE='" + SqlText(this.com_Stock.Text.Trim()) + "'";
+                // The label, its stock rows in every warehouse and its truck link are deleted.
+                SQL = "Delete TB_InStockLabelList where BK_CARGO_ID = '" + SqlText(strBK_CARGO_ID) + "'";
                 VarAbstr.DoSqlString(SQL);
                 SQL = "Delete TB_LabelList where BK_CARGO_ID = '" + SqlText(strBK_CARGO_ID) + "'";
                 VarAbstr.DoSqlString(SQL);
@@ -798,7 +797,6 @@ namespace SalesSystem.Sales.O
                         // Printing also overwrites the shared current waybill with the label's
                         // waybill.
                         str_BK_WB_No = ((GridView)gridView1).GetRowCellValue(i, ((GridView)gridView1).Columns["BK_WB_NO"]).ToString();
-                        fPrintDocument.PrinterSettings.PrintToFile = true;
                         // The handler is attached for one Print call and detached afterwards, so
                         // each ticked label prints exactly one page.
                         fPrintDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.PrintDocument_PrintPage);

@@ -511,7 +511,6 @@ namespace SalesSystem.Sales.O
                          break; 
                      } 
                  }         
-                pd.PrinterSettings.PrintToFile = true;
                 pd.PrintPage += new PrintPageEventHandler(this.PrintDocument_PrintPage);  
                 // The custom paper size is in hundredths of an inch. The height given here is
                 // replaced on the next line.

@@ -16,6 +16,8 @@ namespace SalesSystem
             AddMenu("仓库管理", "出仓管理", () => new Sales.O.FrmStockOutMenu());
             AddMenu("仓库管理", "库存管理", () => new Sales.O.FrmStockMBA());
             AddMenu("仓库管理", "入仓标准", () => new Sales.O.FrmMessageReplyInfo());
+            AddMenu("仓库管理", "标签管理", () => new Sales.O.FrmDimension());
+            AddMenu("仓库管理", "进出扫描", () => new Sales.O.FrmScanMenuInfo());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
