@@ -27,6 +27,8 @@ namespace SalesSystem
             AddMenu("财务管理", "中港车及港车费用", () => new SalesSystem.Sales.Financial_Center.FrmCostInfoCN("2") { Text = "中港车及港车费用" });
             AddMenu("财务管理", "抵扣清单资料", () => new SalesSystem.Sales.Financial_Center.FrmAcInv());
             AddMenu("财务管理", "仓库费用", () => new SalesSystem.Sales.Financial_Center.FrmStockFee());
+            AddMenu("仓库管理", "标签管理", () => new Sales.O.FrmDimension());
+            AddMenu("仓库管理", "进出扫描", () => new Sales.O.FrmScanMenuInfo());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
