@@ -16,6 +16,7 @@ namespace SalesSystem
             AddMenu("仓库管理", "出仓管理", () => new Sales.O.FrmStockOutMenu());
             AddMenu("仓库管理", "库存管理", () => new Sales.O.FrmStockMBA());
             AddMenu("仓库管理", "入仓标准", () => new Sales.O.FrmMessageReplyInfo());
+            AddMenu("报价管理", "市场报价", () => new SalesSystem.Sales.Q.FrmSalesPrice());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
