@@ -1131,3 +1131,11 @@ returns void language sql as $$
         PARA_VALUE3 = strECity, PARA_VALUE4 = strBillCust, PARA_RMK = strRmk
     where PARA_TYPE = 'Ord' and PARA_CODE = strCode
 $$;
+
+-- Quotations 2: the quote detail editors, and warehouse quotes
+-- 路线主档：报价的运输路线（TB_SalesPriceRoute）由此勾选复制
+alter table TB_BaseRouteMainCity add column RT_NO varchar;
+alter table TB_BaseRouteMainCity add column RT_NUMCODE varchar;
+alter table TB_BaseRouteMainCity add column RT_NAME varchar;
+alter table TB_BaseRouteMainCity add column RT_SHORTNAME varchar;
+alter table TB_BaseRouteMainCity add column RT_FINDNAME varchar;

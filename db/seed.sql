@@ -16,3 +16,19 @@ insert into TB_BaseStockAddr (STK_CODE, LCR_Code, LCR_Name) values
 -- 业务类型（PARA_TYPE='BT'）：报价列表的查询条件与报价资料的业务类型
 insert into TB_SysParam (PARA_TYPE, PARA_CODE, PARA_VALUE1) values
     ('BT', 'B01', '国内运输'), ('BT', 'B02', '中港运输'), ('BT', 'B06', '仓储'), ('BT', 'B08', '海运'), ('BT', 'B10', '国际货代');
+
+-- Quotations 2: the quote detail editors, and warehouse quotes
+-- 路线主档（报价路线从此选取）
+insert into TB_BaseRouteMainCity (RT_CODE, RT_NO, RT_NUMCODE, RT_NAME, RT_SHORTNAME, RT_FINDNAME, RT_CITYNAME) values
+    ('SZX-SHA', '1', '0101', '深圳至上海', '深圳-上海', 'SZX-SHA深圳上海', '深圳,上海'),
+    ('SZX-CAN', '2', '0102', '深圳至广州', '深圳-广州', 'SZX-CAN深圳广州', '深圳,广州'),
+    ('SZX-WUH-CKG', '3', '0103', '深圳经武汉至重庆', '深圳-武汉-重庆', 'SZX-WUH-CKG深圳武汉重庆', '深圳,武汉,重庆');
+-- 收费项目：提货/派送（P/D）、其他费用（C/G/OP/S）、异常费用 T09 的计量单位
+insert into TB_BaseRecItemInfo (RecCode, RecName, RecType, RecTypeName, RecUnit, Rec_Order) values
+    ('T01', '提货费', 'P', '提货', 'KG/CBM/1T/2T/3T/5T', 1),
+    ('T02', '派送费', 'D', '派送', 'KG/CBM/1T/2T/3T/5T', 2),
+    ('C11', '报关费', 'C', '报关', '票', 3),
+    ('G01', '保险费', 'G', '保险', '票', 4),
+    ('H01', '装卸费', 'OP', '操作', 'KG/CBM/板', 5),
+    ('S01', '仓储服务费', 'S', '仓储', '天/板', 6),
+    ('T09', '疫情附加费', 'U', '异常', '票/KG/CBM', 7);

@@ -374,7 +374,7 @@ namespace SalesSystem.Sales.Q
 							// The old row is removed and a rebuilt one is appended, so an edited
 							// row moves to the bottom of the grid. It keeps strID as RP_RowID, so
 							// saving issues an UPDATE rather than an INSERT.
-							this.dt_RecItem.Tables[0].Rows.RemoveAt(this.IY);
+							this.dt_RecItem.Tables[0].Rows.Remove(this.gridView3.GetDataRow(this.IY));
 							DataRow dataRow = this.dt_RecItem.Tables[0].NewRow();
 							dataRow[0] = this.Start_Date.Text;
 							dataRow[1] = this.End_Date.Text;
@@ -1195,6 +1195,7 @@ namespace SalesSystem.Sales.Q
 			this.INQ_Name.Properties.Appearance.Options.UseFont = true;
 			this.INQ_Name.Size = new Size(164, 23);
 			this.INQ_Name.TabIndex = 0;
+			this.INQ_Name.KeyPress += new KeyPressEventHandler(this.INQ_Name_KeyPress);
 			this.label1.AutoSize = true;
 			this.label1.BackColor = SystemColors.Control;
 			this.label1.Cursor = Cursors.Default;

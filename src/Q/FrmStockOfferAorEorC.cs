@@ -325,21 +325,17 @@ namespace SalesSystem.Sales.Q
                     }
                     Com_OptTaxRate.Text = dsTemp.Tables[0].Rows[0]["OPtTaxRateName"].ToString();
                     txtRMK.Text = dsTemp.Tables[0].Rows[0]["RP_RMK"].ToString();
-                    if (dsTemp.Tables[0].Rows[0]["RP_CHGWT_TYPE"].ToString() == "0")
+                    if (dsTemp.Tables[0].Rows[0]["RP_CHGWT_TYPE"].ToString() == "1")
                     {
                         com_CHGType.SelectedIndex = 0;
                     }
-                    else if (dsTemp.Tables[0].Rows[0]["RP_CHGWT_TYPE"].ToString() == "1")
+                    else if (dsTemp.Tables[0].Rows[0]["RP_CHGWT_TYPE"].ToString() == "2")
                     {
                         com_CHGType.SelectedIndex = 1;
                     }
-                    else if (dsTemp.Tables[0].Rows[0]["RP_CHGWT_TYPE"].ToString() == "2")
-                    {
-                        com_CHGType.SelectedIndex = 2;
-                    }
                     else if (dsTemp.Tables[0].Rows[0]["RP_CHGWT_TYPE"].ToString() == "3")
                     {
-                        com_CHGType.SelectedIndex = 3;
+                        com_CHGType.SelectedIndex = 2;
                     }
                 }
             }
@@ -551,7 +547,7 @@ namespace SalesSystem.Sales.Q
                 }
                 if (Conversion.Val(CheckAccoutDay.Text.Trim()) <= 0 || Conversion.Val(CheckAccoutDay.Text.Trim()) > 31)
                 {
-                    System.Windows.Forms.MessageBox.Show("无效的帐单截止日！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                    System.Windows.Forms.MessageBox.Show("无效的对账日期！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                     CheckAccoutDay.Focus();
                     return;
                 }

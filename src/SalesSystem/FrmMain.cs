@@ -17,6 +17,7 @@ namespace SalesSystem
             AddMenu("仓库管理", "库存管理", () => new Sales.O.FrmStockMBA());
             AddMenu("仓库管理", "入仓标准", () => new Sales.O.FrmMessageReplyInfo());
             AddMenu("报价管理", "市场报价", () => new SalesSystem.Sales.Q.FrmSalesPrice());
+            AddMenu("报价管理", "仓储报价", () => new SalesSystem.Sales.Q.FrmStockOffer());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
