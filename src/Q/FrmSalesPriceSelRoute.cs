@@ -65,7 +65,7 @@ namespace SalesSystem.Sales.Q
         //按路线代码或查找名称过滤
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            string strFind = INQ_Name.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
+            string strFind = INQ_Name.Text.Trim().Replace("'", "''");
             dtRoute.DefaultView.RowFilter = strFind == "" ? "" : "RT_CODE like '%" + strFind + "%' or RT_FINDNAME like '%" + strFind + "%'";
         }
 
