@@ -1198,3 +1198,11 @@ $$;
 
 -- 计费重：三者中最大的一个（空值不计）
 create function GetMaxValue(a numeric, b numeric, c numeric) returns numeric language sql immutable as 'select greatest(a, b, c)';
+
+-- Quotations 2: the quote detail editors, and warehouse quotes
+-- 路线主档：报价的运输路线（TB_SalesPriceRoute）由此勾选复制
+alter table TB_BaseRouteMainCity add column RT_NO varchar;
+alter table TB_BaseRouteMainCity add column RT_NUMCODE varchar;
+alter table TB_BaseRouteMainCity add column RT_NAME varchar;
+alter table TB_BaseRouteMainCity add column RT_SHORTNAME varchar;
+alter table TB_BaseRouteMainCity add column RT_FINDNAME varchar;

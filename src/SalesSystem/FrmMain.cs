@@ -29,6 +29,7 @@ namespace SalesSystem
             AddMenu("财务管理", "仓库费用", () => new SalesSystem.Sales.Financial_Center.FrmStockFee());
             AddMenu("仓库管理", "标签管理", () => new Sales.O.FrmDimension());
             AddMenu("仓库管理", "进出扫描", () => new Sales.O.FrmScanMenuInfo());
+            AddMenu("报价管理", "仓储报价", () => new SalesSystem.Sales.Q.FrmStockOffer());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
