@@ -11,6 +11,7 @@ namespace SalesSystem
         public FrmMain()
         {
             InitializeComponent();
+            AddMenu("应收管理", "应收费用对帐单", () => new SalesSystem.Sales.S.FrmARPer());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
