@@ -18,29 +18,6 @@ namespace SalesSystem.Sales.S
     public partial class FrmARStockInfo : Form
     {
         /// <summary>
-        /// 客户代码
-        /// </summary>
-        public static String strCustCode;
-        /// <summary>
-        /// 客户名称
-        /// </summary>
-        public static String strCustName;
-        /// <summary>
-        /// 币种
-        /// </summary>
-        public static String strCcy;
-        /// <summary>
-        /// 应收运输费金额
-        /// </summary>
-        public static String strAMT;
-        public static String strSELWBNO;
-
-        /// <summary>
-        /// 帐期
-        /// </summary>
-        public static String strPeriod;
-
-        /// <summary>
         /// Doubles each single quote so the value can sit inside a single-quoted SQL literal, e.g.
         /// O'Neil becomes O''Neil. A null value is returned as null.
         /// </summary>

@@ -10,13 +10,6 @@ namespace SalesSystem.Sales.S
 {
     public partial class FrmARStockInfo : Form
     {
-        public static string strPeriod;
-        /// <summary>
-        /// Comma-separated, quoted waybill list set by the approve handlers. Because it is static,
-        /// every instance of this form shares it and the last caller wins.
-        /// </summary>
-        public static string strCurrWBNO;
-
         private void btnSignInOPT_ItemClick(object sender, ItemClickEventArgs e)
         {
             try
@@ -418,7 +411,7 @@ namespace SalesSystem.Sales.S
                     string strColType = gridView1.Columns[i].ColumnType.Name.ToLower();
                     if (strColType.Contains("decimal"))
                     {
-                        if (Microsoft.VisualBasic.Conversion.Val(gridView1.Columns[i].SummaryItem.SummaryValue.ToString()) != 0)
+                        if (Microsoft.VisualBasic.Conversion.Val(Convert.ToString(gridView1.Columns[i].SummaryItem.SummaryValue)) != 0)
                         {
                             gridView1.Columns[i].Visible = true;
                         }

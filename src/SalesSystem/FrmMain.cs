@@ -12,6 +12,7 @@ namespace SalesSystem
         {
             InitializeComponent();
             AddMenu("应收管理", "应收运费信息", () => new SalesSystem.Sales.S.FrmARMenu());
+            AddMenu("应收管理", "应收仓储信息", () => new SalesSystem.Sales.S.FrmARStockInfo());
             AddMenu("应收管理", "应收费用对帐单", () => new SalesSystem.Sales.S.FrmARPer());
         }
 
