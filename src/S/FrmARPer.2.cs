@@ -283,11 +283,9 @@ namespace SalesSystem.Sales.S
                 }
                 for (int i = 47; i < gridView2.Columns.Count; i++)
                 {
-                    // Val reads only a leading number, so a total of "0", empty text or
-                    // non-numeric text all count as 0 and hide the column. A null summary value
-                    // throws here; the catch then shows the message and stops, leaving the
-                    // remaining columns visible.
-                    if (Microsoft.VisualBasic.Conversion.Val(gridView2.Columns[i].SummaryItem.SummaryValue.ToString()) == 0)//汇总为0的隐藏
+                    // Val reads only a leading number, so a total of "0", empty text, no total
+                    // at all or non-numeric text all count as 0 and hide the column.
+                    if (Microsoft.VisualBasic.Conversion.Val(Convert.ToString(gridView2.Columns[i].SummaryItem.SummaryValue)) == 0)//汇总为0的隐藏
                     {
                         gridView2.Columns[i].Visible = false;
                     }
