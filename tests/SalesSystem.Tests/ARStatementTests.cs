@@ -134,6 +134,7 @@ namespace SalesSystem.Tests
             Assert.Equal("", ArNo("TAS003"));
             Assert.Equal(new[] { "对帐单【" + acct["ar_no"] + "】生成成功！" }, Ui.Messages);
         }
+
         [Fact]
         public void Statement_refuses_an_empty_grid_no_customer_nothing_ticked_unapproved_rows_two_customers_two_periods_and_billed_rows()
         {
