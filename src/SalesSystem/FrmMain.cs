@@ -30,6 +30,8 @@ namespace SalesSystem
             AddMenu("仓库管理", "标签管理", () => new Sales.O.FrmDimension());
             AddMenu("仓库管理", "进出扫描", () => new Sales.O.FrmScanMenuInfo());
             AddMenu("报价管理", "仓储报价", () => new SalesSystem.Sales.Q.FrmStockOffer());
+            AddMenu("应收管理", "应收仓储信息", () => new SalesSystem.Sales.S.FrmARStockInfo());
+            AddMenu("应收管理", "应收费用对帐单", () => new SalesSystem.Sales.S.FrmARPer());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
