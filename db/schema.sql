@@ -1071,3 +1071,17 @@ create table TR_CostByTotalMth (
     RecordDate timestamp,
     SignDate varchar
 );
+
+-- Customers: the customer register, fee confirmation, and centralised cost declaration
+-- The day's exchange rate of Contract_Currency into Balance_Currency (currency names as in T_baseBalance_CurrencyType).
+alter table T_baseBalanceExchange_RateDay add column Exchange_Rate numeric;
+
+-- dbo.F_getRate(currency, 'RMB', 'yyyy-MM'): the month's rate of a currency (code or name) into the target currency,
+-- the average of that month's day rates; 1 for the target currency itself, NULL when the month has no rate.
+create function F_getRate(ccy text, target text, yymm text) returns numeric language sql stable as $$
+    select case when ccy in (target, t.target_name) then 1 else
+        (select avg(r.Exchange_Rate) from T_baseBalanceExchange_RateDay r
+         where r.Contract_Currency in (ccy, (select Currency_Type_Name from T_baseBalance_CurrencyType where Currency_Sign = ccy limit 1))
+           and r.Balance_Currency in (target, t.target_name) and to_char(r.Rate_Day, 'YYYY-MM') = yymm) end
+    from (select (select Currency_Type_Name from T_baseBalance_CurrencyType where Currency_Sign = target limit 1) as target_name) t
+$$;

@@ -7,3 +7,9 @@ insert into T_sysUserManage (User_Name, Employee_Code, Employee_Name, Employee_B
 
 insert into TB_BaseWareHouseInfo (STK_CODE, STK_DESC, STK_TYPE, STK_TYPE_CODE, STK_ADDRESS)
     values ('HKWH', '香港示例仓', '自营', 'Z', '香港');
+
+-- Customers: the customer register, fee confirmation, and centralised cost declaration
+-- The currencies and operating-cost units that FrmOptJiz_A's combos load.
+insert into T_baseBalance_CurrencyType (Currency_Sign, Currency_Type_Name) values ('RMB', '人民币'), ('USD', '美元'), ('HKD', '港币');
+
+insert into TB_BaseUOM (UOM_CODE, uom_type, uom_order) values ('票', 'OP', 1), ('车', 'OP', 2), ('板', 'OP', 3), ('件', 'OP', 4);

@@ -1183,7 +1183,7 @@ namespace SalesSystem.Sales.C
 			try
 			{
 				// Bulk update always writes "1" into the focused fee column, whatever the first
-				// cell holds. The H06 branch writes null instead.
+				// cell holds.
 				string Value = "1";
 				string tempName = gridView1.FocusedColumn.Name.ToString();
 				string tempCaption = gridView1.FocusedColumn.Caption.ToString();
@@ -1318,7 +1318,7 @@ namespace SalesSystem.Sales.C
 					{
 						if (gridView1.GetDataRow(idx)["SysLock_Status"].ToString() == "N" && gridView1.GetDataRow(idx)["AR_TRUCK_STATUS"].ToString() == "N")
 						{
-							this.gridView1.SetRowCellValue(idx, this.gridView1.Columns["H06_QTY"], null); 
+							this.gridView1.SetRowCellValue(idx, this.gridView1.Columns["H06_QTY"], Value); 
 						}
 					}
 				} 
@@ -1429,15 +1429,13 @@ namespace SalesSystem.Sales.C
 				string tempCaption = gridView1.FocusedColumn.Caption.ToString();
 
 				#region 清除焦点列
-				// This branch names a column that the grid does not define, so focusing a column
-				// never matches it.
-				if (tempName == "colZenT04")
+				if (tempName == "colZenC12" || tempName == "colZenG03" || tempName == "colZenS01" || tempName == "colZenS02" || tempName == "colZenS03")
 				{
 					for (int idx = 0; idx < gridView1.DataRowCount; idx++)
 					{
 						if (gridView1.GetDataRow(idx)["SysLock_Status"].ToString() == "N" && gridView1.GetDataRow(idx)["AR_TRUCK_STATUS"].ToString() == "N")
 						{
-							this.gridView1.SetRowCellValue(idx, this.gridView1.Columns["T04_QTY"], null); 
+							this.gridView1.SetRowCellValue(idx, this.gridView1.FocusedColumn, null); 
 						}
 					}
 				}

@@ -207,7 +207,9 @@ namespace SalesSystem.Sales.C
                 {
                     return;
                 }
-                
+                TotCostAmt = 0.0;
+                SelWbCount = 0;
+
                 int i = 0;
                 for (int j = 0; j < gridView1.DataRowCount; j++)
                 {

@@ -6,6 +6,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using SalesSystem.Sales.C;
 using SalesSystem.Sales.K;
 
 namespace SalesSystem
@@ -319,6 +320,12 @@ namespace SalesSystem
                     FrmTransComE.str_Addr_Name = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["Addr_Name"]).ToString();
                     FrmTransComE F = (FrmTransComE)this.Owner;
                     F.FuzhiData();
+                }
+                else if (VarAbstr.obj_frmName == "FrmSalesCustA")
+                {
+                    FrmSalesCustA.str_Addr_Name = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["Addr_Name"]).ToString();
+                    FrmSalesCustA F = (FrmSalesCustA)this.Owner;
+                    F.Back_FuzhiData();
                 }
                 // Reset before Close as well as in FormClosed, so the level filter is already
                 // cleared when the owner regains focus.

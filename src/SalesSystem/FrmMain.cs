@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using SalesSystem.Sales.C;
 
 namespace SalesSystem
 {
@@ -11,6 +12,10 @@ namespace SalesSystem
         public FrmMain()
         {
             InitializeComponent();
+            AddMenu("客户管理", "业务客户档案", () => new FrmSalesCustBusiness());
+            AddMenu("客户管理", "结算客户档案", () => new FrmSalesCust());
+            AddMenu("客户管理", "派车单应收费用确认", () => new FrmCustBookWork());
+            AddMenu("客户管理", "集中申报", () => new FrmOptJiZhong());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)

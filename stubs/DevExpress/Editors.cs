@@ -110,6 +110,8 @@ namespace DevExpress.XtraEditors
             set { Box.SelectionLength = value; }
         }
 
+        public void Select(int start, int length) { Box.Select(start, length); }
+
         internal override void ApplyProperties()
         {
             base.ApplyProperties();
