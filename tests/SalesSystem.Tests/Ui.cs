@@ -24,6 +24,8 @@ namespace SalesSystem.Tests
         public static readonly Queue<string> Answers = new Queue<string>();
         /// <summary>Paths to give the next save-file dialogs; Cancel when none is queued.</summary>
         public static readonly Queue<string> SavePaths = new Queue<string>();
+        /// <summary>Texts to type into the next input boxes (Interaction.InputBox); Cancel when none is queued.</summary>
+        public static readonly Queue<string> Inputs = new Queue<string>();
 
         static Ui()
         {
@@ -55,6 +57,7 @@ namespace SalesSystem.Tests
                         dialogs.Dispose();
                         Answers.Clear();
                         SavePaths.Clear();
+                        Inputs.Clear();
                         foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
                         done.Set();
                     }
@@ -77,6 +80,12 @@ namespace SalesSystem.Tests
                     Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
                     string answer = Answers.Count > 0 ? Answers.Dequeue() : null;
                     (buttons.FirstOrDefault(b => b.Text == answer) ?? buttons.First(b => b.Text == "OK" || b.Text == "Yes")).PerformClick();
+                }
+                else if (form.GetType() == typeof(Form) && form.Controls.OfType<TextBox>().Count() == 1 && buttons.Any(b => b.Text == "Cancel"))
+                {
+                    bool answer = Inputs.Count > 0;
+                    if (answer) form.Controls.OfType<TextBox>().Single().Text = Inputs.Dequeue();
+                    buttons.First(b => b.Text == (answer ? "OK" : "Cancel")).PerformClick();
                 }
                 else if (form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
                 {
