@@ -12,14 +12,33 @@ using Xunit;
 
 namespace SalesSystem.Tests
 {
-    public class CustomerTests
+    public class CustomerTests : IDisposable
     {
         public CustomerTests()
         {
             Ui.Messages.Clear();
-            Db.Exec("delete from TB_BaseAddressInfo where Addr_Code in ('TCT','TSZ')");
+            Dispose();
             Db.Exec("insert into TB_BaseAddressInfo(Addr_Code,Addr_Name,Num_Code,AdminCode,AdminArea,LevelNumber,City_CodeName) values "
                 + "('TCT','测试城','599001','GD','广东',2,'TCT-测试城'),('TSZ','测试深','599002','GD','广东',2,'SZX-深圳')");
+        }
+
+        /// <summary>Removes every row these tests write (their own keys, and what the forms saved from them).</summary>
+        public void Dispose()
+        {
+            Db.Exec("delete from TB_BaseAddressInfo where Addr_Code in ('TCT','TSZ')");
+            Db.Exec("delete from T_custExisting_Linkman where Cust_Code ~ '^TB[6-9]' or Linkman_Name = '测试联络人'");
+            Db.Exec("delete from T_custExisting where Cust_Code ~ '^TB[6-9]' or Cust_Name_Short in ('测试新客户','测试结算')");
+            Db.Exec("delete from TB_CustBookingChargeForConfirm where PC_NO like 'TPC9%'");
+            Db.Exec("delete from TB_CustBookingSignStatus where BK_WB_NO like 'TPC9%'");
+            Db.Exec("delete from TB_CustBookingInfo where BK_WB_NO like 'TPC9%'");
+            Db.Exec("delete from TB_OperateCostCharge where BillCode in (select BillCode from TB_OperateCostByWB where PC_NO like 'TJZ%')");
+            Db.Exec("delete from TB_OperateCostMain where PC_NO like 'TJZ%'");
+            Db.Exec("delete from TB_OperateCostByWB where PC_NO like 'TJZ%'");
+            Db.Exec("delete from TB_TransTruckDet where PC_NO like 'TPC9%' or PC_NO like 'TJZ%'");
+            Db.Exec("delete from TB_TransTruckInfo where PC_NO like 'TPC9%' or PC_NO like 'TJZ%'");
+            Db.Exec("delete from TB_BaseRecItemInfo where RecCode in ('T9A','T9B')");
+            Db.Exec("delete from T_ServerSupplier where Code = 'TS01'");
+            Db.Exec("delete from T_baseBalanceExchange_RateDay where Contract_Currency = '港币' and Exchange_Rate = 0.9");
         }
 
         // ---------------------------------------------------------------- helpers
@@ -61,11 +80,9 @@ namespace SalesSystem.Tests
             return form;
         }
 
-        private static void Customers(string codes, string rows)
+        private static void Customers(string rows)
         {
-            Db.Exec("delete from T_custExisting_Linkman where Cust_Code in (" + codes + ")");
-            Db.Exec("delete from T_custExisting where Cust_Code in (" + codes + ")");
-            if (rows != null) Db.Exec("insert into T_custExisting(Cust_Code,Cust_Name_Short,Cust_Name,Cust_BalanceType,System_State,Recorder,CustCity) values " + rows);
+            Db.Exec("insert into T_custExisting(Cust_Code,Cust_Name_Short,Cust_Name,Cust_BalanceType,System_State,Recorder,CustCity) values " + rows);
         }
 
         // ---------------------------------------------------------------- the business-customer register
@@ -73,7 +90,6 @@ namespace SalesSystem.Tests
         [Fact]
         public void Register_searches_by_code_type_and_status_and_pages_fifty_rows_at_a_time()
         {
-            Db.Exec("delete from T_custExisting where Cust_Code like 'TB9%'");
             Db.Exec("insert into T_custExisting(Cust_Code,Cust_Name,Cust_Name_Short,Cust_BalanceType,System_State) select 'TB9' || lpad(g::text, 3, '0'), "
                 + "'分页客户' || g, '分页' || g, case when g % 2 = 0 then '业务客户' else '结算客户' end, case when g <= 3 then 'N' else 'Y' end from generate_series(1, 55) g");
             Ui.Run(() =>
@@ -99,9 +115,7 @@ namespace SalesSystem.Tests
         [Fact]
         public void Register_new_customer_hints_like_names_picks_the_city_and_saves_it_with_its_contacts()
         {
-            Db.Exec("delete from T_custExisting_Linkman where Linkman_Name = '测试联络人'");
-            Db.Exec("delete from T_custExisting where Cust_Name_Short = '测试新客户'");
-            Customers("'TB8001'", "('TB8001','测试已有','测试已有客户有限公司','业务客户','Y','x','')");
+            Customers("('TB8001','测试已有','测试已有客户有限公司','业务客户','Y','x','')");
             Ui.Run(() =>
             {
                 FrmSalesCustBusiness register = Register("TB8");
@@ -150,8 +164,7 @@ namespace SalesSystem.Tests
         [Fact]
         public void Settlement_list_new_customer_is_refused_without_unique_names_city_or_area_then_listed()
         {
-            Db.Exec("delete from T_custExisting where Cust_Name_Short = '测试结算'");
-            Customers("'TB8002'", "('TB8002','测试重名','测试重名有限公司','业务客户','Y','x','')");
+            Customers("('TB8002','测试重名','测试重名有限公司','业务客户','Y','x','')");
             Ui.Run(() =>
             {
                 FrmSalesCust list = Ui.OpenFromMenu<FrmSalesCust>("客户管理", "结算客户档案");
@@ -184,7 +197,7 @@ namespace SalesSystem.Tests
         [Fact]
         public void Register_edits_open_business_customers_in_FrmSalesCustE_and_views_approved_ones_read_only()
         {
-            Customers("'TB7001','TB7002','TB7003'", "('TB7001','测试修改','测试修改有限公司','业务客户','N','x','深圳'),"
+            Customers("('TB7001','测试修改','测试修改有限公司','业务客户','N','x','深圳'),"
                 + "('TB7002','测试结算户','测试结算户有限公司','结算客户','N','x','深圳'),('TB7003','测试已审','测试已审有限公司','业务客户','Y','x','深圳')");
             Db.Exec("insert into T_custExisting_Linkman(Cust_Code,Linkman_Name,Link_Phone) values ('TB7001','老联络人','111')");
             Ui.Run(() =>
@@ -233,7 +246,7 @@ namespace SalesSystem.Tests
         [Fact]
         public void Register_deletes_approves_and_forces_statuses_but_not_approved_own_or_mistyped_ones()
         {
-            Customers("'TB6001','TB6002','TB6003'", "('TB6001','测试审核','测试审核有限公司','业务客户','N','other-某人',''),"
+            Customers("('TB6001','测试审核','测试审核有限公司','业务客户','N','other-某人',''),"
                 + "('TB6002','测试自建','测试自建有限公司','业务客户','N','demo-IT',''),('TB6003','测试已审2','测试已审2有限公司','业务客户','Y','other-某人','')");
             Func<string, string> state = code => Db.Query("select System_State from T_custExisting where Cust_Code = '" + code + "'").Rows[0][0].ToString();
             Ui.Run(() =>
@@ -270,15 +283,10 @@ namespace SalesSystem.Tests
 
         private static void DispatchOrder(string pcNo, string highType, params string[] waybills)
         {
-            Db.Exec("delete from TB_CustBookingChargeForConfirm where PC_NO = '" + pcNo + "'");
-            Db.Exec("delete from TB_CustBookingSignStatus where BK_WB_NO like '" + pcNo + "%'");
-            Db.Exec("delete from TB_CustBookingInfo where BK_WB_NO like '" + pcNo + "%'");
-            Db.Exec("delete from TB_TransTruckDet where PC_NO = '" + pcNo + "'");
-            Db.Exec("delete from TB_TransTruckInfo where PC_NO = '" + pcNo + "'");
             Db.Exec("insert into TB_TransTruckInfo(PC_NO,PC_DATE,PC_CAR_NO,PC_HIGH_TYPE,PC_Bill_Flag) values ('" + pcNo + "',getdate(),'粤B00001','" + highType + "','N')");
             foreach (string wb in waybills)
             {
-                // "-LockTruck": the waybill's lock and settlement-review statuses
+                // "1-NY": waybill pcNo + "1", not locked (N), settlement-reviewed (Y)
                 string no = pcNo + wb.Substring(0, 1), locked = wb.Substring(2, 1), truck = wb.Substring(3, 1);
                 Db.Exec("insert into TB_TransTruckDet(PC_NO,PC_WB_NO) values ('" + pcNo + "','" + no + "')");
                 Db.Exec("insert into TB_CustBookingInfo(BK_WB_NO,BK_BillCustName) values ('" + no + "','测试结算客户')");
@@ -407,20 +415,12 @@ namespace SalesSystem.Tests
 
         private static void CostData()
         {
-            Db.Exec("delete from TB_OperateCostCharge where BillCode in (select BillCode from TB_OperateCostByWB where PC_NO like 'TJZ%')");
-            Db.Exec("delete from TB_OperateCostMain where PC_NO like 'TJZ%'");
-            Db.Exec("delete from TB_OperateCostByWB where PC_NO like 'TJZ%'");
-            Db.Exec("delete from TB_TransTruckDet where PC_NO like 'TJZ%'");
-            Db.Exec("delete from TB_TransTruckInfo where PC_NO like 'TJZ%'");
             Db.Exec("insert into TB_TransTruckInfo(PC_NO,PC_DATE,PC_CAR_NO,PC_BeginName,PC_TransName,PC_EndName) values "
                 + "('TJZ01',getdate(),'粤B90001','TSZ-测试深','','TCT-测试城'),('TJZ02',getdate(),'粤B90002','TSZ-测试深','','TCT-测试城')");
             Db.Exec("insert into TB_TransTruckDet(PC_NO,PC_WB_NO) values ('TJZ01','TJZ011'),('TJZ01','TJZ012'),('TJZ02','TJZ021')");
-            Db.Exec("delete from TB_BaseRecItemInfo where RecCode in ('T9A','T9B')");
             Db.Exec("insert into TB_BaseRecItemInfo(RecType,RecTypeName,RecCode,RecName,OptCodeList,Rec_Order) values "
                 + "('C','操作费','T9A','测试装卸费','SZX,HKG',1),('C','操作费','T9B','测试仓租费','SZX',2)");
-            Db.Exec("delete from T_ServerSupplier where Code = 'TS01'");
             Db.Exec("insert into T_ServerSupplier(Code,Name,IsAuditing) values ('TS01','测试供应商','Y')");
-            Db.Exec("delete from T_baseBalanceExchange_RateDay where Contract_Currency = '港币'");
             Db.Exec("insert into T_baseBalanceExchange_RateDay(Contract_Currency,Balance_Currency,Rate_Day,Exchange_Rate) values ('港币','人民币',getdate(),0.9)");
         }
 
