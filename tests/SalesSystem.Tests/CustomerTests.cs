@@ -110,6 +110,7 @@ namespace SalesSystem.Tests
                 Assert.Equal(1, pager.RowsTotal);
                 Assert.Equal("TB9002", view.GetDataRow(0)["Cust_Code"]);
             });
+            Assert.Empty(Said());
         }
 
         [Fact]
@@ -151,7 +152,7 @@ namespace SalesSystem.Tests
                 });
                 Press(register, "btnAddnew");
             });
-            Assert.Equal("客户资料（新建） 保存成功！", Said().Last());
+            Assert.Equal(new[] { "客户资料（新建） 保存成功！" }, Said());
             DataRow row = Db.Query("select * from T_custExisting where Cust_Name_Short = '测试新客户'").Rows.Cast<DataRow>().Single();
             Assert.Matches("^[0-9]{6}$", row["Cust_Code"].ToString());
             Assert.Equal(new object[] { "业务客户", "测试城", "测试新客户有限公司", "IT", "demo-IT", "N" },
@@ -489,7 +490,7 @@ namespace SalesSystem.Tests
                 Assert.Equal(FrmOptJiz_A.str_CurrBillCode, bills.GetDataRow(bills.FocusedRowHandle)["BillCode"]);
                 Assert.Equal(2, Ui.Get<GridView>(list, "gridView2").DataRowCount);
             });
-            Assert.Equal("集中申报【新建】 成功！", Said().Last());
+            Assert.Equal(new[] { "集中申报【新建】 成功！" }, Said());
             DataRow main = Db.Query("select * from TB_OperateCostMain where PC_NO = 'TJZ01'").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "按车", "HKD", 150m, 0.9m, 135m, "SZX", "深圳", "SZX-深圳示例物流" },
                 new[] { main["Opt_Chg_Type"], main["Amt_Ccy"], main["Total_Amt"], main["Ccy_Rate"], main["Total_AmtForRMB"], main["Opt_AdminCityCode"], main["Opt_AdminCityName"], main["Opt_Code"] }
@@ -548,7 +549,7 @@ namespace SalesSystem.Tests
             Assert.Equal(new[] { "请输入查询条件！", "请先选择发生地并进行确认后，才能进行费用信息录入！", "发生地不能为空，请选择！", "供应商信息不能为空，请选择供应商！",
                 "金额不能为空，请输入金额！", "计费数量不能超过100，请重新输入！", "请选择运单记录！", "所选记录【派车单号】不一致(不是同一车)，不能保存数据！",
                 "发生时间不能大于当前日期！" }, Said().Take(9));
-            Assert.Equal("集中申报【新建】 成功！", Said().Last());
+            Assert.Equal(new[] { "集中申报【新建】 成功！" }, Said().Skip(10));
             Assert.Equal(150m, decimal.Parse(((decimal)Db.Query("select Total_Amt from TB_OperateCostMain where PC_NO = 'TJZ01'").Rows.Cast<DataRow>().Single()[0]).ToString("0.####")));
         }
     }
