@@ -1206,3 +1206,5 @@ alter table TB_BaseRouteMainCity add column RT_NUMCODE varchar;
 alter table TB_BaseRouteMainCity add column RT_NAME varchar;
 alter table TB_BaseRouteMainCity add column RT_SHORTNAME varchar;
 alter table TB_BaseRouteMainCity add column RT_FINDNAME varchar;
+-- Customers: the customer register, fee confirmation, and centralised cost declaration
+-- F_getRate and T_baseBalanceExchange_RateDay.Exchange_Rate are in the section above (statistics and finance).

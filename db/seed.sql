@@ -44,3 +44,8 @@ insert into TB_BaseRecItemInfo (RecCode, RecName, RecType, RecTypeName, RecUnit,
     ('H01', '装卸费', 'OP', '操作', 'KG/CBM/板', 5),
     ('S01', '仓储服务费', 'S', '仓储', '天/板', 6),
     ('T09', '疫情附加费', 'U', '异常', '票/KG/CBM', 7);
+-- Customers: the customer register, fee confirmation, and centralised cost declaration
+-- The currencies and operating-cost units that FrmOptJiz_A's combos load.
+insert into T_baseBalance_CurrencyType (Currency_Sign, Currency_Type_Name) values ('RMB', '人民币'), ('USD', '美元'), ('HKD', '港币');
+
+insert into TB_BaseUOM (UOM_CODE, uom_type, uom_order) values ('票', 'OP', 1), ('车', 'OP', 2), ('板', 'OP', 3), ('件', 'OP', 4);

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using SalesSystem.Sales.C;
 
 namespace SalesSystem
 {
@@ -32,6 +33,10 @@ namespace SalesSystem
             AddMenu("报价管理", "仓储报价", () => new SalesSystem.Sales.Q.FrmStockOffer());
             AddMenu("应收管理", "应收仓储信息", () => new SalesSystem.Sales.S.FrmARStockInfo());
             AddMenu("应收管理", "应收费用对帐单", () => new SalesSystem.Sales.S.FrmARPer());
+            AddMenu("客户管理", "业务客户档案", () => new FrmSalesCustBusiness());
+            AddMenu("客户管理", "结算客户档案", () => new FrmSalesCust());
+            AddMenu("客户管理", "派车单应收费用确认", () => new FrmCustBookWork());
+            AddMenu("客户管理", "集中申报", () => new FrmOptJiZhong());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
