@@ -1071,3 +1071,38 @@ create table TR_CostByTotalMth (
     RecordDate timestamp,
     SignDate varchar
 );
+
+-- Receivables 2: FrmARMenuINQ, FrmARMenu_prilelin, FrmARdeclareJiz
+alter table TB_CustBookingInfo add column if not exists BK_SettUserName varchar,
+    add column if not exists BK_RP_OptSel varchar, add column if not exists BK_RP_OptSel_S varchar,
+    add column if not exists BK_RP_Time_F varchar, add column if not exists BK_RP_Time_S varchar,
+    add column if not exists BK_CHG_WB_NO_S varchar;
+alter table TB_BillReceiptForBroker add column if not exists Broker_Rmk varchar;
+alter table TB_CustBookingChargeForConfirm add column if not exists C01_QTY numeric, add column if not exists C02_QTY numeric,
+    add column if not exists C03_QTY numeric, add column if not exists C04_QTY numeric, add column if not exists C05_QTY numeric,
+    add column if not exists C06_QTY numeric, add column if not exists C07_QTY numeric, add column if not exists C08_QTY numeric,
+    add column if not exists C09_QTY numeric, add column if not exists C16_QTY numeric, add column if not exists C17_QTY numeric;
+
+-- Centralised customs declarations: one row per record of TB_BillReceiptForBrokerColl, with the booking,
+-- its truck receipt (dispatch notes, statement), the broker amounts and the customer-service quantities.
+create view V_TB_AR_Info_Jiz as
+select 'N'::varchar as Sel, k.AR_SIGN_STATUS, k.AR_PERIOD, k.BK_WB_NO, t.BK_BillCode, b.BK_BillCustName, ti.PC_DATE,
+    t.AR_NO, k.AR_SIGN_NAME, k.AR_SIGN_DATE, b.BK_SettUserName, t.PC_IN_NO, t.PC_OUT_NO, b.BK_BusinessType,
+    b.BK_CHG_WB_NO, b.BK_RTNAME_F, b.BK_RP_OptSel, b.BK_CHGUNIT_F, b.BK_RP_Time_F,
+    b.BK_CHG_WB_NO_S, b.BK_RTNAME_S, b.BK_RP_OptSel_S, b.BK_CHGUNIT_S, b.BK_RP_Time_S,
+    b.BK_ShipperName, b.BK_ConsigneeName, b.BK_InvNo_List, b.BK_SUM_ITM_NAME, b.BK_TOT_PLT, b.BK_TOT_CTN, b.BK_TOT_PCS,
+    b.BK_RPT_TOTAL_VOL, b.BK_ToT_WT, b.BK_RPT_TOTAL_VOL_WT, b.BK_ToT_CHG_WT, b.BK_RPT_TOTAL_WT, b.BK_ToT_Value, b.BK_Value_Ccy,
+    c.CIN_QTY, r.CIN_AMT, c.C01_QTY, r.C01_AMT, c.C02_QTY, r.C02_AMT, c.C03_QTY, r.C03_AMT, c.C04_QTY, r.C04_AMT,
+    c.C05_QTY, r.C05_AMT, c.C06_QTY, r.C06_AMT, c.C07_QTY, r.C07_AMT, c.C08_QTY, r.C08_AMT, c.C09_QTY, r.C09_AMT,
+    c.C11_QTY, r.C11_AMT, c.C12_QTY, r.C12_AMT, c.C13_QTY, r.C13_AMT, c.C14_QTY, r.C14_AMT, r.C15_AMT,
+    c.C16_QTY, r.C16_AMT, c.C17_QTY, r.C17_AMT, r.Broker_Rmk
+from TB_BillReceiptForBrokerColl k
+left join TB_CustBookingInfo b on b.BK_WB_NO = k.BK_WB_NO
+left join TB_BillReceiptForTruck t on t.BK_WB_NO = k.BK_WB_NO
+left join TB_BillReceiptForBroker r on r.BK_WB_NO = k.BK_WB_NO
+left join TB_TransTruckInfo ti on ti.PC_NO = t.PC_IN_NO
+left join (select BK_NO, sum(CIN_QTY) as CIN_QTY, sum(C01_QTY) as C01_QTY, sum(C02_QTY) as C02_QTY, sum(C03_QTY) as C03_QTY,
+        sum(C04_QTY) as C04_QTY, sum(C05_QTY) as C05_QTY, sum(C06_QTY) as C06_QTY, sum(C07_QTY) as C07_QTY,
+        sum(C08_QTY) as C08_QTY, sum(C09_QTY) as C09_QTY, sum(C11_QTY) as C11_QTY, sum(C12_QTY) as C12_QTY,
+        sum(C13_QTY) as C13_QTY, sum(C14_QTY) as C14_QTY, sum(C16_QTY) as C16_QTY, sum(C17_QTY) as C17_QTY
+    from TB_CustBookingChargeForConfirm group by BK_NO) c on c.BK_NO = k.BK_WB_NO;

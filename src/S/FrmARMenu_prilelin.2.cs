@@ -910,5 +910,312 @@ namespace SalesSystem.Sales.S
 
         #endregion
 
+        #region  审核、反审
+
+        /// <summary>
+        /// 收集勾选行：运单号作为参数依次加入 values，返回其占位符（@p2,@p3…），
+        /// strStatus 为各行 statusField 的值（'Y','N',…）
+        /// </summary>
+        private string CheckedWBNO(string statusField, System.Collections.Generic.List<object> values, out string strStatus)
+        {
+            string strWBNO = "";
+            strStatus = "";
+            for (int i = 0; i < gridView1.DataRowCount; i++)
+            {
+                if (gridView1.GetRowCellValue(i, gridView1.Columns["Sel"]).ToString() == "Y")
+                {
+                    strWBNO += (strWBNO == "" ? "" : ",") + "@p" + values.Count;
+                    values.Add(gridView1.GetRowCellValue(i, gridView1.Columns["BK_WB_NO"]).ToString());
+                    strStatus += "'" + gridView1.GetDataRow(i)[statusField].ToString() + "',";
+                }
+            }
+            return strWBNO;
+        }
+
+        /// <summary>
+        /// 运费审核：勾选的未审核记录选定帐期后审核，并写入所属帐期
+        /// </summary>
+        private void btnSignIn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (gridView1.DataRowCount == 0)
+                {
+                    MessageBox.Show("没有资料可以审核！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                // @p0 审核人，@p1 帐期
+                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { VarAbstr.g_UserCodeName, "" };
+                string strStatus;
+                string strWBNO = CheckedWBNO("AR_TRUCK_STATUS", values, out strStatus);
+                if (strWBNO == "")
+                {
+                    MessageBox.Show("请勾选要审核的记录！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                if (strStatus.IndexOf("Y") > 0)
+                {
+                    MessageBox.Show("选择行中存在已审核的记录, 不能再次审核！  ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                FrmARPeriod_Set frm = new FrmARPeriod_Set();
+                if (frm.ShowDialog() == DialogResult.OK) { }
+                if (VarAbstr.strPeriod == "") { return; }
+                values[1] = VarAbstr.strPeriod;
+                VarAbstr.DoSqlByParams("update TB_CustBookingSignStatus set AR_TRUCK_STATUS = 'Y',AR_TRUCK_NAME=@p0,AR_TRUCK_DATE=getdate() where BK_WB_NO in (" + strWBNO + ");"
+                    + "update TB_BillReceiptForTruck set AR_PERIOD=@p1 where BK_WB_NO in (" + strWBNO + ")", values.ToArray());
+                MessageBox.Show("运费审核 成功！  ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                for (int i = 0; i < gridView1.DataRowCount; i++)
+                {
+                    if (gridView1.GetRowCellValue(i, gridView1.Columns["Sel"]).ToString() == "Y")
+                    {
+                        gridView1.SetRowCellValue(i, gridView1.Columns["AR_TRUCK_STATUS"], "Y");
+                        gridView1.SetRowCellValue(i, gridView1.Columns["AR_PERIOD"], VarAbstr.strPeriod);
+                        gridView1.SetRowCellValue(i, gridView1.Columns["AR_TRUCK_NAME"], VarAbstr.g_UserCodeName);
+                        gridView1.SetRowCellValue(i, gridView1.Columns["AR_TRUCK_DATE"], VarAbstr.GetSerDateTime());
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 运费反审：勾选的已审核记录改为未审核，并清空所属帐期
+        /// </summary>
+        private void btnSignOut_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (gridView1.DataRowCount == 0)
+                {
+                    MessageBox.Show("没有资料可以反审！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                // @p0 反审人，@p1 不用
+                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { VarAbstr.g_UserCodeName, "" };
+                string strStatus;
+                string strWBNO = CheckedWBNO("AR_TRUCK_STATUS", values, out strStatus);
+                if (strWBNO == "")
+                {
+                    MessageBox.Show("请勾选要反审的记录！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                if (strStatus.IndexOf("N") > 0)
+                {
+                    MessageBox.Show("选择行中有未审核的记录, 请先审核记录！  ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                if (MessageBox.Show("确定要对所选记录进行【反审】？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) { return; }
+                VarAbstr.DoSqlByParams("update TB_CustBookingSignStatus set AR_TRUCK_STATUS = 'N',AR_UnTRUCK_NAME=@p0,AR_UnTRUCK_DATE=getdate() where BK_WB_NO in (" + strWBNO + ");"
+                    + "update TB_BillReceiptForTruck set AR_PERIOD=NULL where BK_WB_NO in (" + strWBNO + ")", values.ToArray());
+                for (int i = 0; i < gridView1.DataRowCount; i++)
+                {
+                    if (gridView1.GetRowCellValue(i, gridView1.Columns["Sel"]).ToString() == "Y")
+                    {
+                        gridView1.GetDataRow(i)["AR_TRUCK_STATUS"] = "N";
+                        gridView1.GetDataRow(i)["AR_PERIOD"] = "";
+                        gridView1.GetDataRow(i)["AR_UnTRUCK_NAME"] = VarAbstr.g_UserCodeName;
+                        gridView1.GetDataRow(i)["AR_UnTRUCK_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    }
+                }
+                MessageBox.Show("应收运费信息反审 成功！  ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 操作审核：客服当天有新的费用确认时先询问是否继续
+        /// </summary>
+        private void btnSignInOPT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (gridView1.DataRowCount == 0)
+                {
+                    MessageBox.Show("没有资料可以审核！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                // @p0 审核人，@p1 不用
+                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { VarAbstr.g_UserCodeName, "" };
+                string strStatus;
+                string strWBNO = CheckedWBNO("AR_OPT_STATUS", values, out strStatus);
+                if (strWBNO == "")
+                {
+                    MessageBox.Show("请勾选要审核的记录！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                if (strStatus.IndexOf("Y") > 0)
+                {
+                    MessageBox.Show("选择行中存在已审核的记录, 不能再次审核！  ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                // 判定费用确认日期是否是当天
+                System.Data.DataSet dtrb = VarAbstr.GetDataSetbyParams("select convert(varchar,AR_SIGN_DATE,23) as sigDate,convert(varchar,getdate(),23) as currDate "
+                    + "from TB_CustBookingChargeForConfirm where BK_NO in (" + strWBNO + ")", values.ToArray());
+                for (int j = 0; j < dtrb.Tables[0].Rows.Count; j++)
+                {
+                    if (dtrb.Tables[0].Rows[j]["sigDate"].ToString() == dtrb.Tables[0].Rows[j]["currDate"].ToString())
+                    {
+                        if (MessageBox.Show("客服有新的费用录入或修改, 应该重算后再审核, 是否确认继续？", "确认", MessageBoxButtons.OKCancel) != DialogResult.OK)
+                        {
+                            return;
+                        }
+                    }
+                }
+                VarAbstr.DoSqlByParams("update TB_CustBookingSignStatus set AR_OPT_STATUS = 'Y',AR_OPT_NAME=@p0,AR_OPT_DATE=getdate() where BK_WB_NO in (" + strWBNO + ")", values.ToArray());
+                for (int i = 0; i < gridView1.DataRowCount; i++)
+                {
+                    if (gridView1.GetRowCellValue(i, gridView1.Columns["Sel"]).ToString() == "Y")
+                    {
+                        gridView1.GetDataRow(i)["AR_OPT_STATUS"] = "Y";
+                        gridView1.GetDataRow(i)["AR_OPT_NAME"] = VarAbstr.g_UserCodeName;
+                        gridView1.GetDataRow(i)["AR_OPT_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    }
+                }
+                MessageBox.Show("操作审核成功！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        #endregion
+
+        #region  导出(合并单元格)、取消网格设置
+
+        /// <summary>
+        /// 导出后用 Excel 重新打开：计费单F、计费单S 相同的连续行合并其列及随行列，
+        /// 发车日期相同时车牌、派车单号相同的连续行合并，删去数据下方两行后保存
+        /// </summary>
+        private void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (gridView1.DataRowCount == 0)
+            {
+                MessageBox.Show("没有数据可以导出，请确认！            ", "提示");
+                return;
+            }
+            Microsoft.Office.Interop.Excel.ApplicationClass excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+                gridView1.Columns[0].Visible = false;
+                string status = ExcelManager.DialogToExcel(gridView1, "AR(示例客户)" + DateTime.Now.ToString("yyMMdd"), 0);
+                gridView1.Columns[0].Visible = true;
+                if (status != "No")
+                {
+                    object missing = System.Type.Missing;
+                    excel.Visible = false;
+                    Microsoft.Office.Interop.Excel._Workbook xBk = excel.Workbooks.Open(status, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+                    Microsoft.Office.Interop.Excel._Worksheet xSt = (Microsoft.Office.Interop.Excel._Worksheet)xBk.Worksheets.get_Item(1);
+                    excel.ActiveWindow.DisplayZeros = false;
+                    // 每组第一个为判定列，其后为随之合并的列；找不到的表头为 0
+                    int[] colF = SheetColumns(xSt, "计费单F", "业务路线F", "报价类型F", "单位F", "时效F", "干线运费F", "过磅费");
+                    int[] colS = SheetColumns(xSt, "计费单S", "业务路线S", "报价类型S", "单位S", "时效S", "干线运费S");
+                    int[] colDay = SheetColumns(xSt, "发车日期", "境内车牌", "境外车牌", "派车单号(境内)", "派车单号(境外)");
+                    string preF = "", preS = "";
+                    string[] preDay = new string[colDay.Length];
+                    for (int k = 0; k < preDay.Length; k++) preDay[k] = "";
+                    // 第1行是表头，表格第 i 行在第 i+1 行
+                    for (int i = 1; i < gridView1.DataRowCount + 1 && colF[0] != 0; i++)
+                    {
+                        string curF = SheetText(xSt, i + 1, colF[0]);
+                        if (curF == preF)
+                        {
+                            foreach (int col in colF) MergeWithRowAbove(xSt, i + 1, col);
+                        }
+                        preF = curF;
+                        if (colS[0] != 0)
+                        {
+                            string curS = SheetText(xSt, i + 1, colS[0]);
+                            if (curS != "" && curS == preS)
+                            {
+                                foreach (int col in colS) MergeWithRowAbove(xSt, i + 1, col);
+                            }
+                            preS = curS;
+                        }
+                        if (colDay[0] != 0)
+                        {
+                            string curDay = SheetText(xSt, i + 1, colDay[0]);
+                            for (int k = 1; k < colDay.Length; k++)
+                            {
+                                if (colDay[k] == 0) continue;
+                                string cur = SheetText(xSt, i + 1, colDay[k]);
+                                if (curDay == preDay[0] && cur == preDay[k]) MergeWithRowAbove(xSt, i + 1, colDay[k]);
+                                preDay[k] = cur;
+                            }
+                            preDay[0] = curDay;
+                        }
+                    }
+                    for (int i = 0; i < 2; i++)
+                    {
+                        ((Microsoft.Office.Interop.Excel.Range)xSt.Rows[gridView1.DataRowCount + 2, missing]).Delete(missing);
+                    }
+                    xBk.Save();
+                    MessageBox.Show("导出数据(合并单元格)完成！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+                if (excel != null) excel.Quit();
+                System.GC.Collect();
+                SalesSystem.Sales.P.ExportExcel.PublicMethod.Kill(excel);
+            }
+        }
+
+        /// <summary>
+        /// 各表头在第1行所在的列（同名取最后一个，找不到为 0）
+        /// </summary>
+        private static int[] SheetColumns(Microsoft.Office.Interop.Excel._Worksheet sheet, params string[] captions)
+        {
+            int[] cols = new int[captions.Length];
+            for (int j = 1; j < sheet.UsedRange.Columns.Count; j++)
+            {
+                int k = Array.IndexOf(captions, SheetText(sheet, 1, j));
+                if (k >= 0) cols[k] = j;
+            }
+            return cols;
+        }
+
+        private static string SheetText(Microsoft.Office.Interop.Excel._Worksheet sheet, int row, int col)
+        {
+            return ((Microsoft.Office.Interop.Excel.Range)sheet.Cells[row, col]).Text.ToString().Trim();
+        }
+
+        private static void MergeWithRowAbove(Microsoft.Office.Interop.Excel._Worksheet sheet, int row, int col)
+        {
+            if (col == 0) return;
+            Microsoft.Office.Interop.Excel.Range range = sheet.get_Range(sheet.Cells[row - 1, col], sheet.Cells[row, col]);
+            // 合并时不弹出“只保留左上角值”的提示
+            range.Application.DisplayAlerts = false;
+            range.Merge(System.Type.Missing);
+            range.Application.DisplayAlerts = true;
+        }
+
+        private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                DGviewSave.CancelDGViewXtra(this.gridView1);
+                MessageBox.Show("取消 列表网格设置 成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        #endregion
     }
 }

@@ -20,7 +20,6 @@ namespace SalesSystem.Sales.S
     /// </summary>
     public partial class FrmARMenu_prilelin : Form
     {
-        private IContainer components = null;
         private string SQL = "";
         private string mainSQL = "";
         private string SelBK_WB_NO = "";

@@ -11,6 +11,7 @@ namespace SalesSystem
         public FrmMain()
         {
             InitializeComponent();
+            AddMenu("应收管理", "应收集中申报信息", () => new Sales.S.FrmARdeclareJiz());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)

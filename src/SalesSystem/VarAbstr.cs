@@ -136,6 +136,11 @@ namespace SalesSystem
         {
             return _webService.GetDataSetbysql(strSQL, values);
         }
+        // 参数化执行：值依次对应 SQL 中的 @p0、@p1…
+        public static int DoSqlByParams(string strSQL, params object[] values)
+        {
+            return _webService.ExecSql(strSQL, values);
+        }
         //根据存储过程
         public static string GetString_storedPro(string storedPro, string strStartDate, string strEndDate, string strOpt_Addr_Name, string strSuppCode)
         {
