@@ -220,8 +220,20 @@ namespace DevExpress.XtraEditors
             {
                 if (Inner == null) return;
                 value = value ?? "";
-                if (IndexOfText(value) < 0 && Combo.SelectedIndex >= 0) Combo.SelectedIndex = -1;
+                // Leaving the selected item: the index changes quietly and is reported once the new text stands.
+                bool unselect = IndexOfText(value) < 0 && Combo.SelectedIndex >= 0;
+                if (unselect)
+                {
+                    syncing = true;
+                    try { Combo.SelectedIndex = -1; }
+                    finally { syncing = false; }
+                }
                 base.Text = value;
+                if (unselect)
+                {
+                    SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                    SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+                }
             }
         }
 
