@@ -1104,15 +1104,10 @@ left join (select BK_NO, sum(CIN_QTY) as CIN_QTY, sum(C11_QTY) as C11_QTY, sum(C
     from TB_CustBookingChargeForConfirm group by BK_NO) c on c.BK_NO = a.BK_WB_NO;
 
 -- Receivables 2: FrmARMenuINQ, FrmARMenu_prilelin, FrmARdeclareJiz
-alter table TB_CustBookingInfo add column if not exists BK_SettUserName varchar,
-    add column if not exists BK_RP_OptSel varchar, add column if not exists BK_RP_OptSel_S varchar,
-    add column if not exists BK_RP_Time_F varchar, add column if not exists BK_RP_Time_S varchar,
-    add column if not exists BK_CHG_WB_NO_S varchar;
-alter table TB_BillReceiptForBroker add column if not exists Broker_Rmk varchar;
-alter table TB_CustBookingChargeForConfirm add column if not exists C01_QTY numeric, add column if not exists C02_QTY numeric,
-    add column if not exists C03_QTY numeric, add column if not exists C04_QTY numeric, add column if not exists C05_QTY numeric,
-    add column if not exists C06_QTY numeric, add column if not exists C07_QTY numeric, add column if not exists C08_QTY numeric,
-    add column if not exists C09_QTY numeric, add column if not exists C16_QTY numeric, add column if not exists C17_QTY numeric;
+alter table TB_CustBookingChargeForConfirm add column C01_QTY numeric, add column C02_QTY numeric,
+    add column C03_QTY numeric, add column C04_QTY numeric, add column C05_QTY numeric,
+    add column C06_QTY numeric, add column C07_QTY numeric, add column C08_QTY numeric,
+    add column C09_QTY numeric, add column C16_QTY numeric, add column C17_QTY numeric;
 
 -- Centralised customs declarations: one row per record of TB_BillReceiptForBrokerColl, with the booking,
 -- its truck receipt (dispatch notes, statement), the broker amounts and the customer-service quantities.
@@ -1137,3 +1132,15 @@ left join (select BK_NO, sum(CIN_QTY) as CIN_QTY, sum(C01_QTY) as C01_QTY, sum(C
         sum(C08_QTY) as C08_QTY, sum(C09_QTY) as C09_QTY, sum(C11_QTY) as C11_QTY, sum(C12_QTY) as C12_QTY,
         sum(C13_QTY) as C13_QTY, sum(C14_QTY) as C14_QTY, sum(C16_QTY) as C16_QTY, sum(C17_QTY) as C17_QTY
     from TB_CustBookingChargeForConfirm group by BK_NO) c on c.BK_NO = k.BK_WB_NO;
+
+-- The fixed customer's AR freight, one row per item line: V_TB_AR_Info with the waybill's item lines.
+alter table TB_CustBookingDetail add column BK_ITM_NT numeric, add column BK_ITM_PRICE numeric,
+    add column BK_PO_NO varchar, add column BK_CCRN_NO varchar,
+    add column BK_BKD_NO_Q varchar, add column BK_BKD_NO_R varchar,
+    add column BK_SpecList_K varchar, add column BK_ToT_CHG_WT_K numeric;
+create view V_TB_AR_Info_prilelin as
+select v.*, d.BK_INV_NO, d.BK_ITM_NO, d.BK_ITM_NAME, d.BK_ITM_QTY, d.BK_ITM_QTY_UNIT, d.BK_ITM_PLT, d.BK_ITM_CTN,
+    d.BK_ITM_PCS, d.BK_ITM_WT, d.BK_ITM_NT, d.BK_ITM_VOL, d.BK_ITM_PRICE, d.BK_PO_NO, d.BK_CCRN_NO,
+    d.BK_BKD_NO_Q, d.BK_BKD_NO_R, d.BK_SpecList_K, d.BK_ToT_CHG_WT_K
+from V_TB_AR_Info v
+left join TB_CustBookingDetail d on d.BK_WB_NO = v.BK_WB_NO;

@@ -33,7 +33,7 @@ namespace SalesSystem.Sales.S
             {
                 this.Cursor = Cursors.WaitCursor;
                 // The file name is ARINQ followed by the current date as yyyyMMdd.
-                strFileName = ExcelManager.DialogToExcel(gridView1, "ARINQ" + DateTime.Now.ToString("yyyyMMdd"), 1);
+                strFileName = ExcelManager.DialogToExcel(gridView1, "ARINQ" + DateTime.Now.ToString("yyyyMMdd"), 0);
                 // "No" means no file was written, so nothing is opened or merged.
                 if (strFileName != "No")
                 {

@@ -1051,9 +1051,6 @@ namespace SalesSystem.Sales.S
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
         }
 
         private void InitializeComponentPart2()

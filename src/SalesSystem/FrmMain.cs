@@ -12,6 +12,8 @@ namespace SalesSystem
         {
             InitializeComponent();
             AddMenu("应收管理", "应收运费信息", () => new SalesSystem.Sales.S.FrmARMenu());
+            AddMenu("应收管理", "应收运费信息查询", () => new Sales.S.FrmARMenuINQ());
+            AddMenu("应收管理", "应收运费信息(示例客户)", () => new Sales.S.FrmARMenu_prilelin());
             AddMenu("应收管理", "应收集中申报信息", () => new Sales.S.FrmARdeclareJiz());
         }
 
