@@ -116,17 +116,15 @@ namespace SalesSystem.Tests
                 pager.RowsInPage = 2;
                 Ui.Get<BarButtonItem>(form, "btnSearch").PerformClick();
                 Assert.Equal(3, pager.RowsTotal);
-                Assert.Equal(new[] { "R6J1", "R6J2" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetDataRow(i)["BK_WB_NO"].ToString()));
+                Assert.Equal(new[] { "R6J1", "R6J2" }, Column(view, "BK_WB_NO"));
                 Assert.Equal(150m, view.GetDataRow(0)["CIN_AMT"]);
 
                 ((Button)pager.Controls.Find("btnNext", true).Single()).PerformClick();
-                Assert.Equal("R6J3", view.GetDataRow(0)["BK_WB_NO"].ToString());
-                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal(new[] { "R6J3" }, Column(view, "BK_WB_NO"));
 
                 Ui.Get<ComboBoxEdit>(form, "comSignStatus").Text = "Y";
                 Ui.Get<BarButtonItem>(form, "btnSearch").PerformClick();
-                Assert.Equal("R6J4", view.GetDataRow(0)["BK_WB_NO"].ToString());
-                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal(new[] { "R6J4" }, Column(view, "BK_WB_NO"));
             });
         }
 
@@ -186,8 +184,8 @@ namespace SalesSystem.Tests
                 Ui.Get<BarButtonItem>(form, "btnSignOut").PerformClick();
                 Assert.Equal("Y", view.GetDataRow(0)["AR_SIGN_STATUS"]);
                 Ui.Get<BarButtonItem>(form, "btnSignOut").PerformClick();
-                Assert.Equal(new[] { "N", "N" }, new[] { 0, 1 }.Select(i => view.GetDataRow(i)["AR_SIGN_STATUS"].ToString()));
-                Assert.Equal(new[] { "N", "N" }, new[] { 0, 1 }.Select(i => view.GetDataRow(i)["Sel"].ToString()));
+                Assert.Equal(new[] { "N", "N" }, Column(view, "AR_SIGN_STATUS"));
+                Assert.Equal(new[] { "N", "N" }, Column(view, "Sel"));
             });
             Assert.Contains("【 反审 】  成功！", Ui.Messages.Last());
             Assert.Equal("N||,N||", Rows("select AR_SIGN_STATUS,AR_PERIOD,AR_SIGN_NAME from TB_BillReceiptForBrokerColl where BK_WB_NO like 'R6J%' order by BK_WB_NO"));
