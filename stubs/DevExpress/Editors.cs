@@ -220,16 +220,16 @@ namespace DevExpress.XtraEditors
             {
                 if (Inner == null) return;
                 value = value ?? "";
-                // Leaving the selected item: the index changes quietly and is reported once the new text stands.
-                bool unselect = IndexOfText(value) < 0 && Combo.SelectedIndex >= 0;
-                if (unselect)
+                bool leavesItem = IndexOfText(value) < 0 && Combo.SelectedIndex >= 0;
+                if (leavesItem)
                 {
+                    // Leaving the selected item: SelectedIndexChanged comes once the new text is in place.
                     syncing = true;
-                    try { Combo.SelectedIndex = -1; }
-                    finally { syncing = false; }
+                    Combo.SelectedIndex = -1;
+                    syncing = false;
                 }
                 base.Text = value;
-                if (unselect)
+                if (leavesItem)
                 {
                     SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
                     SelectedValueChanged?.Invoke(this, EventArgs.Empty);
