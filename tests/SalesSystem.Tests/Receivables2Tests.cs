@@ -16,9 +16,16 @@ using Xunit;
 namespace SalesSystem.Tests
 {
     /// <summary>AR inquiry, the fixed-customer AR freight screen and the centralised declarations (keys R6…).</summary>
-    public class Receivables2Tests
+    public class Receivables2Tests : IDisposable
     {
         public Receivables2Tests()
+        {
+            Dispose();
+            Ui.Messages.Clear();
+        }
+
+        // The rows the tests write, removed before and after each.
+        public void Dispose()
         {
             foreach (string table in new[] { "TB_CustBookingInfo", "TB_BillReceiptForTruck", "TB_BillReceiptForBroker", "TB_BillReceiptForBrokerColl",
                 "TB_CustBookingSignStatus", "TB_CustBookingDetail" })
@@ -26,7 +33,6 @@ namespace SalesSystem.Tests
             Db.Exec("delete from TB_CustBookingChargeForConfirm where BK_NO like 'R6%'");
             Db.Exec("delete from TB_TransTruckInfo where PC_NO like 'R6%'");
             Db.Exec("delete from T_custExisting where Cust_Code like 'R6%'");
-            Ui.Messages.Clear();
         }
 
         /// <summary>A waybill on dispatch note pc (departing today) with its declaration record, signed or not.</summary>
