@@ -913,7 +913,7 @@ namespace SalesSystem.Sales.S
         #region  审核、反审
 
         /// <summary>
-        /// 收集勾选行：运单号作为参数依次加入 values，返回其占位符（@p2,@p3…），
+        /// 收集勾选行：运单号作为参数依次加入 values，返回其占位符（接着已有的参数编号），
         /// strStatus 为各行 statusField 的值（'Y','N',…）
         /// </summary>
         private string CheckedWBNO(string statusField, System.Collections.Generic.List<object> values, out string strStatus)
@@ -994,8 +994,8 @@ namespace SalesSystem.Sales.S
                     MessageBox.Show("没有资料可以反审！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                // @p0 反审人，@p1 不用
-                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { VarAbstr.g_UserCodeName, "" };
+                // @p0 反审人
+                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { VarAbstr.g_UserCodeName };
                 string strStatus;
                 string strWBNO = CheckedWBNO("AR_TRUCK_STATUS", values, out strStatus);
                 if (strWBNO == "")
@@ -1041,8 +1041,8 @@ namespace SalesSystem.Sales.S
                     MessageBox.Show("没有资料可以审核！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                // @p0 审核人，@p1 不用
-                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { VarAbstr.g_UserCodeName, "" };
+                // @p0 审核人
+                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { VarAbstr.g_UserCodeName };
                 string strStatus;
                 string strWBNO = CheckedWBNO("AR_OPT_STATUS", values, out strStatus);
                 if (strWBNO == "")
