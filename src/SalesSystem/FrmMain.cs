@@ -37,6 +37,9 @@ namespace SalesSystem
             AddMenu("客户管理", "结算客户档案", () => new FrmSalesCust());
             AddMenu("客户管理", "派车单应收费用确认", () => new FrmCustBookWork());
             AddMenu("客户管理", "集中申报", () => new FrmOptJiZhong());
+            AddMenu("应收管理", "应收运费信息查询", () => new Sales.S.FrmARMenuINQ());
+            AddMenu("应收管理", "应收运费信息(示例客户)", () => new Sales.S.FrmARMenu_prilelin());
+            AddMenu("应收管理", "应收集中申报信息", () => new Sales.S.FrmARdeclareJiz());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
