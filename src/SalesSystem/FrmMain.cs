@@ -1,6 +1,11 @@
 using System;
 using System.Windows.Forms;
 using SalesSystem.Sales.C;
+using SalesSystem.Sales.D;
+using SalesSystem.Sales.Financial_Center;
+using SalesSystem.Sales.O;
+using SalesSystem.Sales.Q;
+using SalesSystem.Sales.S;
 
 namespace SalesSystem
 {
@@ -12,34 +17,34 @@ namespace SalesSystem
         public FrmMain()
         {
             InitializeComponent();
-            AddMenu("仓库管理", "出入仓登记", () => new SalesSystem.Sales.O.FrmActionRegist());
-            AddMenu("仓库管理", "入仓管理", () => new Sales.O.FrmStockInMenu());
-            AddMenu("仓库管理", "出仓管理", () => new Sales.O.FrmStockOutMenu());
-            AddMenu("仓库管理", "库存管理", () => new Sales.O.FrmStockMBA());
-            AddMenu("仓库管理", "入仓标准", () => new Sales.O.FrmMessageReplyInfo());
-            AddMenu("报价管理", "市场报价", () => new SalesSystem.Sales.Q.FrmSalesPrice());
-            AddMenu("应收管理", "应收运费信息", () => new SalesSystem.Sales.S.FrmARMenu());
-            AddMenu("统计查询", "客服作业数据统计报表", () => new SalesSystem.Sales.D.FrmCustStatistics());
-            AddMenu("统计查询", "订单查询", () => new SalesSystem.Sales.D.FrmOrderSearch());
-            AddMenu("统计查询", "年度固定费用分摊", () => new SalesSystem.Sales.D.FrmFixedForAverage());
-            AddMenu("统计查询", "车辆在途到达", () => new SalesSystem.Sales.D.FrmVehicleDis());
-            AddMenu("财务管理", "抵扣统计表", () => new SalesSystem.Sales.Financial_Center.FrmAcInv_Inq2());
-            AddMenu("财务管理", "国内自营车费用", () => new SalesSystem.Sales.Financial_Center.FrmCostInfoCN(""));
-            AddMenu("财务管理", "中港车及港车费用", () => new SalesSystem.Sales.Financial_Center.FrmCostInfoCN("2") { Text = "中港车及港车费用" });
-            AddMenu("财务管理", "抵扣清单资料", () => new SalesSystem.Sales.Financial_Center.FrmAcInv());
-            AddMenu("财务管理", "仓库费用", () => new SalesSystem.Sales.Financial_Center.FrmStockFee());
-            AddMenu("仓库管理", "标签管理", () => new Sales.O.FrmDimension());
-            AddMenu("仓库管理", "进出扫描", () => new Sales.O.FrmScanMenuInfo());
-            AddMenu("报价管理", "仓储报价", () => new SalesSystem.Sales.Q.FrmStockOffer());
-            AddMenu("应收管理", "应收仓储信息", () => new SalesSystem.Sales.S.FrmARStockInfo());
-            AddMenu("应收管理", "应收费用对帐单", () => new SalesSystem.Sales.S.FrmARPer());
+            AddMenu("应收管理", "应收运费信息", () => new FrmARMenu());
+            AddMenu("应收管理", "应收运费信息查询", () => new FrmARMenuINQ());
+            AddMenu("应收管理", "应收运费信息(示例客户)", () => new FrmARMenu_prilelin());
+            AddMenu("应收管理", "应收集中申报信息", () => new FrmARdeclareJiz());
+            AddMenu("应收管理", "应收仓储信息", () => new FrmARStockInfo());
+            AddMenu("应收管理", "应收费用对帐单", () => new FrmARPer());
+            AddMenu("报价管理", "市场报价", () => new FrmSalesPrice());
+            AddMenu("报价管理", "仓储报价", () => new FrmStockOffer());
             AddMenu("客户管理", "业务客户档案", () => new FrmSalesCustBusiness());
             AddMenu("客户管理", "结算客户档案", () => new FrmSalesCust());
             AddMenu("客户管理", "派车单应收费用确认", () => new FrmCustBookWork());
             AddMenu("客户管理", "集中申报", () => new FrmOptJiZhong());
-            AddMenu("应收管理", "应收运费信息查询", () => new Sales.S.FrmARMenuINQ());
-            AddMenu("应收管理", "应收运费信息(示例客户)", () => new Sales.S.FrmARMenu_prilelin());
-            AddMenu("应收管理", "应收集中申报信息", () => new Sales.S.FrmARdeclareJiz());
+            AddMenu("统计查询", "客服作业数据统计报表", () => new FrmCustStatistics());
+            AddMenu("统计查询", "订单查询", () => new FrmOrderSearch());
+            AddMenu("统计查询", "年度固定费用分摊", () => new FrmFixedForAverage());
+            AddMenu("统计查询", "车辆在途到达", () => new FrmVehicleDis());
+            AddMenu("财务管理", "抵扣统计表", () => new FrmAcInv_Inq2());
+            AddMenu("财务管理", "国内自营车费用", () => new FrmCostInfoCN(""));
+            AddMenu("财务管理", "中港车及港车费用", () => new FrmCostInfoCN("2") { Text = "中港车及港车费用" });
+            AddMenu("财务管理", "抵扣清单资料", () => new FrmAcInv());
+            AddMenu("财务管理", "仓库费用", () => new FrmStockFee());
+            AddMenu("仓库管理", "出入仓登记", () => new FrmActionRegist());
+            AddMenu("仓库管理", "标签管理", () => new FrmDimension());
+            AddMenu("仓库管理", "进出扫描", () => new FrmScanMenuInfo());
+            AddMenu("仓库管理", "入仓管理", () => new FrmStockInMenu());
+            AddMenu("仓库管理", "出仓管理", () => new FrmStockOutMenu());
+            AddMenu("仓库管理", "库存管理", () => new FrmStockMBA());
+            AddMenu("仓库管理", "入仓标准", () => new FrmMessageReplyInfo());
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
