@@ -39,4 +39,7 @@ if ! pgsql -tc "select 1 from pg_database where datname='$db'" | grep -q 1; then
     done
 fi
 
+# Mono's file dialogs start in the desktop folder and refuse to save while it is missing.
+mkdir -p "$HOME/Desktop"
+
 dotnet build -nologo -v q tests/SalesSystem.Tests/SalesSystem.Tests.csproj

@@ -20,6 +20,7 @@ namespace SalesSystem.Tests
 
         /// <summary>The texts of the message boxes shown, in order.</summary>
         public static readonly List<string> Messages = new List<string>();
+        private static readonly HashSet<Form> answered = new HashSet<Form>();
         /// <summary>Buttons to press on the next message boxes; "OK" or "Yes" when none is queued.</summary>
         public static readonly Queue<string> Answers = new Queue<string>();
         /// <summary>Paths to give the next save- or open-file dialogs; Cancel when none is queued.</summary>
@@ -55,6 +56,7 @@ namespace SalesSystem.Tests
                     finally
                     {
                         dialogs.Dispose();
+                        answered.Clear();
                         Answers.Clear();
                         SavePaths.Clear();
                         Inputs.Clear();
@@ -72,33 +74,40 @@ namespace SalesSystem.Tests
         // Message boxes and file dialogs are answered as queued, so that no run waits for a user.
         private static void AnswerDialogs()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !answered.Contains(f)).ToList())
             {
                 List<Button> buttons = form.Controls.OfType<Button>().ToList();
+                Action answer = null;
                 if (form.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                    string answer = Answers.Count > 0 ? Answers.Dequeue() : null;
-                    (buttons.FirstOrDefault(b => b.Text == answer) ?? buttons.First(b => b.Text == "OK" || b.Text == "Yes")).PerformClick();
+                    string text = Answers.Count > 0 ? Answers.Dequeue() : null;
+                    answer = (buttons.FirstOrDefault(b => b.Text == text) ?? buttons.First(b => b.Text == "OK" || b.Text == "Yes")).PerformClick;
                 }
                 else if (form.GetType() == typeof(Form) && form.Controls.OfType<TextBox>().Count() == 1 && buttons.Any(b => b.Text == "Cancel"))
                 {
-                    bool answer = Inputs.Count > 0;
-                    if (answer) form.Controls.OfType<TextBox>().Single().Text = Inputs.Dequeue();
-                    buttons.First(b => b.Text == (answer ? "OK" : "Cancel")).PerformClick();
+                    string text = Inputs.Count > 0 ? Inputs.Dequeue() : null;
+                    answer = delegate
+                    {
+                        if (text != null) form.Controls.OfType<TextBox>().Single().Text = text;
+                        buttons.First(b => b.Text == (text != null ? "OK" : "Cancel")).PerformClick();
+                    };
                 }
                 else if (form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
                 {
-                    if (SavePaths.Count > 0)
+                    string path = SavePaths.Count > 0 ? SavePaths.Dequeue() : null;
+                    answer = delegate
                     {
-                        form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = SavePaths.Dequeue();
-                        buttons.First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-                    }
-                    else
-                    {
-                        buttons.First(b => b.Text == "Cancel").PerformClick();
-                    }
+                        if (path != null) form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                        buttons.First(b => path != null ? b.Text == "Save" || b.Text == "Open" : b.Text == "Cancel").PerformClick();
+                    };
                 }
+                if (answer == null) continue;
+                // Answered once, after this tick: a dialog that the answer opens in turn (an
+                // overwrite question, say) is answered by the ticks that follow.
+                answered.Add(form);
+                form.VisibleChanged += delegate { if (!form.Visible) answered.Remove(form); };
+                form.BeginInvoke(answer);
             }
         }
 
