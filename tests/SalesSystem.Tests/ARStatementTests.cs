@@ -544,14 +544,11 @@ namespace SalesSystem.Tests
             Ui.Run(() =>
             {
                 FrmARPer form = OpenStatements();
-                // The picker's controls are fields of its base class, FrmSearchCust.
-                Func<SalesSystem.FrmBalanceCust, string, object> field = (dlg, name) => typeof(SalesSystem.FrmSearchCust)
-                    .GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dlg);
                 Ui.WhenShown<SalesSystem.FrmBalanceCust>(dlg =>
                 {
-                    ((TextEdit)field(dlg, "txtCodeName")).Text = "TASC1";
-                    ((SimpleButton)field(dlg, "btnSearch")).PerformClick();
-                    ((SimpleButton)field(dlg, "btnOK")).PerformClick();
+                    Ui.Get<TextEdit>(dlg, "txtCodeName").Text = "TASC1";
+                    Ui.Get<SimpleButton>(dlg, "btnSearch").PerformClick();
+                    Ui.Get<SimpleButton>(dlg, "btnOK").PerformClick();
                 });
                 Ui.Get<ComboBoxEdit>(form, "com_BillCustName").Controls.OfType<Button>().Single().PerformClick();
                 Assert.Equal("TASC1", Ui.Get<TextEdit>(form, "txtBillCustCode").Text);

@@ -255,11 +255,9 @@ namespace SalesSystem.Tests
                 TextEdit code = Ui.Get<TextEdit>(form, "txtBillCustCode");
                 Ui.WhenShown<FrmBalanceCust>(dlg =>
                 {
-                    // The picker's controls are FrmSearchCust's, its base class.
-                    Func<string, object> control = field => typeof(FrmSearchCust).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dlg);
-                    ((TextEdit)control("txtCodeName")).Text = "六号测试结算一";
-                    ((SimpleButton)control("btnSearch")).PerformClick();
-                    Ui.DoubleClick(((GridControl)control("GridMain")).Controls.OfType<DataGridView>().Single());
+                    Ui.Get<TextEdit>(dlg, "txtCodeName").Text = "六号测试结算一";
+                    Ui.Get<SimpleButton>(dlg, "btnSearch").PerformClick();
+                    Ui.DoubleClick(Ui.Get<GridControl>(dlg, "GridMain").Controls.OfType<DataGridView>().Single());
                 });
                 name.Controls.OfType<Button>().Single().PerformClick();
                 Assert.Equal("R6CU1", code.Text);

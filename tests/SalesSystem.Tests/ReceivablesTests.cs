@@ -122,12 +122,10 @@ namespace SalesSystem.Tests
                 ComboBoxEdit custName = Ui.Get<ComboBoxEdit>(form, "com_BillCustName");
                 Ui.WhenShown<FrmBalanceCust>(dlg =>
                 {
-                    // The picker's controls are fields of its base class, FrmSearchCust.
-                    Func<string, object> get = name => typeof(FrmSearchCust).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dlg);
-                    ((TextEdit)get("txtCodeName")).Text = "应收测试一号";
-                    ((SimpleButton)get("btnSearch")).PerformClick();
-                    ((GridView)get("gridView1")).FocusedRowHandle = 0;
-                    ((SimpleButton)get("btnOK")).PerformClick();
+                    Ui.Get<TextEdit>(dlg, "txtCodeName").Text = "应收测试一号";
+                    Ui.Get<SimpleButton>(dlg, "btnSearch").PerformClick();
+                    Ui.Get<GridView>(dlg, "gridView1").FocusedRowHandle = 0;
+                    Ui.Get<SimpleButton>(dlg, "btnOK").PerformClick();
                 });
                 custName.Controls.OfType<Button>().Single().PerformClick();
                 Assert.Equal("应收测试一号客户", custName.Text);

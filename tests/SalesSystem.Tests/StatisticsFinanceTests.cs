@@ -171,11 +171,9 @@ namespace SalesSystem.Tests
                 GridView view = Ui.Get<GridView>(form, "gridView1");
                 Ui.WhenShown<FrmBalanceCust>(dlg =>
                 {
-                    // The picker's controls are fields of its base class, FrmSearchCust.
-                    Func<string, object> field = name => typeof(FrmSearchCust).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg);
-                    ((TextEdit)field("txtCodeName")).Text = "华东T11";
-                    ((SimpleButton)field("btnSearch")).PerformClick();
-                    Ui.DoubleClick(((GridControl)field("GridMain")).Controls.OfType<DataGridView>().Single());
+                    Ui.Get<TextEdit>(dlg, "txtCodeName").Text = "华东T11";
+                    Ui.Get<SimpleButton>(dlg, "btnSearch").PerformClick();
+                    Ui.DoubleClick(Ui.Get<GridControl>(dlg, "GridMain").Controls.OfType<DataGridView>().Single());
                 });
                 Drive.Pick(form, "com_BillCustName");
                 Assert.Equal("T11C1", Ui.Get<TextEdit>(form, "txtBillCustCode").Text);

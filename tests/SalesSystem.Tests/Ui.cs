@@ -139,10 +139,14 @@ namespace SalesSystem.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
-        /// <summary>A control or component the form holds in a field, as the designer names it.</summary>
+        /// <summary>A control or component the form holds in a field, as the designer names it (also one a derived form inherits).</summary>
         public static T Get<T>(Form form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(form);
+            }
         }
 
         /// <summary>A double-click of the user on a control.</summary>

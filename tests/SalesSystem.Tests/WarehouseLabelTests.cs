@@ -62,20 +62,10 @@ namespace SalesSystem.Tests
                 .Invoke(Ui.Get<GridControl>(form, grid).Controls.OfType<DataGridView>().Single(), new object[] { EventArgs.Empty });
         }
 
-        // A control of the form, also where a derived dialog (FrmDimensionPD, FrmScanOutStock) inherits it.
-        private static T Field<T>(Form form, string name)
-        {
-            for (Type type = form.GetType(); ; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-                if (field != null) return (T)field.GetValue(form);
-            }
-        }
-
         // Typing (or scanning) text into a box and pressing Enter.
         private static void Enter(Form form, string box, string text)
         {
-            TextEdit edit = Field<TextEdit>(form, box);
+            TextEdit edit = Ui.Get<TextEdit>(form, box);
             edit.Text = text;
             typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edit, new object[] { new KeyPressEventArgs('\r') });
         }
@@ -186,7 +176,7 @@ namespace SalesSystem.Tests
                 Assert.Equal(1, Ui.Get<GridView>(form, "gridView1").DataRowCount);
 
                 FrmDimension other = Search("ZT13WB04");
-                Ui.WhenShown<FrmDimensionPD>(dialog => Assert.Equal(1, Field<GridView>(dialog, "gridView1").DataRowCount));
+                Ui.WhenShown<FrmDimensionPD>(dialog => Assert.Equal(1, Ui.Get<GridView>(dialog, "gridView1").DataRowCount));
                 Click(other, "btnEdit");
             });
             Assert.Equal(new[] { "在已发车的状态下,不允许删除当前所选标签数据！      ", "删除标签号码   成功！            " },
