@@ -176,8 +176,10 @@ namespace SalesSystem.Sales.O
                         rowBooking["BK_BillCustName"].ToString());
                 }
 
-                //运单入仓状态
-                VarAbstr.DoSqlByParams("update TB_CustBookingInfo set BK_RPT_STATUS=@p1 where BK_WB_NO=@p0", strCurrWBNO, status);
+                //运单入仓状态：运单每一行都已入库后才更新
+                VarAbstr.DoSqlByParams("update TB_CustBookingInfo set BK_RPT_STATUS=@p1 where BK_WB_NO=@p0 and not exists (select 1 from TB_CustBookingDetail d "
+                    + "where d.BK_WB_NO=@p0 and not exists (select 1 from TB_StockInOut s where s.BK_WB_NO=d.BK_WB_NO and s.BK_LINENO=d.BK_LINENO and s.BK_InOut_Type='I'))",
+                    strCurrWBNO, status);
 
                 //本行标签入库
                 VarAbstr.DoSqlByParams("insert into TB_InStockLabelList(BK_CARGO_ID,BK_STOCK_CODE,BK_LOC_CODE,BK_WB_NO,BK_IN_SCAN,BK_SCAN_INTIME,BK_OUT_SCAN,"

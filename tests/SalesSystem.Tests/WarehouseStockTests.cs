@@ -86,6 +86,16 @@ namespace SalesSystem.Tests
             Click(menu, "btnStockIn_Car");
         }
 
+        private static void StockInByWaybill(FrmStockInMenu menu)
+        {
+            Ui.WhenShown<FrmStockIn>(dialog =>
+            {
+                PickLocation(dialog, "B02-01");
+                Click(dialog, "btnSave");
+            });
+            Click(menu, "btnStockIn");
+        }
+
         [Fact]
         public void Truck_run_is_stocked_in_cancelled_stocked_in_again_then_stocked_out_and_the_stock_out_cancelled()
         {
@@ -150,15 +160,6 @@ namespace SalesSystem.Tests
         {
             Booking("ZT14WB02", "", 1, 4, "ZT14WB02-001");
             const string balance = "select BK_TOTAL_PLT,BK_TOTAL_CTN,BK_LOC_CODE,BK_IN_STATUS from TB_StockMBA where BK_WB_NO='ZT14WB02'";
-            Action<FrmStockInMenu> stockIn = menu =>
-            {
-                Ui.WhenShown<FrmStockIn>(dialog =>
-                {
-                    PickLocation(dialog, "B02-01");
-                    Click(dialog, "btnSave");
-                });
-                Click(menu, "btnStockIn");
-            };
             Ui.Run(() =>
             {
                 FrmStockInMenu menu = Ui.OpenFromMenu<FrmStockInMenu>("仓库管理", "入仓管理");
@@ -167,7 +168,7 @@ namespace SalesSystem.Tests
                 GridView bookings = Ui.Get<GridView>(menu, "gridView1");
                 Assert.Equal(1, Ui.Get<GridView>(menu, "gridView2").DataRowCount);
 
-                stockIn(menu);
+                StockInByWaybill(menu);
                 Assert.Equal("已确认", bookings.GetDataRow(0)["BK_RPT_STATUS"]);
                 Assert.Equal(new object[] { 1m, 4m, "B02-01", "Y" }, One(balance).ItemArray);
                 Assert.Equal(new object[] { Stock, "B02-01" }, One("select BK_STOCK_CODE,BK_LOC_CODE from TB_InStockLabelList where BK_WB_NO='ZT14WB02'").ItemArray);
@@ -180,7 +181,7 @@ namespace SalesSystem.Tests
                 Assert.Equal("", bookings.GetDataRow(0)["BK_RPT_STATUS"]);
                 Assert.Empty(Db.Query(balance).Rows);
 
-                stockIn(menu);
+                StockInByWaybill(menu);
                 FrmStockMBA list = Ui.OpenFromMenu<FrmStockMBA>("仓库管理", "库存管理");
                 Ui.Get<TextEdit>(list, "txtWbNO").Text = "ZT14WB02";
                 Click(list, "btnSearch");
@@ -193,6 +194,27 @@ namespace SalesSystem.Tests
             Assert.Equal(new object[] { 0m, 0m }, One(balance).ItemArray.Take(2));
             Assert.Equal(new object[] { "整进整出", 1m, 4m }, One("select BK_OutType,BK_PLT,BK_CTN from TB_StockInOut where BK_WB_NO='ZT14WB02' and BK_InOut_Type='O'").ItemArray);
             Assert.Equal("Y", One("select BK_OUT_SCAN from TB_InStockLabelList where BK_WB_NO='ZT14WB02'")["BK_OUT_SCAN"]);
+        }
+
+        [Fact]
+        public void Two_line_waybill_is_marked_stocked_in_only_after_its_second_line()
+        {
+            Booking("ZT14WB05", "", 1, 4);
+            Db.Exec("insert into TB_CustBookingDetail(BK_WB_NO,BK_LINENO,BK_ITM_NAME,BK_ITM_PLT,BK_ITM_CTN,BK_ITM_QTY) values ('ZT14WB05',2,'电子元件',1,3,3)");
+            Ui.Run(() =>
+            {
+                FrmStockInMenu menu = Ui.OpenFromMenu<FrmStockInMenu>("仓库管理", "入仓管理");
+                Ui.Get<TextEdit>(menu, "txtWbNO").Text = "ZT14WB05";
+                Click(menu, "btnSearch");
+                GridView lines = Ui.Get<GridView>(menu, "gridView1");
+                StockInByWaybill(menu);
+                Assert.Equal(new object[] { "", "" }, new[] { lines.GetDataRow(0)["BK_RPT_STATUS"], lines.GetDataRow(1)["BK_RPT_STATUS"] });
+
+                lines.FocusedRowHandle = 1;
+                StockInByWaybill(menu);
+                Assert.Equal(new object[] { "已确认", "已确认" }, new[] { lines.GetDataRow(0)["BK_RPT_STATUS"], lines.GetDataRow(1)["BK_RPT_STATUS"] });
+            });
+            Assert.Equal(2, Db.Query("select 1 from TB_StockInOut where BK_WB_NO='ZT14WB05' and BK_InOut_Type='I'").Rows.Count);
         }
 
         [Fact]
