@@ -118,7 +118,7 @@ namespace SalesSystem.Sales.S
                     object[] values = { strARNO, strPeriod, row["AR_BillCustCode"], row["AR_BillCustName"], VarAbstr.UserName, row["AR_SettCcyCode"].ToString(),
                         row["AR_Truck_Amt"], row["AR_Broker_Amt"], row["AR_OPT_Amt"], row["AR_SBSX_Amt"], row["AR_Total_Amt"] };
                     VarAbstr.DoSqlByParams(SQL, values.Concat(varWBNO).ToArray());
-                    ((FrmARStockInfo)Owner).Update_AR_NO(strARNO);
+                    ((FrmARStockInfo)Owner).Update_AR_NO(strARNO, row["AR_BillCustCode"].ToString());
                     listARNO.Add(strARNO);
                 }
                 MessageBox.Show("对帐单【" + string.Join(",", listARNO) + "】生成成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -218,13 +218,15 @@ namespace SalesSystem.Sales.S
         }
 
         /// <summary>
-        /// Stamps AR_NO on the ticked grid rows only. Nothing is written to the database here.
+        /// Stamps AR_NO on the ticked grid rows only (of one billing customer when varBillCode is
+        /// given). Nothing is written to the database here.
         /// </summary>
-        public void Update_AR_NO(string varARNO)
+        public void Update_AR_NO(string varARNO, string varBillCode = "")
         {
             for (int row = 0; row < gridView1.DataRowCount; row++)
             {
-                if (gridView1.GetRowCellValue(row, gridView1.Columns["Sel"]).ToString() == "Y")
+                if (gridView1.GetRowCellValue(row, gridView1.Columns["Sel"]).ToString() == "Y"
+                    && (varBillCode == "" || gridView1.GetDataRow(row)["BK_BillCode"].ToString() == varBillCode))
                 {
                     gridView1.GetDataRow(row)["AR_NO"] = varARNO;
                 }

@@ -169,7 +169,7 @@ namespace SalesSystem.Tests
         [Fact]
         public void Statements_for_several_customers_hold_each_customers_sums_and_mark_its_waybills()
         {
-            string[] listed = null;
+            string[] listed = null, stamped = null;
             Ui.Run(() =>
             {
                 FrmARStockInfo form = OpenStockInfo();
@@ -182,6 +182,8 @@ namespace SalesSystem.Tests
                     Ui.Get<SimpleButton>(dlg, "btnSave").PerformClick();
                 });
                 Click(form, "btnAddCharge");
+                GridView view = View(form);
+                stamped = new[] { "TAS001", "TAS002", "TAS005" }.Select(w => view.GetDataRow(Row(view, "BK_WB_NO", w))["AR_NO"].ToString()).ToArray();
             });
             Assert.Equal(new[] { "仓储客户一", "仓储客户二" }, listed);
             DataTable acct = Db.Query("select * from TB_BillReceiptForAcct where AR_BillCustCode like 'TAS%' order by AR_BillCustCode");
@@ -191,6 +193,7 @@ namespace SalesSystem.Tests
             Assert.Equal(acct.Rows[0]["ar_no"].ToString(), ArNo("TAS001"));
             Assert.Equal(acct.Rows[0]["ar_no"].ToString(), ArNo("TAS002"));
             Assert.Equal(acct.Rows[1]["ar_no"].ToString(), ArNo("TAS005"));
+            Assert.Equal(new[] { ArNo("TAS001"), ArNo("TAS002"), ArNo("TAS005") }, stamped);
             Assert.Equal(new[] { "对帐单【" + acct.Rows[0]["ar_no"] + "," + acct.Rows[1]["ar_no"] + "】生成成功！" }, Ui.Messages);
         }
 
