@@ -635,12 +635,13 @@ namespace SalesSystem.Sales.C
 
         private void TabPage_Click(object sender, EventArgs e)
         {
-            // Selecting the contact tab reloads the empty table, so contacts entered earlier are
-            // cleared each time this runs.
             if (this.TabPage.SelectedTabPageIndex == 1)
             {
                 this.txtLinkman_Name.Focus();
-                this.Load_GridMain_Data();
+                if (this.ds_GridMain == null)
+                {
+                    this.Load_GridMain_Data();
+                }
             }
             else
             {

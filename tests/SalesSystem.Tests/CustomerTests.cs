@@ -148,6 +148,12 @@ namespace SalesSystem.Tests
                     Type(form, "txtLinkman_Name", "测试联络人");
                     Type(form, "txtLink_Tel", "0755-1234");
                     Button(form, "btnAdd");
+                    foreach (int page in new[] { 0, 1 })
+                    {
+                        tabs.SelectedTabPageIndex = page;
+                        Click(tabs);
+                    }
+                    Assert.Equal(1, Ui.Get<GridView>(form, "gridView1").DataRowCount);
                     Press(form, "btnSave");
                 });
                 Press(register, "btnAddnew");
