@@ -147,6 +147,13 @@ namespace DevExpress.XtraEditors
             ApplyPosition();
         }
 
+        // The form's auto-scaling scales the panels' contents; the fixed panel grows with them.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            splitterPosition = (int)Math.Round(splitterPosition * (horizontal ? factor.Width : factor.Height));
+            base.ScaleControl(factor, specified);
+        }
+
         public void BeginInit() { }
         public void EndInit() { ApplyPosition(); }
     }

@@ -110,7 +110,10 @@ namespace SalesSystem.Tests
                     Assert.Equal(new[] { "1.8", "300.6" }, new[] { Ui.Get<TextEdit>(dialog, "txtVol").Text, Ui.Get<TextEdit>(dialog, "txtVolWT").Text });
                     Ui.Get<TextEdit>(dialog, "txtCtn").Text = "5";
                     Ui.Get<TextEdit>(dialog, "txtWT").Text = "150";
-                    Ui.Get<SimpleButton>(dialog, "btnAdd").PerformClick();
+                    SimpleButton add = Ui.Get<SimpleButton>(dialog, "btnAdd");
+                    Control upper = Ui.Get<SplitContainerControl>(dialog, "s1").Panel1;
+                    Assert.True(upper.ClientRectangle.Contains(upper.RectangleToClient(add.RectangleToScreen(add.ClientRectangle))));
+                    add.PerformClick();
                     Click(dialog, "btnSave");
                 });
                 Click(form, "btnAddLabel");
