@@ -11,6 +11,7 @@ dpkg -s fonts-wqy-microhei >/dev/null 2>&1 || missing+=(fonts-wqy-microhei)
 command -v pg_ctlcluster >/dev/null || missing+=(postgresql)
 command -v cupsd >/dev/null || missing+=(cups)
 dpkg -s cups-pdf >/dev/null 2>&1 || missing+=(cups-pdf)
+command -v pdftotext >/dev/null || missing+=(poppler-utils)
 if [ ${#missing[@]} -gt 0 ]; then
     apt-get update -q
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${missing[@]}"

@@ -1642,6 +1642,7 @@ namespace SalesSystem.Sales.Q
             // 
             this.pdDocument.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.pdDocument_BeginPrint);
             this.pdDocument.EndPrint += new System.Drawing.Printing.PrintEventHandler(this.pdDocument_EndPrint);
+            this.pdDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.pdDocument_PrintPage);
             // 
             // FrmSalesPrice
             // 

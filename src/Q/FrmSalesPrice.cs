@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -158,8 +159,8 @@ namespace SalesSystem.Sales.Q
             this.Cursor = Cursors.WaitCursor;
 
             string CmdString = pageControls1.GetListByPagerQuery_Asc(txtSQL, "TB_SalesPriceMain");
-            DataSet myDS1 = VarAbstr.GetDataSetbysql(CmdString, "");
-            GridMain.DataSource = myDS1.Tables[0].DefaultView;
+            mrc = VarAbstr.GetDataSetbysql(CmdString, "");
+            GridMain.DataSource = mrc.Tables[0].DefaultView;
 		}
         catch (Exception Err)
         {
@@ -266,17 +267,10 @@ namespace SalesSystem.Sales.Q
                         try
                         {
                             pdDocument.Print();
-                            // The print controller is told to end the job explicitly, both after a
-                            // normal print and after a failure, so EndPrint runs and pagerows is
-                            // reset.
-                            pdDocument.PrintController.OnEndPrint(this.pdDocument, new System.Drawing.Printing.PrintEventArgs());
-
                         }
                         catch (Exception Err)
                         {
                             MessageBox.Show(Err.Message, "打印出错", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            pdDocument.PrintController.OnEndPrint(this.pdDocument, new System.Drawing.Printing.PrintEventArgs());
-
                         }
                     }
                 }
@@ -304,6 +298,26 @@ namespace SalesSystem.Sales.Q
         private void pdDocument_EndPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
            pagerows = 0;
+        }
+        /// <summary>
+        /// 每页：gridView9 可见列的标题一行，其后是 mrc 中尚未打印的行（pagerows 为剩余行数），每行一行文字
+        /// </summary>
+        private void pdDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            GridColumn[] columns = gridView9.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
+            DataTable table = mrc.Tables[0];
+            float lineHeight = this.Font.GetHeight(e.Graphics);
+            float y = e.MarginBounds.Top;
+            e.Graphics.DrawString(string.Join("  ", columns.Select(c => c.Caption)), this.Font, Brushes.Black, e.MarginBounds.Left, y);
+            y += lineHeight;
+            while (pagerows > 0 && y + lineHeight <= e.MarginBounds.Bottom)
+            {
+                DataRow row = table.Rows[table.Rows.Count - pagerows];
+                e.Graphics.DrawString(string.Join("  ", columns.Select(c => row[c.FieldName].ToString())), this.Font, Brushes.Black, e.MarginBounds.Left, y);
+                y += lineHeight;
+                pagerows--;
+            }
+            e.HasMorePages = pagerows > 0;
         }
         #endregion
 

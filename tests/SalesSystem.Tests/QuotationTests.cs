@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -353,6 +355,52 @@ namespace SalesSystem.Tests
             Assert.Equal("价格含税", Cells(c, 12, 1));
             Assert.Equal(new[] { 8, 9, 11 }, Enumerable.Range(6, 6).Where(c.IsColumnHidden));
             Assert.Equal("没有报价资料可以导出，请确认！", Ui.Messages.Last().Trim());
+        }
+
+        // Prints the list as the user does (打印, then OK in the print dialog) and gives the text of the PDF that the T82 queue writes.
+        private static string Print(FrmSalesPrice form)
+        {
+            DirectoryInfo dir = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"));
+            int before = dir.Exists ? dir.GetFiles("*.pdf").Length : 0;
+            Ui.Get<BarButtonItem>(form, "btnPrint").PerformClick();
+            string text = "";
+            for (int i = 0; i < 60 && text == ""; i++)
+            {
+                Thread.Sleep(500);
+                dir.Refresh();
+                if (!dir.Exists || dir.GetFiles("*.pdf").Length == before) continue;
+                Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + dir.GetFiles("*.pdf").OrderBy(f => f.LastWriteTimeUtc).Last().FullName + "\" -")
+                    { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                text = pdftotext.StandardOutput.ReadToEnd();
+                pdftotext.WaitForExit();
+            }
+            return text;
+        }
+
+        [Fact]
+        public void Print_gives_the_quotes_of_the_page_shown()
+        {
+            Quote("TQ8A", "TQ801", "N", "2020-01-01", "2099-12-31");
+            Quote("TQ8B", "TQ802", "N", "2020-01-01", "2099-12-31");
+            Quote("TQ8C", "TQ803", "N", "2020-01-01", "2099-12-31");
+            Ui.Messages.Clear();
+            string first = null, second = null;
+            Ui.Run(() =>
+            {
+                FrmSalesPrice form = Ui.OpenFromMenu<FrmSalesPrice>("报价管理", "市场报价");
+                PageControls pager = Ui.Get<PageControls>(form, "pageControls1");
+                pager.RowsInPage = 2;
+                Search(form, "TQ8");
+                first = Print(form);
+                ((Button)pager.Controls.Find("btnNext", true).Single()).PerformClick();
+                second = Print(form);
+            });
+            Assert.Empty(Ui.Messages);
+            foreach (string shown in new[] { "报价编号", "TQ8C", "客户TQ803", "TQ8B", "客户TQ802" })
+                Assert.Contains(shown, first);
+            Assert.DoesNotContain("TQ8A", first);
+            Assert.Contains("客户TQ801", second);
+            Assert.DoesNotContain("TQ8C", second);
         }
 
         [Fact]

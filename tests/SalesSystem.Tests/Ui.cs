@@ -93,6 +93,11 @@ namespace SalesSystem.Tests
                         buttons.First(b => b.Text == (text != null ? "OK" : "Cancel")).PerformClick();
                     };
                 }
+                else if (form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && form.Text == "Print")
+                {
+                    // The print dialog prints to the default printer (the T82 queue).
+                    answer = buttons.First(b => b.Text == "OK").PerformClick;
+                }
                 else if (form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
                 {
                     string path = SavePaths.Count > 0 ? SavePaths.Dequeue() : null;
