@@ -171,8 +171,7 @@ namespace SalesSystem.Sales.Q
             string RPOptSel = gridView9.GetDataRow(RecordRow)["RP_OptSel"].ToString();
             string CurrSelCust_Code = gridView9.GetDataRow(RecordRow)["RP_Cust_Code"].ToString();
             string CurrSelCust_Name = gridView9.GetDataRow(RecordRow)["RP_Cust_Name"].ToString();
-            // The pickup charge editor gets an empty currency rather than the quote's currency.
-            string CurrSelCurrency = "";
+            string CurrSelCurrency = gridView9.GetDataRow(RecordRow)["RP_Currency"].ToString();
 
             FrmSalesPriceSelPD FrmRouteForm = new FrmSalesPriceSelPD(SelRP_No, CurrBusType, RPOptSel, CurrSelCust_Code, CurrSelCust_Name, CurrSelCurrency);
             FrmRouteForm.Owner = this;

@@ -242,7 +242,7 @@ namespace SalesSystem.Tests
                 Ui.Get<SimpleButton>(form, "btnOptCostEdit").PerformClick();
                 opt = Rows(Ui.Get<GridView>(form, "gridView7"), "RP_Rec_Code", "RP_Rec_Name", "RP_Rec_Unit", "RP_Rec_CcyCode", "RP_Value", "RP_Rec_NeedFlag");
             });
-            Assert.Equal("SHA-PD,上海-浦东,T02,派送费,3T,RMB,200,0;SZX-BA,深圳-宝安,T01,提货费,KG,,0.5,50", pick);
+            Assert.Equal("SHA-PD,上海-浦东,T02,派送费,3T,RMB,200,0;SZX-BA,深圳-宝安,T01,提货费,KG,RMB,0.5,50", pick);
             Assert.Equal("G01,保险费,票,RMB,30,N;H01,装卸费,KG,RMB,15,Y", opt);
             Assert.Equal("D,T02;G,G01;OP,H01;P,T01;T,TIN", Rows("select RP_Rec_Type,RP_Rec_Code from TB_SalesPriceRecItem where RP_NO='TR4A' order by 1"));
         }
