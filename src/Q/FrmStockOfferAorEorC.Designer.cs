@@ -839,6 +839,7 @@ namespace SalesSystem.Sales.Q
             this.Com_OptSel.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.Com_OptSel.Size = new System.Drawing.Size(131, 23);
             this.Com_OptSel.TabIndex = 2;
+            this.Com_OptSel.SelectedValueChanged += new System.EventHandler(this.Com_OptSel_SelectedValueChanged);
             // 
             // Cust_Code
             // 

@@ -205,7 +205,9 @@ namespace DevExpress.XtraEditors
             }
             set
             {
+                syncing = value == SelectedIndex; // the text is already that item: no change, no event
                 Combo.SelectedIndex = value < Combo.Items.Count ? value : -1;
+                syncing = false;
                 if (value < 0) Combo.Text = "";
             }
         }

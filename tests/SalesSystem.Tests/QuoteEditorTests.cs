@@ -296,7 +296,7 @@ namespace SalesSystem.Tests
                 + "AccountsDay,BalanceDays,CheckAccoutDay,PaymentDay,VolumeWeightRate,OptTaxRateFlag,OptTaxRateName,RP_CHGWT_TYPE) values "
                 + "('TR6S','TR602','乙仓储客户','B06-仓储','散租','N','demo-IT','HKD','2026-01-01','2099-12-31',5,30,10,25,220,'0','0税发票','2')");
             Db.Exec("insert into TB_SalesPriceRecItem(RP_NO,RP_Rec_Type,RT_Code,RT_NAME,RP_Rec_Code,RP_Rec_Name,RP_Rec_Unit,RP_Rec_CcyCode,RP_Value,RP_TIME) values "
-                + "('TR6S','OP','WHK-HKWH','香港示例仓-香港示例仓','H04','软通仓储费','KG','HKD',1.5,'天')");
+                + "('TR6S','OP','WHK-HKWH','香港示例仓-香港示例仓','H04','软通仓储费','CBM','HKD',1.5,'天')");
             Ui.Messages.Clear();
             string[] listed = new string[3];
             Ui.Run(() =>
@@ -338,10 +338,51 @@ namespace SalesSystem.Tests
                 listed[2] = Rows(view, "RP_Cust_Code", "RP_OptSel", "RP_Rec_Unit", "RP_Value", "RP_TIME");
             });
             Assert.Equal(new[] { "新增资料 保存成功！", "修改资料 保存完成！", "复制 保存完成！" }, Ui.Messages.Select(m => m.Trim()));
-            Assert.Equal("TR601,整租,香港示例仓-香港示例仓,平方,35,月,未审核;TR602,散租,香港示例仓-香港示例仓,KG,1.5,天,未审核", listed[0]);
+            Assert.Equal("TR601,整租,香港示例仓-香港示例仓,平方,35,月,未审核;TR602,散租,香港示例仓-香港示例仓,CBM,1.5,天,未审核", listed[0]);
             Assert.Equal("TR601,38;TR602,1.5", listed[1]);
-            Assert.Equal("TR601,整租,平方,38,月;TR602,散租,KG,1.5,天;TR603,散租,KG,1.5,天", listed[2]);
+            Assert.Equal("TR601,整租,平方,38,月;TR602,散租,CBM,1.5,天;TR603,散租,CBM,1.5,天", listed[2]);
             Assert.Equal("丁仓储客户,B06-仓储,散租,HKD,5,2", Rows("select RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_Currency,AccountsDay,RP_CHGWT_TYPE from TB_SalesPriceMain where RP_Cust_Code='TR603'"));
+        }
+
+        [Fact]
+        public void A_new_bulk_warehouse_quote_saves_its_chargeable_weight_type_and_a_saved_ones_unit_stays_on_edit()
+        {
+            Customer("TR801", "戊仓储客户");
+            Customer("TR802", "己仓储客户");
+            Db.Exec("insert into TB_SalesPriceMain(RP_NO,RP_Cust_Code,RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_STATUS,RP_SalesName,RP_Currency,RP_Start_Date,RP_End_Date,"
+                + "AccountsDay,BalanceDays,CheckAccoutDay,PaymentDay,VolumeWeightRate,OptTaxRateFlag,OptTaxRateName,RP_CHGWT_TYPE) values "
+                + "('TR8S','TR802','己仓储客户','B06-仓储','散租','N','demo-IT','HKD','2026-01-01','2099-12-31',5,30,10,25,220,'0','0税发票','3')");
+            Db.Exec("insert into TB_SalesPriceRecItem(RP_NO,RP_Rec_Type,RT_Code,RT_NAME,RP_Rec_Code,RP_Rec_Name,RP_Rec_Unit,RP_Rec_CcyCode,RP_Value,RP_TIME) values "
+                + "('TR8S','OP','WHK-HKWH','香港示例仓-香港示例仓','H04','软通仓储费','CBM','HKD',9,'天')");
+            string unitOnEdit = null;
+            Ui.Run(() =>
+            {
+                FrmStockOffer form = Ui.OpenFromMenu<FrmStockOffer>("报价管理", "仓储报价");
+                GridView view = Ui.Get<GridView>(form, "gridView1");
+                TextEdit code = Ui.Get<TextEdit>(form, "txtINQ_Code");
+                code.Text = "TR80";
+                Raise(code, "OnKeyPress", new KeyPressEventArgs('\r'));
+                Ui.WhenShown<FrmStockOfferAorEorC>(dialog =>
+                {
+                    EnterCustomer(dialog, "TR801");
+                    Ui.Get<ComboBoxEdit>(dialog, "comStock").Text = "HKWH-香港示例仓";
+                    Ui.Get<ComboBoxEdit>(dialog, "comUnit").Text = "KG";
+                    Ui.Get<TextEdit>(dialog, "txtAMT").Text = "2";
+                    Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
+                });
+                Ui.Get<BarButtonItem>(form, "btnAddnew").PerformClick();
+
+                view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(i => view.GetDataRow(i)["RP_NO"].ToString() == "TR8S");
+                Ui.WhenShown<FrmStockOfferAorEorC>(dialog =>
+                {
+                    unitOnEdit = Ui.Get<ComboBoxEdit>(dialog, "comUnit").Text;
+                    Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
+                });
+                Ui.Get<BarButtonItem>(form, "btnEdit").PerformClick();
+            });
+            Assert.Equal("CBM", unitOnEdit);
+            Assert.Equal("TR801,散租,1,KG;TR802,散租,3,CBM", Rows("select RP_Cust_Code,RP_OptSel,RP_CHGWT_TYPE,RP_Rec_Unit from TB_SalesPriceMain a,TB_SalesPriceRecItem b "
+                + "where a.RP_NO=b.RP_NO and RP_Rec_Code='H04' and RP_Cust_Code like 'TR80%' order by 1"));
         }
 
         [Fact]
