@@ -286,34 +286,54 @@ namespace SalesSystem.Tests
             Raise(box, "OnKeyPress", new KeyPressEventArgs('\r'));
         }
 
+        // A 散租 warehouse quote with its storage fee (unit CBM, HKD 1.5 a day) and chargeable-weight type chgType.
+        private static void BulkWarehouseQuote(string no, string customer, string name, string chgType)
+        {
+            Db.Exec("insert into TB_SalesPriceMain(RP_NO,RP_Cust_Code,RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_STATUS,RP_SalesName,RP_Currency,RP_Start_Date,RP_End_Date,"
+                + "AccountsDay,BalanceDays,CheckAccoutDay,PaymentDay,VolumeWeightRate,OptTaxRateFlag,OptTaxRateName,RP_CHGWT_TYPE) values "
+                + "('" + no + "','" + customer + "','" + name + "','B06-仓储','散租','N','demo-IT','HKD','2026-01-01','2099-12-31',5,30,10,25,220,'0','0税发票','" + chgType + "')");
+            Db.Exec("insert into TB_SalesPriceRecItem(RP_NO,RP_Rec_Type,RT_Code,RT_NAME,RP_Rec_Code,RP_Rec_Name,RP_Rec_Unit,RP_Rec_CcyCode,RP_Value,RP_TIME) values "
+                + "('" + no + "','OP','WHK-HKWH','香港示例仓-香港示例仓','H04','软通仓储费','CBM','HKD',1.5,'天')");
+        }
+
+        // 仓储报价 from the menu, listing the quotes of the customers whose code holds customer.
+        private static FrmStockOffer OpenStockOffer(string customer)
+        {
+            FrmStockOffer form = Ui.OpenFromMenu<FrmStockOffer>("报价管理", "仓储报价");
+            TextEdit code = Ui.Get<TextEdit>(form, "txtINQ_Code");
+            code.Text = customer;
+            Raise(code, "OnKeyPress", new KeyPressEventArgs('\r'));
+            return form;
+        }
+
+        // 新增 in 仓储报价: a quote for customer in the 香港示例仓 with the storage fee amount per unit.
+        private static void AddWarehouseQuote(FrmStockOffer form, string customer, string unit, string amount)
+        {
+            Ui.WhenShown<FrmStockOfferAorEorC>(dialog =>
+            {
+                EnterCustomer(dialog, customer);
+                Ui.Get<ComboBoxEdit>(dialog, "comStock").Text = "HKWH-香港示例仓";
+                Ui.Get<ComboBoxEdit>(dialog, "comUnit").Text = unit;
+                Ui.Get<TextEdit>(dialog, "txtAMT").Text = amount;
+                Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
+            });
+            Ui.Get<BarButtonItem>(form, "btnAddnew").PerformClick();
+        }
+
         [Fact]
         public void A_warehouse_quote_is_added_edited_and_copied_from_FrmStockOffer_with_its_storage_fee_and_chargeable_weight_type()
         {
             Customer("TR601", "甲仓储客户");
             Customer("TR602", "乙仓储客户");
             Customer("TR603", "丁仓储客户");
-            Db.Exec("insert into TB_SalesPriceMain(RP_NO,RP_Cust_Code,RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_STATUS,RP_SalesName,RP_Currency,RP_Start_Date,RP_End_Date,"
-                + "AccountsDay,BalanceDays,CheckAccoutDay,PaymentDay,VolumeWeightRate,OptTaxRateFlag,OptTaxRateName,RP_CHGWT_TYPE) values "
-                + "('TR6S','TR602','乙仓储客户','B06-仓储','散租','N','demo-IT','HKD','2026-01-01','2099-12-31',5,30,10,25,220,'0','0税发票','2')");
-            Db.Exec("insert into TB_SalesPriceRecItem(RP_NO,RP_Rec_Type,RT_Code,RT_NAME,RP_Rec_Code,RP_Rec_Name,RP_Rec_Unit,RP_Rec_CcyCode,RP_Value,RP_TIME) values "
-                + "('TR6S','OP','WHK-HKWH','香港示例仓-香港示例仓','H04','软通仓储费','CBM','HKD',1.5,'天')");
+            BulkWarehouseQuote("TR6S", "TR602", "乙仓储客户", "2");
             Ui.Messages.Clear();
             string[] listed = new string[3];
             Ui.Run(() =>
             {
-                FrmStockOffer form = Ui.OpenFromMenu<FrmStockOffer>("报价管理", "仓储报价");
+                FrmStockOffer form = OpenStockOffer("TR60");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
-                TextEdit code = Ui.Get<TextEdit>(form, "txtINQ_Code");
-                code.Text = "TR60";
-                Raise(code, "OnKeyPress", new KeyPressEventArgs('\r'));
-                Ui.WhenShown<FrmStockOfferAorEorC>(dialog =>
-                {
-                    EnterCustomer(dialog, "TR601");
-                    Ui.Get<ComboBoxEdit>(dialog, "comStock").Text = "HKWH-香港示例仓";
-                    Ui.Get<TextEdit>(dialog, "txtAMT").Text = "35";
-                    Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
-                });
-                Ui.Get<BarButtonItem>(form, "btnAddnew").PerformClick();
+                AddWarehouseQuote(form, "TR601", "平方", "35");
                 listed[0] = Rows(view, "RP_Cust_Code", "RP_OptSel", "RT_NAME", "RP_Rec_Unit", "RP_Value", "RP_TIME", "RP_STATUS");
 
                 view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(i => view.GetDataRow(i)["RP_Cust_Code"].ToString() == "TR601");
@@ -349,28 +369,13 @@ namespace SalesSystem.Tests
         {
             Customer("TR801", "戊仓储客户");
             Customer("TR802", "己仓储客户");
-            Db.Exec("insert into TB_SalesPriceMain(RP_NO,RP_Cust_Code,RP_Cust_Name,RP_BusinessType,RP_OptSel,RP_STATUS,RP_SalesName,RP_Currency,RP_Start_Date,RP_End_Date,"
-                + "AccountsDay,BalanceDays,CheckAccoutDay,PaymentDay,VolumeWeightRate,OptTaxRateFlag,OptTaxRateName,RP_CHGWT_TYPE) values "
-                + "('TR8S','TR802','己仓储客户','B06-仓储','散租','N','demo-IT','HKD','2026-01-01','2099-12-31',5,30,10,25,220,'0','0税发票','3')");
-            Db.Exec("insert into TB_SalesPriceRecItem(RP_NO,RP_Rec_Type,RT_Code,RT_NAME,RP_Rec_Code,RP_Rec_Name,RP_Rec_Unit,RP_Rec_CcyCode,RP_Value,RP_TIME) values "
-                + "('TR8S','OP','WHK-HKWH','香港示例仓-香港示例仓','H04','软通仓储费','CBM','HKD',9,'天')");
+            BulkWarehouseQuote("TR8S", "TR802", "己仓储客户", "3");
             string unitOnEdit = null;
             Ui.Run(() =>
             {
-                FrmStockOffer form = Ui.OpenFromMenu<FrmStockOffer>("报价管理", "仓储报价");
+                FrmStockOffer form = OpenStockOffer("TR80");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
-                TextEdit code = Ui.Get<TextEdit>(form, "txtINQ_Code");
-                code.Text = "TR80";
-                Raise(code, "OnKeyPress", new KeyPressEventArgs('\r'));
-                Ui.WhenShown<FrmStockOfferAorEorC>(dialog =>
-                {
-                    EnterCustomer(dialog, "TR801");
-                    Ui.Get<ComboBoxEdit>(dialog, "comStock").Text = "HKWH-香港示例仓";
-                    Ui.Get<ComboBoxEdit>(dialog, "comUnit").Text = "KG";
-                    Ui.Get<TextEdit>(dialog, "txtAMT").Text = "2";
-                    Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
-                });
-                Ui.Get<BarButtonItem>(form, "btnAddnew").PerformClick();
+                AddWarehouseQuote(form, "TR801", "KG", "2");
 
                 view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(i => view.GetDataRow(i)["RP_NO"].ToString() == "TR8S");
                 Ui.WhenShown<FrmStockOfferAorEorC>(dialog =>
