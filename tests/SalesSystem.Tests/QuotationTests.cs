@@ -360,17 +360,15 @@ namespace SalesSystem.Tests
         // Prints the list as the user does (打印, then OK in the print dialog) and gives the text of the PDF that the T82 queue writes.
         private static string Print(FrmSalesPrice form)
         {
-            DirectoryInfo dir = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"));
-            int before = dir.Exists ? dir.GetFiles("*.pdf").Length : 0;
+            int before = Ui.Printed().Length;
             Ui.Get<BarButtonItem>(form, "btnPrint").PerformClick();
             string text = "";
             for (int i = 0; i < 60 && text == ""; i++)
             {
                 Thread.Sleep(500);
-                dir.Refresh();
-                if (!dir.Exists || dir.GetFiles("*.pdf").Length == before) continue;
-                Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + dir.GetFiles("*.pdf").OrderBy(f => f.LastWriteTimeUtc).Last().FullName + "\" -")
-                    { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                FileInfo[] pdfs = Ui.Printed();
+                if (pdfs.Length == before) continue;
+                Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdfs.Last().FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
                 text = pdftotext.StandardOutput.ReadToEnd();
                 pdftotext.WaitForExit();
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -142,6 +143,13 @@ namespace SalesSystem.Tests
             ToolStripMenuItem top = Get<MenuStrip>(main, "menuMain").Items.OfType<ToolStripMenuItem>().Single(m => m.Text == menu);
             top.DropDownItems.OfType<ToolStripMenuItem>().Single(m => m.Text == item).PerformClick();
             return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>The PDFs that the T82 queue (cups-pdf) has written into ~/PDF, oldest first.</summary>
+        public static FileInfo[] Printed()
+        {
+            DirectoryInfo dir = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"));
+            return dir.Exists ? dir.GetFiles("*.pdf").OrderBy(f => f.LastWriteTimeUtc).ToArray() : new FileInfo[0];
         }
 
         /// <summary>A control or component the form holds in a field, as the designer names it (also one a derived form inherits).</summary>

@@ -88,12 +88,6 @@ namespace SalesSystem.Tests
             }
         }
 
-        private static int Pdfs()
-        {
-            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            return Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").Length : 0;
-        }
-
         [Fact]
         public void Labels_made_from_the_packing_line_total_onto_the_booking_with_its_spec_text_and_chargeable_weight()
         {
@@ -132,7 +126,7 @@ namespace SalesSystem.Tests
         {
             Booking("ZT13WB02", "N", 2, 10, 300);
             Labels("ZT13WB02", "001", "002");
-            int before = Pdfs();
+            int before = Ui.Printed().Length;
             Ui.Run(() =>
             {
                 FrmDimension form = Search("ZT13WB02");
@@ -141,8 +135,8 @@ namespace SalesSystem.Tests
                 Tick(form, "ZT13WB02-002");
                 Click(form, "btnPrintLabel");
             });
-            for (int i = 0; i < 60 && Pdfs() < before + 3; i++) Thread.Sleep(500);
-            Assert.Equal(before + 3, Pdfs());
+            for (int i = 0; i < 60 && Ui.Printed().Length < before + 3; i++) Thread.Sleep(500);
+            Assert.Equal(before + 3, Ui.Printed().Length);
         }
 
         [Fact]
