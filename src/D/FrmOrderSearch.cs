@@ -132,7 +132,7 @@ namespace SalesSystem.Sales.D
                         int num3 = 0;
                         int num4 = 0;
                         int num5 = 0;
-                        for (DriverCol = 1; DriverCol < wsheet.UsedRange.Columns.Count; DriverCol++)
+                        for (DriverCol = 1; DriverCol <= wsheet.UsedRange.Columns.Count; DriverCol++)
                         {
                             this.Cursor = Cursors.WaitCursor;
                             string str3 = ((Microsoft.Office.Interop.Excel.Range) wsheet.Cells[1, DriverCol]).Text.ToString();
@@ -264,9 +264,9 @@ namespace SalesSystem.Sales.D
                 FrmBalanceCust cust = new FrmBalanceCust();
                 if (cust.ShowDialog() == DialogResult.OK)
                 {
+                    this.txtBillCustCode.Text = VarAbstr.strCust_No;
+                    this.com_BillCustName.Text = VarAbstr.strCust_Name;
                 }
-                this.txtBillCustCode.Text = VarAbstr.strCust_No;
-                this.com_BillCustName.Text = VarAbstr.strCust_Name;
             }
             catch (Exception exception)
             {
@@ -289,9 +289,9 @@ namespace SalesSystem.Sales.D
                 FrmBalanceCust cust = new FrmBalanceCust();
                 if (cust.ShowDialog() == DialogResult.OK)
                 {
+                    this.txtConsigneeCode.Text = VarAbstr.strCust_No;
+                    this.com_ConsigneeName.Text = VarAbstr.strCust_Name;
                 }
-                this.txtConsigneeCode.Text = VarAbstr.strCust_No;
-                this.com_ConsigneeName.Text = VarAbstr.strCust_Name;
             }
             catch (Exception exception)
             {
