@@ -11,6 +11,7 @@ namespace SalesSystem.Sales.Financial_Center
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
+    using System.Globalization;
     using System.IO;
     using System.Windows.Forms;
     using Excel = Microsoft.Office.Interop.Excel;
@@ -171,9 +172,9 @@ namespace SalesSystem.Sales.Financial_Center
                         iSheetPage = worksheet.UsedRange.Rows.Count / 100;
                     }
                     int buffPage = iSheetPage;
-                    // Row 1 is taken as the header, so reading starts at row 2. Cell Text returns
-                    // the displayed value, so amounts go through Val, and text that is not numeric
-                    // becomes 0.
+                    // Row 1 is taken as the header, so reading starts at row 2. Amounts are read
+                    // from the cell's underlying value and go through Val, and text that is not
+                    // numeric becomes 0.
                     for (int i = 2; i < (worksheet.UsedRange.Rows.Count + 1); i++)
                     {
                         if (worksheet.UsedRange.Rows.Count < 100)
@@ -208,12 +209,12 @@ namespace SalesSystem.Sales.Financial_Center
                             continue;
                         }
                         InvDate = ((Excel.Range)worksheet.Cells[i, 4]).Text.ToString().Trim();
-                        InvTAX = Convert.ToDecimal(Conversion.Val(((Excel.Range)worksheet.Cells[i, 5]).Text.ToString()));
+                        InvTAX = Convert.ToDecimal(Conversion.Val(Convert.ToString(((Excel.Range)worksheet.Cells[i, 5]).Value2, CultureInfo.InvariantCulture)));
                         strSup = "?";
                         strAcCode = "?";
                         strName = ((Excel.Range)worksheet.Cells[i, 7]).Text.ToString();
                         TaxNo = ((Excel.Range)worksheet.Cells[i, 8]).Text.ToString();
-                        InvPrice = Convert.ToDecimal(Conversion.Val(((Excel.Range)worksheet.Cells[i, 9]).Text.ToString()));
+                        InvPrice = Convert.ToDecimal(Conversion.Val(Convert.ToString(((Excel.Range)worksheet.Cells[i, 9]).Value2, CultureInfo.InvariantCulture)));
                         // The stored total is always net price plus tax. A total column in the
                         // sheet, if there is one, is not read.
                         InvTotal = InvPrice + InvTAX;
