@@ -1557,6 +1557,7 @@ namespace SalesSystem.Sales.Financial_Center
                     string getListByPagerQuery_Asc = this.pageControls1.GetListByPagerQuery_Asc(this.mainSQL, "DriverFee");
                     this.rs = VarAbstr.GetDataSetbysql(getListByPagerQuery_Asc, "");
                     this.gridControl1.DataSource = this.rs.Tables[0].DefaultView;
+                    this.SetData();
                 }
             }
             catch (Exception exception)
