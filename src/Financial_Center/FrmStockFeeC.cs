@@ -159,7 +159,7 @@ namespace SalesSystem.Sales.Financial_Center
                         // Skips any row whose COST_CODE+SYS_CODE+COST_YYMM text already exists in
                         // the target month for the selected warehouses, so running the copy twice
                         // adds nothing new.
-                        this.SQL = this.SQL + "and COST_CODE+SYS_CODE+COST_YYMM not in(select COST_CODE+SYS_CODE+COST_YYMM from TR_CostByTotalMth where ";
+                        this.SQL = this.SQL + "and COST_CODE+SYS_CODE+'" + this.strYYMM2 + "' not in(select COST_CODE+SYS_CODE+COST_YYMM from TR_CostByTotalMth where ";
                         this.SQL = this.SQL + "COST_YYMM ='" + this.strYYMM2 + "' and SYS_CODE in (" + this.strSysCode + ") group by COST_CODE,SYS_CODE,COST_YYMM) ";
                         VarAbstr.DoSqlString(this.SQL);
                         MessageBox.Show("数据【 复制 】完成！  ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
