@@ -59,7 +59,10 @@ namespace SalesSystem.Sales.O
             BuildBarcode(strText);
             // The 300-pixel barcode image is stretched to 460 pixels wide and drawn from x = -80,
             // so it starts left of the text column. Its height stays at 35 pixels.
-            e.Graphics.DrawImage(image, -80, yTemp, image.Width + 160, image.Height);
+            if (image != null)
+            {
+                e.Graphics.DrawImage(image, -80, yTemp, image.Width + 160, image.Height);
+            }
             yTemp += a_font.GetHeight(e.Graphics) + 25;
 
             strText = string.Format("{0,5}", "收據號： " + strRcptID);
