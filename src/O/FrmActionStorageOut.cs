@@ -1441,14 +1441,16 @@ namespace SalesSystem.Sales.O
                     this.SQL = "select ID,BK_OrdNo,BK_No,BK_InOut_Type,BK_Chg_RowID,BK_Chg_ItmDesc,BK_Chg_AMT,BK_Chg_CcyCode,BK_Chg_Rmk,BK_Sett_Type ";
                     this.SQL = this.SQL + "from TB_CustOrderCharge where BK_No='" + SqlText(FrmActionRegist.strWBNO_Out) + "' and BK_InOut_Type='O'";
                     DataSet mrc_fee = VarAbstr.GetDataSetbysql(this.SQL, "");
-                    // This first total adds every row whatever its settlement type. After any
-                    // settlement change, repositoryItemComboBox1_EditValueChanged recomputes it
-                    // from the "现金" rows only.
+                    // This first total adds only the "现金" rows. After any settlement change,
+                    // repositoryItemComboBox1_EditValueChanged recomputes it the same way.
                     if (mrc_fee.Tables[0].Rows.Count > 0)
                     {
                         for (int i = 0; i < mrc_fee.Tables[0].Rows.Count; i++)
                         {
-                            s = s + Microsoft.VisualBasic.Conversion.Val(mrc_fee.Tables[0].Rows[i]["BK_Chg_AMT"].ToString());
+                            if (mrc_fee.Tables[0].Rows[i]["BK_Sett_Type"].ToString().Trim() == "现金")
+                            {
+                                s = s + Microsoft.VisualBasic.Conversion.Val(mrc_fee.Tables[0].Rows[i]["BK_Chg_AMT"].ToString());
+                            }
                         }
                     }
                     // The grid is bound even when there are no rows. The save loops and the
@@ -1606,6 +1608,7 @@ namespace SalesSystem.Sales.O
                 TotalAmt = VarAbstr.GetNumbers(txt_RegFee.Text.Trim()) + VarAbstr.GetNumbers(txt_GateFee.Text.Trim()) + VarAbstr.GetNumbers(txt_OTFee.Text.Trim());
                 if (MessageBox.Show("確定要【保存并打印】记录？        ", "提示", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.OK)
                 {
+                    txt_RPT_NO.Text = "";
                     if (Chk_PickByCust.Checked)
                     {
                         if (Com_Stock.Text.Substring(0, 4) == "HKWH")
@@ -1689,7 +1692,7 @@ namespace SalesSystem.Sales.O
 
                     // Receipts are only printed for customer pickup at an HKWH stock. This is the
                     // same condition under which Curr_Dh was just set.
-                    if (Com_Stock.Text.Substring(0, 4) == "HKWH")
+                    if (Com_Stock.Text.StartsWith("HKWH", StringComparison.Ordinal))
                     {
                         if (Chk_PickByCust.Checked)
                         {
