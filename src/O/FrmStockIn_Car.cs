@@ -445,6 +445,14 @@ namespace SalesSystem.Sales.O
 							MessageBox.Show("运单号【 " + wbNo + " 】没有更新[ 儲位 ]的记录！ ", "提示", MessageBoxButtons.OK);
 							return;
 						}
+						lineNo = (int)Conversion.Val(gridView1.GetDataRow(i)["BK_LINENO"].ToString());
+						SQL = "select BK_WB_NO from TB_StockInOut where BK_WB_NO='" + SqlText(wbNo) + "' and BK_LINENO=" + lineNo + " and BK_InOut_Type='I'";
+						rs = VarAbstr.GetDataSetbysql(SQL, "");
+						if (rs.Tables[0].Rows.Count > 0)
+						{
+							MessageBox.Show("所选运单号码为【" + wbNo + "】已入库,不能再次入库！      ", "提示");
+							return;
+						}
 					}
 				}
 				dateTime = Convert.ToDateTime(DtConsigneeDate.EditValue.ToString());
@@ -1047,14 +1055,14 @@ namespace SalesSystem.Sales.O
 		}
 
 		/// <summary>
-		/// A click on any cell flips the focused row's tick. An empty value becomes "Y". Any
+		/// A change in the tick column flips the focused row's tick. An empty value becomes "Y". Any
 		/// pending edit in the boxes is discarded.
 		/// </summary>
 		private void gridView1_CellValueChanging(object sender, CellValueChangedEventArgs e)
 		{
 			try
 			{
-				if (gridView1.DataRowCount != 0 && gridView1.FocusedRowHandle >= 0)
+				if (gridView1.DataRowCount != 0 && gridView1.FocusedRowHandle >= 0 && e.Column.FieldName == "Sel")
 				{
 					string sel = gridView1.GetDataRow(gridView1.FocusedRowHandle)["Sel"].ToString();
 					if (sel == "Y")
