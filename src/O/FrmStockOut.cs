@@ -409,7 +409,6 @@ namespace SalesSystem.Sales.O
 					if (this.gridView2.GetDataRow(i)["Sel"].ToString() == "Y")
 					{
 						this.gridView2.GetDataRow(i)["BK_SCAN_OUTTIME"] = this.com_Date.Text.Trim();
-						this.gridView2.GetDataRow(i)["Sel"] = "N";
 					}
 					i++;
 				}
