@@ -136,6 +136,7 @@ namespace SalesSystem.Sales.P
                 return "";
             }
 
+            com.Quit();
             Microsoft.Office.Interop.Excel.Application Excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
 
             // Row 4 holds the master headers, so master data starts at row 5. The title goes in
@@ -224,6 +225,8 @@ namespace SalesSystem.Sales.P
                 {
                     // Every master row must have at least one matching child row. Otherwise the
                     // method returns an empty string here, with nothing saved.
+                    xBk.Close(false, Nothing, Nothing);
+                    Excel.Quit();
                     return "";
                 }
 
@@ -307,6 +310,8 @@ namespace SalesSystem.Sales.P
             }
             else
             {
+                xBk.Close(false, Nothing, Nothing);
+                Excel.Quit();
                 return "";
             }
 
@@ -336,6 +341,7 @@ namespace SalesSystem.Sales.P
                 return "";
             }
 
+            com.Quit();
             Microsoft.Office.Interop.Excel.Application Excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
             // Same layout as the master part above: headers in row 4 from column B, and the title
             // in row 2.
@@ -443,6 +449,7 @@ namespace SalesSystem.Sales.P
                 return "";
             }
 
+            com.Quit();
             Microsoft.Office.Interop.Excel.Application Excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
 
             int i = 4;
@@ -517,6 +524,8 @@ namespace SalesSystem.Sales.P
                 else
                 {
                     // A master row with no child rows ends the whole export with an empty string.
+                    xBk.Close(false, Nothing, Nothing);
+                    Excel.Quit();
                     return "";
                 }
 
@@ -583,6 +592,8 @@ namespace SalesSystem.Sales.P
                     {
                         // Every child row must have at least one grandchild row, or the export
                         // stops here with an empty string.
+                        xBk.Close(false, Nothing, Nothing);
+                        Excel.Quit();
                         return "";
                     }
 
@@ -664,6 +675,8 @@ namespace SalesSystem.Sales.P
             }
             else
             {
+                xBk.Close(false, Nothing, Nothing);
+                Excel.Quit();
                 return "";
             }
 
