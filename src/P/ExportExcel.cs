@@ -53,9 +53,9 @@ namespace SalesSystem.Sales.P
                     {
                         return DialogResult.Cancel;
                     }
-                    // The template path depends on the current directory, not the executable's
-                    // folder.
-                    string oldFileName = System.Environment.CurrentDirectory + "\\FmtList\\PCList_Fmt.xls";
+                    // The template path depends on the executable's folder, not the current
+                    // directory.
+                    string oldFileName = System.Windows.Forms.Application.StartupPath + "\\FmtList\\PCList_Fmt.xls";
                     string newFileName = s.FileName;
                     System.IO.FileInfo file = new System.IO.FileInfo(newFileName);
                     // Any existing target is removed before the template copy. An open or locked
@@ -218,7 +218,7 @@ namespace SalesSystem.Sales.P
                     {
                         return DialogResult.Cancel;
                     }
-                    string oldFileName = System.Environment.CurrentDirectory + "\\FmtList\\PCList_Fmt.xls";
+                    string oldFileName = System.Windows.Forms.Application.StartupPath + "\\FmtList\\PCList_Fmt.xls";
                     string newFileName = s.FileName;
                     System.IO.FileInfo file = new System.IO.FileInfo(newFileName);
                     if (file.Exists)
@@ -353,7 +353,7 @@ namespace SalesSystem.Sales.P
                     {
                         return DialogResult.Cancel;
                     }
-                    string oldFileName = System.Environment.CurrentDirectory + "\\FmtList\\PCList_Fmt.xls";
+                    string oldFileName = System.Windows.Forms.Application.StartupPath + "\\FmtList\\PCList_Fmt.xls";
                     string newFileName = s.FileName;
                     System.IO.FileInfo file = new System.IO.FileInfo(newFileName);
                     if (file.Exists)
@@ -614,7 +614,7 @@ namespace SalesSystem.Sales.P
                     {
                         return DialogResult.Cancel;
                     }
-                    string oldFileName = System.Environment.CurrentDirectory + "\\FmtList\\PCList_Fmt_Person.xls";
+                    string oldFileName = System.Windows.Forms.Application.StartupPath + "\\FmtList\\PCList_Fmt_Person.xls";
                     string newFileName = s.FileName;
                     System.IO.FileInfo file = new System.IO.FileInfo(newFileName);
                     if (file.Exists)
@@ -740,7 +740,7 @@ namespace SalesSystem.Sales.P
                     {
                         return DialogResult.Cancel;
                     }
-                    string oldFileName = System.Environment.CurrentDirectory + "\\FmtList\\NewRCLFormat.xls";
+                    string oldFileName = System.Windows.Forms.Application.StartupPath + "\\FmtList\\NewRCLFormat.xls";
                     string newFileName = s.FileName;
                     System.IO.FileInfo file = new System.IO.FileInfo(newFileName);
                     if (file.Exists)
@@ -870,7 +870,7 @@ namespace SalesSystem.Sales.P
                     {
                         return DialogResult.Cancel;
                     }
-                    string oldFileName = System.Environment.CurrentDirectory + "\\FmtList\\Cargo10_Fmt.xls";
+                    string oldFileName = System.Windows.Forms.Application.StartupPath + "\\FmtList\\Cargo10_Fmt.xls";
                     string newFileName = s.FileName;
                     System.IO.FileInfo file = new System.IO.FileInfo(newFileName);
                     if (file.Exists)
@@ -903,7 +903,7 @@ namespace SalesSystem.Sales.P
                     }
                     int j = 10;
                     int TotPcs = 0;
-                    int TotWt = 0;
+                    double TotWt = 0;
 
                     Sql = "select PC_CD_NO,PC_ShipperName,PC_ConsigneeName,PC_PCS,";
                     Sql += "cast(PC_WT as real)PC_WT,cast(PC_Value as real)PC_Value,PC_CCY_Code,PC_GoodsName ";
@@ -920,9 +920,9 @@ namespace SalesSystem.Sales.P
                             my_sheet.Cells[j, 5] = my_dat.Tables[0].Rows[i]["PC_WT"].ToString();
                             // Pieces are summed the same way; non-numeric text counts as 0.
                             TotPcs += (int)Conversion.Val(my_dat.Tables[0].Rows[i]["PC_PCS"].ToString());
-                            // The cast truncates every weight before summing. For example, 12.7
-                            // and 3.9 total 15, not 16.6.
-                            TotWt += (int)Conversion.Val(my_dat.Tables[0].Rows[i]["PC_WT"].ToString());
+                            // Weights are summed with their fractions. For example, 12.7 and 3.9
+                            // total 16.6.
+                            TotWt += Conversion.Val(my_dat.Tables[0].Rows[i]["PC_WT"].ToString());
                             my_sheet.Cells[j, 6] = my_dat.Tables[0].Rows[i]["PC_Value"].ToString();
                             my_sheet.Cells[j, 7] = my_dat.Tables[0].Rows[i]["PC_CCY_Code"].ToString();
                             // The package type is the same fixed text for every row.
@@ -985,7 +985,7 @@ namespace SalesSystem.Sales.P
                     {
                         return DialogResult.Cancel;
                     }
-                    string oldFileName = System.Environment.CurrentDirectory + "\\FmtList\\PCList_Fmt_HK.xls";
+                    string oldFileName = System.Windows.Forms.Application.StartupPath + "\\FmtList\\PCList_Fmt_HK.xls";
                     string newFileName = s.FileName;
                     System.IO.FileInfo file = new System.IO.FileInfo(newFileName);
                     if (file.Exists)
@@ -1560,7 +1560,7 @@ namespace SalesSystem.Sales.P
                                     mysheet10.Cells[_startRows_10, mywbinv_t + 15].PutValue(my_dateSet.Tables[0].Rows[i]["Truck_Type"].ToString());
                                 }
                                 else
-                                    mywbinv_t += 11;
+                                    mywbinv_t += 12;
                             }
                         }
                     }
@@ -1643,7 +1643,7 @@ namespace SalesSystem.Sales.P
                                     mysheet10.Cells[_startRows_20, mywbinv_t + 15].PutValue(my_dateSet.Tables[0].Rows[i]["Truck_Type"].ToString());
                                 }
                                 else
-                                    mywbinv_t += 11;
+                                    mywbinv_t += 12;
                             }
                         }
                     }
@@ -1746,7 +1746,7 @@ namespace SalesSystem.Sales.P
                                     mysheet.Cells[_startRows_30, mywbinv_t + 16].PutValue(my_dateSet.Tables[0].Rows[i]["Truck_Type"].ToString());
                                 }
                                 else
-                                    mywbinv_t += 11;
+                                    mywbinv_t += 12;
                             }
                         }
                     }
