@@ -442,6 +442,7 @@ namespace SalesSystem.Sales.Q
                 sfd.Filter = "Excel文件 (*.xls)|*.xls";
                 // The suggested file name always uses the "SalesZC" prefix for both templates.
                 sfd.FileName = "SalesZC" + QuoteNo;
+                sfd.RestoreDirectory = true;
                 DialogResult Rt = sfd.ShowDialog();
                 if (Rt != DialogResult.OK) { return; }
                 //Start COPY FORMAT
@@ -449,8 +450,8 @@ namespace SalesSystem.Sales.Q
                 if (CurrFmtType == "A")
                 {
                     // The template path is built from the process's current directory, not the
-                    // executable's folder. If the current directory changes, for example after a
-                    // file dialog, the template may not be found.
+                    // executable's folder. If the current directory changes, the template may not
+                    // be found, so the save dialog above restores it when it closes.
                     OutPutFmtFile = System.Environment.CurrentDirectory + "\\FmtList\\SalesQTFmt_A.xls";
                 }
                 else
