@@ -30,6 +30,7 @@ namespace SalesSystem.Sales.Q
                 SaveFileDialog saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.Filter = "Excel文件 (*.xls)|*.xls";
                 saveFileDialog1.FileName = "SalesSP" + rpNO;
+                saveFileDialog1.RestoreDirectory = true;
                 DialogResult result = saveFileDialog1.ShowDialog();
                 if (result != DialogResult.OK)
                     return;
