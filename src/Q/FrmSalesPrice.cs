@@ -36,6 +36,15 @@ namespace SalesSystem.Sales.Q
             return value == null ? "" : value.Replace("'", "''");
         }
 
+        /// <summary>
+        /// Reads the stored status of a quote, since the list shows expired quotes as "已过期".
+        /// </summary>
+        private static bool IsSigned(string rpno)
+        {
+            DataSet ds = VarAbstr.GetDataSetbyParams("select RP_STATUS from TB_SalesPriceMain where RP_NO = @p0", rpno);
+            return ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["RP_STATUS"].ToString().Trim() == "Y";
+        }
+
         private void FrmSalesPrice_Load(object sender, System.EventArgs e)
         {
             int height = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
@@ -181,9 +190,9 @@ namespace SalesSystem.Sales.Q
             System.Int32 currentrow = this.gridView9.FocusedRowHandle;
             string no = this.gridView9.GetDataRow(currentrow)["RP_NO"].ToString();
 
-            // Status is matched on the display text from the list query, not on 'Y', because the
-            // grid only holds the translated value.
-            if (this.gridView9.GetDataRow(currentrow)["RP_STATUS"].ToString().Contains("已审核"))
+            // Status is matched on the display text from the list query; an expired row hides its
+            // approval, so the stored status is read as well.
+            if (this.gridView9.GetDataRow(currentrow)["RP_STATUS"].ToString().Contains("已审核") || IsSigned(no))
             {
                 MessageBox.Show("报价已审核,不能删除!", "提示");
                 return;
@@ -486,7 +495,7 @@ namespace SalesSystem.Sales.Q
                 MessageBox.Show("    请选择报价单号！       ", "提示");
                 return;
             }
-            if (this.gridView9.GetDataRow(currentrow)["RP_STATUS"].ToString().Trim().Contains("已审核"))
+            if (this.gridView9.GetDataRow(currentrow)["RP_STATUS"].ToString().Trim().Contains("已审核") || IsSigned(no))
             {
                 MessageBox.Show("    报价已审核，不能再操作！  ", "提示");
                 return;
@@ -573,7 +582,7 @@ namespace SalesSystem.Sales.Q
                 // approved.
                 if (strIsNotEdit == "N")
                 {
-                    if (this.gridView9.GetDataRow(currentrow)["RP_STATUS"].ToString().Trim().Contains("已审核"))
+                    if (this.gridView9.GetDataRow(currentrow)["RP_STATUS"].ToString().Trim().Contains("已审核") || IsSigned(rpno))
                     {
                         MessageBox.Show("    报价已审核，不能再操作！  ", "提示");
                         return;
