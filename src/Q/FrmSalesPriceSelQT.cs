@@ -538,10 +538,10 @@ namespace SalesSystem.Sales.Q
                 String txt_RP_PickAll = "";
                 String txt_RP_DeliAll = "";
                 String valRP_Rmk = "";
-                // Saving replaces every 'T' price item of this quotation: this delete runs first
+                // Saving replaces every 'T' price item of the routes in the grid: this delete runs first
                 // in the same batch as the inserts, so rows for cells that are now blank disappear
                 // instead of lingering from an earlier save.
-                String strsql = "delete from TB_SalesPriceRecItem where RP_NO='" + SafeSql(LabQt_No.Text) + "' and RP_Rec_Type='T'";
+                String strsql = "delete from TB_SalesPriceRecItem where RP_NO='" + SafeSql(LabQt_No.Text) + "' and RP_Rec_Type='T' and (1=0";
                 if (Lab_OptSel.Text == "专车" || Lab_OptSel.Text == "整车")
                 {
                     INQ_Name.Focus();
@@ -552,6 +552,7 @@ namespace SalesSystem.Sales.Q
                         txt_RT_Code = gridView1.GetDataRow(i)["RT_CODE"].ToString().Trim();
                         txt_RT_NAME = SafeSql(gridView1.GetDataRow(i)["RT_SHORTNAME"].ToString().Trim());
                         Str_RP_TIME = gridView1.GetDataRow(i)["RP_TIME"].ToString().Trim();
+                        strsql = strsql + " or (RT_Code='" + SafeSql(txt_RT_Code) + "' and RP_TIME='" + SafeSql(Str_RP_TIME) + "')";
                         Str_RP_Rec_CcyCode = gridView1.GetDataRow(i)["RP_Rec_CcyCode"].ToString().Trim();
                         valRP_Rmk = SafeSql(gridView1.GetDataRow(i)["RP_Rmk"].ToString());
                         if (gridView1.GetDataRow(i)["ColQPTi"].ToString().Trim() != null)
@@ -574,6 +575,7 @@ namespace SalesSystem.Sales.Q
                         {
                             string ContentValue = gridView1.GetRowCellValue(i, this.gridView1.Columns[index]).ToString();
                             String colCaption = this.gridView1.Columns[index].Name.ToString();
+                            IsFullFlag = true;
                             // The designer-defined columns (code, name, time, currency, pick-up,
                             // delivery) and the remark column are not price cells, so the flag is
                             // cleared and their content is not written as a price item.
@@ -666,11 +668,17 @@ namespace SalesSystem.Sales.Q
                     txt_RP_PickAll = "";
                     Val_RP_Value = 0;
                     IsFullFlag = true;
+                    this.gridView2.ClearColumnsFilter();
                     for (int i = 0; i < this.gridView2.DataRowCount; i++)
                     {
                         txt_RT_Code = gridView2.GetDataRow(i)["RT_CODE"].ToString().Trim();
                         txt_RT_NAME = SafeSql(gridView2.GetDataRow(i)["RT_SHORTNAME"].ToString().Trim());
                         Str_RP_TIME = gridView2.GetDataRow(i)["RP_TIME"].ToString().Trim();
+                        strsql = strsql + " or (RT_Code='" + SafeSql(txt_RT_Code) + "' and RP_TIME='" + SafeSql(Str_RP_TIME) + "')";
+                        IsSavedFlag = false;
+                        Val_RP_Value = 0;
+                        Str_RT_CODE = "";
+                        Str_RP_Rec_Unit = "";
                         Str_RP_Rec_CcyCode = gridView2.GetDataRow(i)["RP_Rec_CcyCode"].ToString().Trim();
                         valRP_Rmk = SafeSql(gridView2.GetDataRow(i)["RP_Rmk"].ToString());
                         if (gridView2.GetDataRow(i)["ColQPMin"].ToString().Trim() != null)
@@ -701,7 +709,7 @@ namespace SalesSystem.Sales.Q
                         {
                             string ContentValue = gridView2.GetRowCellValue(i, this.gridView2.Columns[index]).ToString();
                             String colCaption = this.gridView2.Columns[index].Name.ToString();
-                            // Reset per column here, unlike the dedicated-truck loop, so each
+                            // Reset per column here, as in the dedicated-truck loop, so each
                             // column is judged only by its own name.
                             IsFullFlag = true;
                             // General freight has one more fixed column than dedicated trucks, the
@@ -748,8 +756,8 @@ namespace SalesSystem.Sales.Q
                         }
                         // A row with only a minimum entered and no band price would otherwise save
                         // nothing; this writes one extra item carrying the minimum in RP_Value1.
-                        // IsSavedFlag covers the whole save, so this only happens while no cell of
-                        // any earlier row has been saved.
+                        // IsSavedFlag is cleared at the start of each row, so this happens when no
+                        // cell of this row has been saved.
                         if (txt_RP_Value != 0 && !IsSavedFlag)
                         {
                             if (txt_RP_Value != 0)
@@ -758,7 +766,7 @@ namespace SalesSystem.Sales.Q
                             }
                             if (IsFullFlag)
                             {
-                                // When no price cell was ever processed, the item code and name
+                                // When no price cell of this row was processed, the item code and name
                                 // fall back to the base freight item.
                                 if (Str_RT_CODE == "")
                                 {
@@ -781,6 +789,7 @@ namespace SalesSystem.Sales.Q
                         }
                     }
                 }
+                strsql = strsql + ")";
                 String UpdateStr = "update TB_SalesPriceMain set Modifier='" + SafeSql(Convert.ToString(VarAbstr.g_UserCodeName)) + "',ModifyDate=getdate() where RP_NO='" + SafeSql(this.LabQt_No.Text) + "'";
                 if (Lab_OptSel.Text == "专车" || Lab_OptSel.Text == "整车")
                 {
