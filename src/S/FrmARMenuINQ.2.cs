@@ -106,11 +106,11 @@ namespace SalesSystem.Sales.S
             if (txtSettUserName.Text != "")
             {
                 // "空", "null" or a single space all ask for an empty settlement user. A single
-                // space gets past the untrimmed check above. like '' matches only the empty
-                // string, not null.
+                // space gets past the untrimmed check above. isnull maps null to '', so both the
+                // empty string and null match.
                 if (txtSettUserName.Text.Trim() == "空" || txtSettUserName.Text.Trim() == "null" || txtSettUserName.Text == " ")
                 {
-                    strWhere = strWhere + " and BK_SettUserName like ''";
+                    strWhere = strWhere + " and isnull(BK_SettUserName,'') = ''";
                 }
                 else
                 {
