@@ -1042,7 +1042,7 @@ namespace SalesSystem.Sales.S
             gridColumn19.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             gridColumn19.OptionsColumn.AllowMove = false;
             gridColumn19.OptionsColumn.ReadOnly = true;
-            gridColumn19.UnboundType = DevExpress.Data.UnboundColumnType.Boolean;
+            gridColumn19.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
             gridColumn19.Visible = true;
             gridColumn19.VisibleIndex = 14;
             // 
