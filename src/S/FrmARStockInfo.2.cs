@@ -426,10 +426,16 @@ namespace SalesSystem.Sales.S
                 // tables is left out of the totals.
                 SQL += "from TB_BillReceiptForTruck a,TB_BillReceiptForBroker b,TB_BillReceiptForOPT c ";
                 SQL += "where a.BK_WB_NO=b.BK_WB_NO and a.BK_WB_NO=c.BK_WB_NO ";
-                // One row comes back per currency. Only the first row is read below.
+                // One row comes back per currency. A selection in more than one currency is
+                // refused below.
                 SQL = SQL + "and BK_BillCode='" + EscapeSql(txtBillCustCode.Text.Trim()) + "' and a.BK_WB_NO in (" + strSELWBNO + ") group by Truck_CcyCode";
 
                 DataSet ds = VarAbstr.GetDataSetbysql(SQL, "");
+                if (ds.Tables[0].Rows.Count > 1)
+                {
+                    MessageBox.Show("所选运单币种不一致, 无法生成对账单！ ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 // With no rows the amounts and currency stay "" and the statement form still
                 // opens.
                 if (ds.Tables[0].Rows.Count != 0)
