@@ -84,8 +84,8 @@ namespace SalesSystem
                     // Substring throws when the code is under 7 characters, including an empty
                     // code. The catch then returns "" and the charge lines below are not deleted.
                     BeginCityCode = Sel_RT_Code_F.Substring(0, 3);
-                    TransCityCode = Sel_RT_Code_F.Substring(0, 3);
-                    EndCityCode = Sel_RT_Code_F.Substring(4, 3);
+                    TransCityCode = Sel_RT_Code_F.Substring(4, 3);
+                    EndCityCode = Sel_RT_Code_S.Substring(4, 3);
                 }
                 else
                 {
