@@ -899,7 +899,7 @@ namespace SalesSystem
                             // The ones word is joined to the tens with a hyphen, as in
                             // "Thirty-Four". Each new group is put in front of the words already
                             // built, because groups are processed from right to left.
-                            if (alsotemp != "") mResult = temp + numbertemp.Trim() + "-" + alsotemp + enUnit[position] + " " + mResult;
+                            if (alsotemp != "") mResult = temp + numbertemp.Trim() + (numbertemp != "" ? "-" : "") + alsotemp + enUnit[position] + " " + mResult;
                             else mResult = temp + numbertemp.Trim() + enUnit[position] + " " + mResult;
                         }
                         else
