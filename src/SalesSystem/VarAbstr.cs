@@ -363,7 +363,6 @@ namespace SalesSystem
                 DH_TYPE = SqlEscape(DH_TYPE);
                 string mydate = GetServersDate();//yyyy-mm-dd
                 string SysYYMM = GetServersSysYYMM();//0911
-                string SysYYYY = GetServersSysYYYY();
                 string mydate2 = GetServersYYMMDD();
                 string SQL = "SELECT * FROM TB_SysInNum WHERE NUM_TYPE = '" + DH_TYPE + "'";
                 DataSet ds = new DataSet();
@@ -405,7 +404,7 @@ namespace SalesSystem
                     strs[3] = "','";
                     strs[4] = DH_TYPE;
                     strs[5] = "','1','";
-                    strs[6] = SysYYYY;
+                    strs[6] = SysYYMM;
                     strs[7] = "','";
                     strs[8] = mydate;
                     strs[9] = "') ";
@@ -431,7 +430,6 @@ namespace SalesSystem
                 DH_TYPE = SqlEscape(DH_TYPE);
                 string mydate = GetServersYYMMDD();//yymmdd
                 string mydate2 = GetServersDate();
-                string SysYYYY = GetServersSysYYYY();
                 string SQL = "SELECT * FROM TB_SysInNum WHERE NUM_TYPE = '" + DH_TYPE + "'";
                 DataSet ds = new DataSet();
                 ds = GetDataSetbysql(SQL, "");
@@ -470,7 +468,7 @@ namespace SalesSystem
                     strs[3] = "','";
                     strs[4] = DH_TYPE;
                     strs[5] = "','1','";
-                    strs[6] = SysYYYY;
+                    strs[6] = mydate;
                     strs[7] = "','";
                     strs[8] = mydate2;
                     strs[9] = "') ";
@@ -535,7 +533,6 @@ namespace SalesSystem
                 Curr_Dh = SqlEscape(Curr_Dh);
                 DH_TYPE = SqlEscape(DH_TYPE);
                 string mySql;
-                string mydate = GetServersDate();//yyyy-mm-dd
                 string[] strs;
                 if (Curr_Dh == "1")
                 {
@@ -543,7 +540,7 @@ namespace SalesSystem
                     strs[0] = "update TB_SysInNum set NUM_START = '";
                     strs[1] = Curr_Dh;
                     strs[2] = "',Num_date = '";
-                    strs[3] = mydate;
+                    strs[3] = GetServersSysYYMM();
                     strs[4] = "' where NUM_TYPE = '";
                     strs[5] = DH_TYPE;
                     strs[6] = "'";
