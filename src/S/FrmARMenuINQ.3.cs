@@ -80,7 +80,7 @@ namespace SalesSystem.Sales.S
                     string pre_OUTNo = "";
 
                     // 指定第1行开始合并
-                    for (int jj = 5; jj < worksheet.UsedRange.Columns.Count; jj++) 
+                    for (int jj = 5; jj <= worksheet.UsedRange.Columns.Count; jj++) 
                     {
                         if (((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[1, jj]).Text.ToString().Trim() == "计费单F")
                         {

@@ -1180,7 +1180,7 @@ namespace SalesSystem.Sales.S
         private static int[] SheetColumns(Microsoft.Office.Interop.Excel._Worksheet sheet, params string[] captions)
         {
             int[] cols = new int[captions.Length];
-            for (int j = 1; j < sheet.UsedRange.Columns.Count; j++)
+            for (int j = 1; j <= sheet.UsedRange.Columns.Count; j++)
             {
                 int k = Array.IndexOf(captions, SheetText(sheet, 1, j));
                 if (k >= 0) cols[k] = j;
