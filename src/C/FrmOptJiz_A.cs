@@ -394,11 +394,9 @@ namespace SalesSystem.Sales.C
                 FrmServerSupplier obj = new FrmServerSupplier();
                 if (obj.ShowDialog() == DialogResult.OK)
                 {
+                    txtCustName.Text = VarAbstr.str_Company_Name;
+                    com_CustCode.Text = VarAbstr.str_Company_Code;
                 }
-                // The supplier fields are read from shared VarAbstr values whatever the dialog
-                // returned. On cancel they keep the last company chosen anywhere.
-                txtCustName.Text = VarAbstr.str_Company_Name;
-                com_CustCode.Text = VarAbstr.str_Company_Code;
                 txtAmt.Focus();
             }
             catch (Exception er)

@@ -314,9 +314,9 @@ namespace SalesSystem.Sales.D
                 FrmBalanceCust cust = new FrmBalanceCust();
                 if (cust.ShowDialog() == DialogResult.OK)
                 {
+                    this.txtShipperCode.Text = VarAbstr.strCust_No;
+                    this.com_ShipperName.Text = VarAbstr.strCust_Name;
                 }
-                this.txtShipperCode.Text = VarAbstr.strCust_No;
-                this.com_ShipperName.Text = VarAbstr.strCust_Name;
             }
             catch (Exception exception)
             {

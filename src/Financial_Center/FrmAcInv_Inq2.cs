@@ -652,10 +652,9 @@ namespace SalesSystem.Sales.Financial_Center
                 FrmSupplier frmSupplier = new FrmSupplier();
                 if (frmSupplier.ShowDialog() == DialogResult.OK)
                 {
+                    this.com_SuppName.Text = VarAbstr.strVenName;
+                    this.txtSuppCode.Text = VarAbstr.strVenCode;
                 }
-                // Name and code are copied from the VarAbstr fields whatever the dialog returns.
-                this.com_SuppName.Text = VarAbstr.strVenName;
-                this.txtSuppCode.Text = VarAbstr.strVenCode;
             }
             catch (Exception ex)
             {

@@ -194,12 +194,9 @@ namespace SalesSystem.Sales.O
                   FrmSearchCust CForm = new FrmSearchCust();
                   if (CForm.ShowDialog() == DialogResult.OK)
                   {
+                      this.txtShipperCode.Text = VarAbstr.strCust_No;
+                      this.com_ShipperName.Text = VarAbstr.strCust_Name;
                   }
-                  // The code and name are taken from the shared VarAbstr fields whatever the
-                  // dialog result. After a cancel, the customer held there from the last pick is
-                  // used.
-                  this.txtShipperCode.Text = VarAbstr.strCust_No;
-                  this.com_ShipperName.Text = VarAbstr.strCust_Name;
               }
               catch (Exception ex)
               {
@@ -216,11 +213,9 @@ namespace SalesSystem.Sales.O
                   FrmSearchCust CForm = new FrmSearchCust();
                   if (CForm.ShowDialog() == DialogResult.OK)
                   {
+                      this.txtConsigneeCode.Text = VarAbstr.strCust_No;
+                      this.com_ConsigneeName.Text = VarAbstr.strCust_Name;
                   }
-                  // The code and name come from the shared VarAbstr fields, as with the shipper,
-                  // whatever the dialog result.
-                  this.txtConsigneeCode.Text = VarAbstr.strCust_No;
-                  this.com_ConsigneeName.Text = VarAbstr.strCust_Name;
               }
               catch (Exception ex)
               {
@@ -248,11 +243,9 @@ namespace SalesSystem.Sales.O
                   FrmBalanceCust CForm = new FrmBalanceCust();
                   if (CForm.ShowDialog() == DialogResult.OK)
                   {
+                      this.txtBillCustCode.Text = VarAbstr.strCust_No;
+                      this.com_BillCustName.Text = VarAbstr.strCust_Name;
                   }
-                  // The code and name come from the shared VarAbstr fields whatever the dialog
-                  // result.
-                  this.txtBillCustCode.Text = VarAbstr.strCust_No;
-                  this.com_BillCustName.Text = VarAbstr.strCust_Name;
               }
               catch (Exception ex)
               {

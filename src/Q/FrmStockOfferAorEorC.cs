@@ -388,12 +388,10 @@ namespace SalesSystem.Sales.Q
         {
             if (_objPriceA.ShowDialog() == DialogResult.OK)
             {
-                
+                Cust_Code.Text = VarAbstr.strCust_No;
+                Cust_Name.Text = VarAbstr.strCust_Name;
+                Cust_Name_Eng.Text = VarAbstr.strCust_Name_Eng;
             }
-
-            Cust_Code.Text = VarAbstr.strCust_No;
-            Cust_Name.Text = VarAbstr.strCust_Name;
-            Cust_Name_Eng.Text = VarAbstr.strCust_Name_Eng;
             
         }
 

@@ -243,9 +243,9 @@ namespace SalesSystem.Sales.S
                 FrmBalanceCust frm = new FrmBalanceCust();
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
+                    txtBillCustCode.Text = VarAbstr.strCust_No;
+                    com_BillCustName.Text = VarAbstr.strCust_Name;
                 }
-                txtBillCustCode.Text = VarAbstr.strCust_No;
-                com_BillCustName.Text = VarAbstr.strCust_Name;
             }
             catch (Exception ex)
             {

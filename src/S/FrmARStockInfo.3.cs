@@ -149,12 +149,9 @@ namespace SalesSystem.Sales.S
                 FrmBalanceCust frm = new FrmBalanceCust();
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-
+                    txtBillCustCode.Text = VarAbstr.strCust_No;
+                    com_BillCustName.Text = VarAbstr.strCust_Name;
                 }
-                // The customer fields are copied from VarAbstr whatever the dialog returned.
-                // Cancelling shows whatever code and name were last stored there.
-                txtBillCustCode.Text = VarAbstr.strCust_No;
-                com_BillCustName.Text = VarAbstr.strCust_Name;
             }
             catch (Exception ex)
             {
