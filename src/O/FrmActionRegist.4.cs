@@ -313,7 +313,10 @@ namespace SalesSystem.Sales.O
             // 条码
             str = string.Format("{0,0}", "*" + strName + "*");
             BuildBarcode(str);
-            e.Graphics.DrawImage(image, -80, y, image.Width + 160, (float)image.Height);
+            if (image != null)
+            {
+                e.Graphics.DrawImage(image, -80, y, image.Width + 160, (float)image.Height);
+            }
             y = y + fNormal.GetHeight(e.Graphics) + 25;
 
             str = string.Format("{0,5}", "收據號： " + strName);

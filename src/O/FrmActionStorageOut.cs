@@ -1876,7 +1876,10 @@ namespace SalesSystem.Sales.O
             BuildBarcode(line);
             // The barcode is drawn 80 units to the left of the page and 160 units wider than its
             // image, so it is stretched across the whole receipt width.
-            e.Graphics.DrawImage(imageLable, -80f, x, imageLable.Width + 160, imageLable.Height);
+            if (imageLable != null)
+            {
+                e.Graphics.DrawImage(imageLable, -80f, x, imageLable.Width + 160, imageLable.Height);
+            }
             x = x + printFont.GetHeight(e.Graphics) + 25f;
             line = string.Format("{0,5}", "收據號： " + Curr_Dh);
             e.Graphics.DrawString(line, printFont, System.Drawing.Brushes.Black, LeftMargin, x, new System.Drawing.StringFormat());
