@@ -436,7 +436,7 @@ namespace SalesSystem.Sales.O
                     rs = VarAbstr.GetDataSetbysql(SQL, "");
                     if (rs.Tables[0].Rows.Count == 0)
                     {
-                        RestoreDefaultPrinter();
+                        FuncLoadList.RestoreDefaultPrinter(queryCollection, PrintName);
                         return;
                     }
                     // The slip grows 20 units for each charge beyond six. For example, 8 charge
@@ -458,7 +458,7 @@ namespace SalesSystem.Sales.O
                     fPrintDocumentFee.PrintPage -= new PrintPageEventHandler(PrintDocument_PrintPage2);
                     fPrintDocumentFee.Dispose();
                 }
-                RestoreDefaultPrinter();
+                FuncLoadList.RestoreDefaultPrinter(queryCollection, PrintName);
             }
             catch (Exception ex)
             {
@@ -510,7 +510,7 @@ namespace SalesSystem.Sales.O
 
                 fPrintDocumentWBNo.PrintPage -= new PrintPageEventHandler(PrintDocument_PrintPage_WBNo);
                 fPrintDocumentWBNo.Dispose();
-                RestoreDefaultPrinter();
+                FuncLoadList.RestoreDefaultPrinter(queryCollection, PrintName);
             }
             catch (Exception ex)
             {
@@ -538,23 +538,6 @@ namespace SalesSystem.Sales.O
             str = string.Format("{0,0}", FuncLoadList.WbNO_SetLengh(strWbNo));
             e.Graphics.DrawString(str, fNormal, Brushes.Black, x + 30, y, new StringFormat());
             y = y + fNormal.GetHeight(e.Graphics) + 2;
-        }
-
-        /// <summary>
-        /// Walks the printer collection a second time to give the default back to the printer
-        /// that held it before printing. The name comparison ignores case.
-        /// </summary>
-        private void RestoreDefaultPrinter()
-        {
-            foreach (ManagementObject mo in queryCollection)
-            {
-                // 找到之前的打印机并设置为默认打印机
-                if (string.Compare(mo["Name"].ToString(), PrintName, true) == 0)
-                {
-                    mo.InvokeMethod("SetDefaultPrinter", null);
-                    break;
-                }
-            }
         }
 
         private void btnPrint_RCL_ItemClick(object sender, ItemClickEventArgs e)

@@ -1756,6 +1756,7 @@ namespace SalesSystem.Sales.O
                 fPrintDocumentWBNo.PrintController = printController;
                 fPrintDocumentWBNo.Print();
                 fPrintDocumentWBNo.Dispose();
+                FuncLoadList.RestoreDefaultPrinter(queryCollection, PrintName);
             }
             catch (Exception ex)
             {
@@ -1822,6 +1823,7 @@ namespace SalesSystem.Sales.O
                 {
                     if (gridView3.DataRowCount == 0)
                     {
+                        FuncLoadList.RestoreDefaultPrinter(queryCollection, PrintName);
                         return;
                     }
                     int length = 0;
@@ -1841,6 +1843,7 @@ namespace SalesSystem.Sales.O
                     fPrintDocument.PrintPage -= new System.Drawing.Printing.PrintPageEventHandler(PrintDocument_PrintPage2);//执行完成后移除打印事件
                     fPrintDocument.Dispose();//释放打印资源
                 }
+                FuncLoadList.RestoreDefaultPrinter(queryCollection, PrintName);
             }
             catch (Exception ex)
             {

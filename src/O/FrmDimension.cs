@@ -814,6 +814,7 @@ namespace SalesSystem.Sales.O
                         fPrintDocument.Dispose();
                     }
                 }
+                FuncLoadList.RestoreDefaultPrinter(queryCollection, PrintName);
             }
             catch (Exception btnPrintLabel_ItemClick)
             {

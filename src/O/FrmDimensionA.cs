@@ -524,6 +524,7 @@ namespace SalesSystem.Sales.O
                 pd.Print();
                 pd.PrintPage -= new PrintPageEventHandler(this.PrintDocument_PrintPage);
                 pd.Dispose();
+                FuncLoadList.RestoreDefaultPrinter(queryCollection, PrintName);
             }
             catch (Exception e)
             {

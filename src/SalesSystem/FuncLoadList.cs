@@ -1035,5 +1035,24 @@ namespace SalesSystem
             }
         }
         #endregion
+
+        #region 恢复默认打印机
+        /// <summary>
+        /// Gives the system default back to the printer that held it before a label printer was
+        /// made the default. The name comparison ignores case.
+        /// </summary>
+        public static void RestoreDefaultPrinter(System.Management.ManagementObjectCollection printers, string printName)
+        {
+            foreach (System.Management.ManagementObject mo in printers)
+            {
+                // 找到之前的打印机并设置为默认打印机
+                if (string.Compare(mo["Name"].ToString(), printName, true) == 0)
+                {
+                    mo.InvokeMethod("SetDefaultPrinter", null);
+                    break;
+                }
+            }
+        }
+        #endregion
     }
 }
