@@ -69,7 +69,7 @@ namespace SalesSystem.Sales.O
 
         private void gridView1_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            if (gridView1.FocusedRowHandle < 0) return;
+            if (gridView1.FocusedRowHandle < 0 || e.Column.FieldName != "Sel") return;
             string sel = gridView1.GetDataRow(gridView1.FocusedRowHandle)["Sel"].ToString();
             gridView1.SetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["Sel"], sel == "Y" ? "N" : "Y");
         }

@@ -15,12 +15,12 @@ namespace SalesSystem.Sales.S
         {
             try
             {
-                if (gridView1.DataRowCount == 0 || gridView1.FocusedRowHandle < 0)
+                if (gridView1.DataRowCount == 0 || gridView1.FocusedRowHandle < 0 || e.Column.FieldName != "Sel")
                 {
                     return;
                 }
-                // The new value comes from the current Sel value, not from the edit, so any change
-                // to a cell flips the focused row between Y and N.
+                // The new value comes from the current Sel value, not from the edit, so a change
+                // in the tick column flips the focused row between Y and N.
                 string strSel = gridView1.GetDataRow(gridView1.FocusedRowHandle)["Sel"].ToString();
                 if (strSel == "Y")
                 {

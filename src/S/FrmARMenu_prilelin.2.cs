@@ -618,7 +618,7 @@ namespace SalesSystem.Sales.S
             {
                 // Guards against empty grids and negative handles, such as group or new-item rows,
                 // which have no DataRow.
-                if (gridView1.DataRowCount == 0 || gridView1.FocusedRowHandle < 0) { return; }
+                if (gridView1.DataRowCount == 0 || gridView1.FocusedRowHandle < 0 || e.Column.FieldName != "Sel") { return; }
 
                 string strChker = gridView1.GetDataRow(gridView1.FocusedRowHandle)["Sel"].ToString();
                 if (strChker == "Y")

@@ -255,7 +255,7 @@ namespace SalesSystem.Sales.S
         {
             try
             {
-                if (gridView1.DataRowCount == 0 || gridView1.FocusedRowHandle < 0)
+                if (gridView1.DataRowCount == 0 || gridView1.FocusedRowHandle < 0 || e.Column.FieldName != "Sel")
                 {
                     return;
                 }

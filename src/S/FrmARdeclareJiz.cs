@@ -546,7 +546,7 @@ namespace SalesSystem.Sales.S
         {
             try
             {
-                if (gridView1.DataRowCount == 0 || gridView1.FocusedRowHandle < 0) return;
+                if (gridView1.DataRowCount == 0 || gridView1.FocusedRowHandle < 0 || e.Column.FieldName != "Sel") return;
                 string sel = gridView1.GetDataRow(gridView1.FocusedRowHandle)["Sel"].ToString();
                 if (sel == "Y")
                 {
