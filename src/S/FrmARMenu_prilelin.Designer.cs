@@ -1014,7 +1014,7 @@ namespace SalesSystem.Sales.S
             this.gridColumn9.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             this.gridColumn9.OptionsColumn.AllowMove = false;
             this.gridColumn9.OptionsColumn.ReadOnly = true;
-            this.gridColumn9.UnboundType = DevExpress.Data.UnboundColumnType.Boolean;
+            this.gridColumn9.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
             this.gridColumn9.Visible = true;
             this.gridColumn9.VisibleIndex = 15;
             // 
