@@ -257,10 +257,10 @@ namespace SalesSystem.Sales.S
                 if (txtSettUserName.Text != "")
                 {
                     // "空", "null" or a single space means search for an empty settlement user.
-                    // like '' matches only empty strings, not NULL.
+                    // isnull maps NULL to '', so both empty strings and NULL match.
                     if (txtSettUserName.Text.Trim() == "空" || txtSettUserName.Text.Trim() == "null" || txtSettUserName.Text == " ")//按照空查
                     {
-                        SQL_Else += " and BK_SettUserName like ''";
+                        SQL_Else += " and isnull(BK_SettUserName,'') = ''";
                     }
                     else
                     {

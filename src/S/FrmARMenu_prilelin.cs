@@ -419,10 +419,10 @@ namespace SalesSystem.Sales.S
                 if (txtSettUserName.Text != "")
                 {
                     // The literal entries 空, null or a single space mean "no settlement user".
-                    // like '' with no wildcard matches only an empty string, not NULL.
+                    // isnull maps NULL to '', so both the empty string and NULL match.
                     if (txtSettUserName.Text.Trim() == "空" || txtSettUserName.Text.Trim() == "null" || txtSettUserName.Text == " ")
                     {
-                        strWhere += " and BK_SettUserName like ''";
+                        strWhere += " and isnull(BK_SettUserName,'') = ''";
                     }
                     else
                     {

@@ -143,10 +143,10 @@ namespace SalesSystem.Sales.S
                 if (txtSettUserName.Text != "")
                 {
                     // The words "空" and "null", or a lone space, ask for records with an empty
-                    // settlement user. like '' matches an empty string only.
+                    // settlement user. isnull maps NULL to '', so both match.
                     if (txtSettUserName.Text.Trim() == "空" || txtSettUserName.Text.Trim() == "null" || txtSettUserName.Text == " ")
                     {
-                        strWhere = strWhere + " and BK_SettUserName like ''";
+                        strWhere = strWhere + " and isnull(BK_SettUserName,'') = ''";
                     }
                     else
                     {
