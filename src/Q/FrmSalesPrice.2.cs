@@ -91,7 +91,7 @@ namespace SalesSystem.Sales.Q
             }
             // Contains is used rather than equality, so any status text containing "已审核" locks the
             // quote against editing. The same check guards every editor below.
-            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核"))
+            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核") || IsSigned(SelRP_No))
             {
                 MessageBox.Show("    报价已审核，不能再操作！  ", "提示");
                 return;
@@ -122,7 +122,7 @@ namespace SalesSystem.Sales.Q
                 MessageBox.Show("    请选择报价单号！       ", "提示");
                 return;
             }
-            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核"))
+            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核") || IsSigned(SelRP_No))
             {
                 MessageBox.Show("    报价已审核，不能再操作！  ", "提示");
                 return;
@@ -162,7 +162,7 @@ namespace SalesSystem.Sales.Q
                 MessageBox.Show("    请选择报价单号！       ", "提示");
                 return;
             }
-            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核"))
+            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核") || IsSigned(SelRP_No))
             {
                 MessageBox.Show("    报价已审核，不能再操作！  ", "提示");
                 return;
@@ -193,7 +193,7 @@ namespace SalesSystem.Sales.Q
                 MessageBox.Show("    请选择报价单号！       ", "提示");
                 return;
             }
-            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核"))
+            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核") || IsSigned(SelRP_No))
             {
                 MessageBox.Show("    报价已审核，不能再操作！  ", "提示");
                 return;
@@ -224,7 +224,7 @@ namespace SalesSystem.Sales.Q
                 MessageBox.Show("    请选择报价单号！       ", "提示");
                 return;
             }
-            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核"))
+            if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核") || IsSigned(SelRP_No))
             {
                 MessageBox.Show("    报价已审核，不能再操作！  ", "提示");
                 return;
@@ -291,7 +291,7 @@ namespace SalesSystem.Sales.Q
                     MessageBox.Show("    请选择报价单号！       ", "提示");
                     return;
                 }
-                if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核"))
+                if (gridView9.GetDataRow(RecordRow)["RP_STATUS"].ToString().Trim().Contains("已审核") || IsSigned(SelRP_No))
                 {
                     MessageBox.Show("    报价已审核，不能再操作！  ", "提示");
                     return;

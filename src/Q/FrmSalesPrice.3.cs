@@ -455,7 +455,7 @@ namespace SalesSystem.Sales.Q
                 }
                 // Approved quotes can't get extra costs. The check is Contains, so any status text
                 // that includes the approved wording also blocks.
-                if (gridView9.GetDataRow(batchId)["RP_STATUS"].ToString().Trim().Contains( "已审核"))
+                if (gridView9.GetDataRow(batchId)["RP_STATUS"].ToString().Trim().Contains( "已审核") || IsSigned(RP_NO))
                 {
                    
                     MessageBox.Show("    报价已审核，不能再操作！  ", "提示");
