@@ -79,10 +79,17 @@ namespace SalesSystem.Sales.S
                         + "from TB_BillReceiptForTruck a,TB_BillReceiptForBroker b,TB_BillReceiptForOPT c where a.BK_WB_NO=b.BK_WB_NO and a.BK_WB_NO=c.BK_WB_NO "
                         + "and BK_BillCode=@p0 and a." + WBNOIn(varWBNO.Length, 1) + " group by Truck_CcyCode";
                     DataSet ds = VarAbstr.GetDataSetbyParams(SQL, new object[] { varCode }.Concat(varWBNO).ToArray());
+                    // 与单一客户相同：多个币种时不能生成对账单
+                    if (ds.Tables[0].Rows.Count > 1)
+                    {
+                        MessageBox.Show("所选运单币种不一致, 无法生成对账单！ ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        Close();
+                        return;
+                    }
                     DataRow row = dtCharge.NewRow();
                     row["AR_BillCustCode"] = varCode;
                     row["AR_BillCustName"] = varCust.Substring(varCode.Length + 1);
-                    // 与单一客户相同：多个币种时取第一行，空金额为 0
+                    // 空金额为 0
                     if (ds.Tables[0].Rows.Count != 0)
                     {
                         row["AR_SettCcyCode"] = ds.Tables[0].Rows[0]["Truck_CcyCode"];
