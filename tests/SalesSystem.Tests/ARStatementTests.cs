@@ -155,6 +155,11 @@ namespace SalesSystem.Tests
                     Tick(form, pair);
                     Click(form, "btnAddCharge");
                 }
+                // Waybills of one customer in two currencies, by both buttons.
+                Db.Exec("update TB_BillReceiptForTruck set Truck_CcyCode='HKD' where BK_WB_NO='TAS002'");
+                Tick(form, "TAS001", "TAS002");
+                Click(form, "btnAddnew");
+                Click(form, "btnAddCharge");
                 Ui.Get<TextEdit>(form, "txtWbNO").Text = "TAS-none";
                 Click(form, "btnSearch");
                 Click(form, "btnAddnew");
@@ -162,7 +167,7 @@ namespace SalesSystem.Tests
             string none = "请选择要生成帐单的运单记录！ ", unapproved = "所选数据中存在未审核数据，请先进行审核操作！ ",
                 period = "所属帐期不一致, 无法生成对账单！ ", billed = "已生成过对账单, 操作无效！ ";
             Assert.Equal(new[] { "请选择结算客户！           ", none, unapproved, "同一服务供应商 同一周期才可以做到同一账单中！ ", period, billed,
-                none, unapproved, period, billed, "没有数据记录，不能生成对帐单！" }, Ui.Messages);
+                none, unapproved, period, billed, "所选运单币种不一致, 无法生成对账单！ ", "所选运单币种不一致, 无法生成对账单！ ", "没有数据记录，不能生成对帐单！" }, Ui.Messages);
             Assert.Empty(Db.Query("select AR_NO from TB_BillReceiptForAcct where AR_BillCustCode like 'TAS%'").Rows);
         }
 

@@ -261,11 +261,18 @@ namespace SalesSystem.Tests
                 Raise(Ui.Get<GridControl>(form, "GridMain").Controls.OfType<DataGridView>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Delete));
                 Assert.Equal(0, view.DataRowCount);
                 seen[2] = status();
+
+                // An approved quote past its end date is listed as 已过期 and stays locked.
+                Quote("TQ4B", "TQ402", "Y", "2020-01-01", DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"));
+                Search(form, "TQ4");
+                Assert.Equal("已过期", view.GetDataRow(0)["RP_STATUS"]);
+                Ui.Get<BarButtonItem>(form, "btnDelete").PerformClick();
             });
             Assert.Equal(new[] { "Y,demo-IT", "N,", "D," }, seen);
+            Assert.Equal("Y", Db.Query("select RP_STATUS from TB_SalesPriceMain where RP_NO='TQ4B'").Rows[0][0]);
             Assert.Equal(new[] { "确定要【审核】报价编号为【TQ4A】 的记录？", "报价单资料【审核】成功！", "所选记录已审核！", "报价已审核，不能再操作！", "报价已审核,不能删除!",
                 "确定要【反审核】报价编号为【TQ4A】 的记录？", "报价单资料【反审核】成功！", "记录未审核！",
-                "确认要删除报价编号为【 TQ4A】的数据？", "删除市场报价资料成功！" }, Ui.Messages.Select(m => m.Trim()));
+                "确认要删除报价编号为【 TQ4A】的数据？", "删除市场报价资料成功！", "报价已审核,不能删除!" }, Ui.Messages.Select(m => m.Trim()));
         }
 
         [Fact]

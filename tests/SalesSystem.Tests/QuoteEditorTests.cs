@@ -121,6 +121,9 @@ namespace SalesSystem.Tests
             Db.Exec("insert into TB_SalesPriceRoute(RP_NO,RT_CODE,RT_SHORTNAME,RT_FINDNAME) select 'TR2A',RT_CODE,RT_SHORTNAME,RT_FINDNAME from TB_BaseRouteMainCity where RT_CODE in ('SZX-SHA','SZX-CAN')");
             Db.Exec("insert into TB_SalesPriceForCarInfo values ('TR2A','5T',1),('TR2A','10T',2)");
             Db.Exec("insert into TB_SalesPriceRouteTime values ('TR2A','48H',1)");
+            // A rate of a route that the search below leaves out of the matrix, which the save keeps.
+            Db.Exec("insert into TB_SalesPriceRecItem(RP_NO,RP_Rec_Type,RT_Code,RT_NAME,RP_Rec_Code,RP_Rec_Name,RP_Rec_Unit,RP_Rec_CcyCode,RP_Value,RP_Value1,RP_PickAll,RP_DeliAll,RP_TIME) "
+                + "values ('TR2A','T','SZX-CAN','深圳-广州','TIN','运费','5T','RMB',4100,0,'Y','Y','48H')");
             string tab = null, back = null;
             Ui.Run(() =>
             {
@@ -147,8 +150,8 @@ namespace SalesSystem.Tests
                     back = Rows(Ui.Get<GridView>(dialog, "gridView1"), "RT_CODE", "Col5T", "Col10T", "ColT05Dun", "ColQPTi"));
                 Ui.DoubleClick(Ui.Get<DevExpress.XtraTab.XtraTabControl>(form, "TabPage"));
             });
-            Assert.Equal("SZX-SHA,T05,燃油附加费,吨车,300,N,Y;SZX-SHA,TIN,运费,10T,5200,N,Y", tab);
-            Assert.Equal("SZX-CAN,,,,Y;SZX-SHA,,5200,300,N", back);
+            Assert.Equal("SZX-CAN,TIN,运费,5T,4100,Y,Y;SZX-SHA,T05,燃油附加费,吨车,300,N,Y;SZX-SHA,TIN,运费,10T,5200,N,Y", tab);
+            Assert.Equal("SZX-CAN,4100,,,Y;SZX-SHA,,5200,300,N", back);
         }
 
         [Fact]

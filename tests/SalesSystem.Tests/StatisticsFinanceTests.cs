@@ -670,10 +670,21 @@ namespace SalesSystem.Tests
                     Drive.Click(dlg, "btnSave");
                 });
                 Drive.Click(form, "btnCopy");
+                // The same copy again adds nothing.
+                Ui.WhenShown<FrmStockFeeC>(dlg =>
+                {
+                    Drive.Set(dlg, "cboYear2", to.Year.ToString());
+                    Drive.Set(dlg, "cboMonth2", to.ToString("MM"));
+                    Drive.Press(dlg, "btnUnSelAll2");
+                    Drive.SetCell(Ui.Get<GridView>(dlg, "gridView2"), "STK_CODE", "T11W1", "Sel", "Y");
+                    Drive.Press(dlg, "btnSelAll");
+                    Drive.Click(dlg, "btnSave");
+                });
+                Drive.Click(form, "btnCopy");
                 GridView view = Ui.Get<GridView>(form, "gridView1");
                 Assert.Equal(3, Enumerable.Range(0, view.DataRowCount).Count(i => view.GetDataRow(i)["COST_YYMM"].ToString() == to.ToString("yyyy-MM") && view.GetDataRow(i)["SYS_CODE"].ToString() == "T11W1"));
             });
-            Assert.Equal(new[] { "选择的复制年月不能相同！", "请选择要复制的仓库记录！", "请选择要复制的项目！", "数据【 复制 】完成！" },
+            Assert.Equal(new[] { "选择的复制年月不能相同！", "请选择要复制的仓库记录！", "请选择要复制的项目！", "数据【 复制 】完成！", "数据【 复制 】完成！" },
                 Ui.Messages.Where(m => !m.StartsWith("确定要")).Select(m => m.Trim()));
             DataTable copied = Db.Query("select SYS_CODE,COST_CODE,COST_AMT,COST_Rate,COST_AMT_RMB from TR_CostByTotalMth where SYS_CODE like 'T11W%' and COST_YYMM='" + to.ToString("yyyy-MM") + "' order by COST_CODE");
             Assert.Equal(new[] { "T11W1 SC01 1000 1 1000", "T11W1 SC02 200 0.5 0", "T11W1 SC03 300 1 300" },

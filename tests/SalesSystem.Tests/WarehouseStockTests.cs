@@ -75,10 +75,20 @@ namespace SalesSystem.Tests
             Ui.Get<ComboBoxEdit>(form, "com_LCR_Code").Controls.OfType<Button>().Single().PerformClick();
         }
 
-        private static void StockInByTruck(FrmStockInMenu menu)
+        // With a remark, it is typed into the first row's cell first, which leaves the row's tick as it was.
+        private static void StockInByTruck(FrmStockInMenu menu, string remark = null)
         {
             Ui.WhenShown<FrmStockIn_Car>(dialog =>
             {
+                if (remark != null)
+                {
+                    DataGridView table = Ui.Get<GridControl>(dialog, "GridTruckDet").Controls.OfType<DataGridView>().Single();
+                    table.CurrentCell = table[table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "备注").Index, 0];
+                    table.BeginEdit(false);
+                    table.EditingControl.Text = remark;
+                    table.EndEdit();
+                    Assert.Equal(new object[] { remark, "Y" }, new[] { "PC_Cust_Rmk", "Sel" }.Select(f => Ui.Get<GridView>(dialog, "gridView1").GetDataRow(0)[f]));
+                }
                 PickLocation(dialog, "A01-01");
                 Ui.Get<SimpleButton>(dialog, "btnEdit").PerformClick();
                 Click(dialog, "btnSave");
@@ -113,7 +123,7 @@ namespace SalesSystem.Tests
                 GridView trucks = Ui.Get<GridView>(menu, "gridView5");
                 Assert.Equal(1, trucks.DataRowCount);
 
-                StockInByTruck(menu);
+                StockInByTruck(menu, "轻放");
                 Assert.Equal("是", trucks.GetDataRow(0)["PC_InStock_Flag"]);
                 Assert.Equal("已确认", Ui.Get<GridView>(menu, "gridView6").GetDataRow(0)["BK_RPT_STATUS"]);
                 DataRow stock = One(balance);
