@@ -40,12 +40,12 @@ namespace SalesSystem.Sales.O
             DGviewSave.InitDGViewXtra(this.gridView3);
             Clear_Text();
             LoadInitData();
-            ((GridView)gridView1).FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
-            ((GridView)gridView3).FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView3_FocusedRowChanged);
+            gridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
+            gridView3.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView3_FocusedRowChanged);
             //表格列锁定
             for (int i = 0; i < 3; i++)
             {
-                ((GridView)gridView3).Columns[i].Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+                gridView3.Columns[i].Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
             }
         }
         #endregion
@@ -169,7 +169,7 @@ namespace SalesSystem.Sales.O
                     LabWBNo.Text = str_BK_WB_No;
                     // This is read through the grid after binding, so it comes from whichever row
                     // the grid has focused at that moment.
-                    str_BK_ToT_PCS = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_ITM_PCS"]).ToString();
+                    str_BK_ToT_PCS = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_ITM_PCS"]).ToString();
                 }
                 // The label grid is refreshed even when nothing matched. The current waybill is
                 // empty then, so the grid stays empty.
@@ -190,11 +190,11 @@ namespace SalesSystem.Sales.O
             try
             {
                 // An empty result has no pages to move through.
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView3).DataRowCount == 0)
+                if (gridView3.DataRowCount == 0)
                 {
                     return;
                 }
-                ((GridView)gridView3).FocusedRowHandle = 0;
+                gridView3.FocusedRowHandle = 0;
                 this.Cursor = Cursors.WaitCursor;
                 string sql1 = pageControls1.GetListByPagerQuery_Asc(mainSQL, "TB_CustBookingInfo");
                 rs = VarAbstr.GetDataSetbysql(sql1, "");
@@ -204,7 +204,7 @@ namespace SalesSystem.Sales.O
                     intBK_LINENO = (int)(Microsoft.VisualBasic.Conversion.Val(rs.Tables[0].Rows[0]["BK_LINENO"].ToString()));
                     str_BK_INSTOCK_CODE = rs.Tables[0].Rows[0]["BK_INSTOCK_CODE"].ToString();
                     LabWBNo.Text = str_BK_WB_No;
-                    str_BK_ToT_PCS = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_ITM_PCS"]).ToString();
+                    str_BK_ToT_PCS = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_ITM_PCS"]).ToString();
                 }
                 // Binding the new page moves the focus, and that refreshes the label grid through
                 // the focused-row handler.
@@ -435,11 +435,11 @@ namespace SalesSystem.Sales.O
             try
             {
                 // Editing needs both a selected waybill line and at least one label on it.
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView3).DataRowCount == 0)
+                if (gridView3.DataRowCount == 0)
                 {
                     return;
                 }
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount == 0)
+                if (gridView1.DataRowCount == 0)
                 {
                     MessageBox.Show("没有库存登记　标签记录！      ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -462,7 +462,7 @@ namespace SalesSystem.Sales.O
                 }
                 // Type "M" waybills use one edit dialog and all other types use another. The line
                 // number is handed over through a static field before the dialog is built.
-                if (((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_Type"]).ToString() == "M")
+                if (gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_Type"]).ToString() == "M")
                 {
                     FrmDimensionE.intBK_LINENO = intBK_LINENO;
                     FrmDimensionE _objFrmDimensionE = new FrmDimensionE();
@@ -487,29 +487,29 @@ namespace SalesSystem.Sales.O
         {
             // A left double-click on a label row copies that row into the shared fields read by
             // the dialogs.
-            GridHitInfo hitInfo = ((GridView)gridView1).CalcHitInfo(new Point(e.X, e.Y));
+            GridHitInfo hitInfo = gridView1.CalcHitInfo(new Point(e.X, e.Y));
             if (e.Button == System.Windows.Forms.MouseButtons.Left && e.Clicks == 2)//鼠标左键双击
             {
                 if (hitInfo.InRow)      //将光标定位在某行上
                 {
                     try
                     {
-                        if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount == 0)
+                        if (gridView1.DataRowCount == 0)
                         {
                             return;
                         }
-                        str_BK_CARGO_ID = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_CARGO_ID"].ToString().Trim();
-                        str_BK_PLT_TYPE = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_PLT_TYPE"].ToString().Trim();
-                        str_BK_PLT = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_PLT"].ToString().Trim();
-                        str_BK_CTN = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_CTN"].ToString().Trim();
-                        str_BK_INNER_CTN = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_INNER_CTN"].ToString().Trim();
-                        str_BK_LH = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_LH"].ToString().Trim();
-                        str_BK_WH = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_WH"].ToString().Trim();
-                        str_BK_HH = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_HH"].ToString().Trim();
-                        str_BK_Vol = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_Vol"].ToString().Trim();
-                        str_BK_Vol_WT = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_Vol_WT"].ToString().Trim();
-                        str_BK_WT = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_WT"].ToString().Trim();
-                        str_BK_ITM_NO = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_ITM_NO"].ToString().Trim();
+                        str_BK_CARGO_ID = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_CARGO_ID"].ToString().Trim();
+                        str_BK_PLT_TYPE = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_PLT_TYPE"].ToString().Trim();
+                        str_BK_PLT = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_PLT"].ToString().Trim();
+                        str_BK_CTN = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_CTN"].ToString().Trim();
+                        str_BK_INNER_CTN = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_INNER_CTN"].ToString().Trim();
+                        str_BK_LH = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_LH"].ToString().Trim();
+                        str_BK_WH = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_WH"].ToString().Trim();
+                        str_BK_HH = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_HH"].ToString().Trim();
+                        str_BK_Vol = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_Vol"].ToString().Trim();
+                        str_BK_Vol_WT = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_Vol_WT"].ToString().Trim();
+                        str_BK_WT = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_WT"].ToString().Trim();
+                        str_BK_ITM_NO = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_ITM_NO"].ToString().Trim();
                     }
                     catch (Exception GridPackList_MouseDown)
                     {
@@ -524,29 +524,29 @@ namespace SalesSystem.Sales.O
         {
             try
             {
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).FocusedRowHandle < 0)
+                if (gridView1.FocusedRowHandle < 0)
                 {
                     return;
                 }
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount == 0)
+                if (gridView1.DataRowCount == 0)
                 {
                     return;
                 }
                 // "Sel" comes from the query as an empty string. The first click sets it to "Y",
                 // and later clicks toggle it between "Y" and "N".
-                if (((GridView)gridView1).GetRowCellValue(((GridView)gridView1).FocusedRowHandle, ((GridView)gridView1).Columns["Sel"]).ToString() == "Y")
+                if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["Sel"]).ToString() == "Y")
                 {
-                    ((GridView)gridView1).SetRowCellValue(((GridView)gridView1).FocusedRowHandle, ((GridView)gridView1).Columns["Sel"], "N");
+                    gridView1.SetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["Sel"], "N");
                     this.repositoryItemCheckEdit1.ValueUnchecked = "N";
                 }
-                else if (((GridView)gridView1).GetRowCellValue(((GridView)gridView1).FocusedRowHandle, ((GridView)gridView1).Columns["Sel"]).ToString() == "N")
+                else if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["Sel"]).ToString() == "N")
                 {
-                    ((GridView)gridView1).SetRowCellValue(((GridView)gridView1).FocusedRowHandle, ((GridView)gridView1).Columns["Sel"], "Y");
+                    gridView1.SetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["Sel"], "Y");
                     this.repositoryItemCheckEdit1.ValueChecked = "Y";
                 }
                 else
                 {
-                    ((GridView)gridView1).SetRowCellValue(((GridView)gridView1).FocusedRowHandle, ((GridView)gridView1).Columns["Sel"], "Y");
+                    gridView1.SetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["Sel"], "Y");
                     this.repositoryItemCheckEdit1.ValueChecked = "Y";
                 }
             }
@@ -567,7 +567,7 @@ namespace SalesSystem.Sales.O
         private void btnAddLabel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // A label is created only for a waybill line chosen in the upper grid.
-            if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView3).DataRowCount == 0)
+            if (gridView3.DataRowCount == 0)
             {
                 return;
             }
@@ -579,13 +579,13 @@ namespace SalesSystem.Sales.O
             // MaxPltNO is the pallet number of the last row in the label grid, or "0" when there
             // are none. Sorting is turned off on that grid, so the last row is the last row the
             // query returned.
-            if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount == 0)
+            if (gridView1.DataRowCount == 0)
             {
                 MaxPltNO = "0";
             }
             else
             {
-                MaxPltNO = ((GridView)gridView1).GetRowCellValue(((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount - 1, ((GridView)gridView1).Columns["BK_PLT_NO"]).ToString();
+                MaxPltNO = gridView1.GetRowCellValue(gridView1.DataRowCount - 1, gridView1.Columns["BK_PLT_NO"]).ToString();
             }
             // Labels cannot be added once the waybill's inventory status is "Y" or "U".
             SQL = "select BK_IN_STATUS from TB_StockMBA where BK_WB_NO='" + SqlText(str_BK_WB_No) + "'";
@@ -615,7 +615,7 @@ namespace SalesSystem.Sales.O
             try
             {
                 string strBK_CARGO_ID = "";
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount == 0)
+                if (gridView1.DataRowCount == 0)
                 {
                     MessageBox.Show("没有库存登记　标签记录！      ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -634,13 +634,13 @@ namespace SalesSystem.Sales.O
                 // Counts the ticked rows and remembers the cargo id of the last ticked one. Only
                 // one label may be deleted at a time.
                 int a = 0;
-                for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount; i++)
+                for (int i = 0; i < gridView1.DataRowCount; i++)
                 {
-                    string yc = ((GridView)gridView1).GetDataRow(i)["Sel"].ToString();
-                    if (((GridView)gridView1).GetRowCellValue(i, ((GridView)gridView1).Columns["Sel"]).ToString() == "Y")
+                    string yc = gridView1.GetDataRow(i)["Sel"].ToString();
+                    if (gridView1.GetRowCellValue(i, gridView1.Columns["Sel"]).ToString() == "Y")
                     {
                         a++;
-                        strBK_CARGO_ID = ((GridView)gridView1).GetRowCellValue(i, ((GridView)gridView1).Columns["BK_CARGO_ID"]).ToString();
+                        strBK_CARGO_ID = gridView1.GetRowCellValue(i, gridView1.Columns["BK_CARGO_ID"]).ToString();
                     }
                 }
                 if (a == 0)
@@ -652,9 +652,9 @@ namespace SalesSystem.Sales.O
                 if (a > 1 )
                 {
                     MessageBox.Show("一次只能删除一个标签, 请准确勾选需要删除的标签！  ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount; i++)
+                    for (int i = 0; i < gridView1.DataRowCount; i++)
                     {
-                        ((GridView)gridView1).SetRowCellValue(i, ((GridView)gridView1).Columns["Sel"], "N");
+                        gridView1.SetRowCellValue(i, gridView1.Columns["Sel"], "N");
                         this.repositoryItemCheckEdit1.ValueUnchecked = "N";
                     }
                     return;
@@ -751,16 +751,16 @@ namespace SalesSystem.Sales.O
             try
             {
                 int sumSel = 0;
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount == 0)
+                if (gridView1.DataRowCount == 0)
                 {
                     return;
                 }
                 // The total shown on each printed label is the number of label rows on this line.
                 // For example, 3 rows print as "n / 3".
-                str_BK_ToT_PCS = ((GridView)gridView1).DataRowCount.ToString();
-                for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount; i++)
+                str_BK_ToT_PCS = gridView1.DataRowCount.ToString();
+                for (int i = 0; i < gridView1.DataRowCount; i++)
                 {
-                    if (((GridView)gridView1).GetRowCellValue(i, ((GridView)gridView1).Columns["Sel"]).ToString() == "Y")
+                    if (gridView1.GetRowCellValue(i, gridView1.Columns["Sel"]).ToString() == "Y")
                     {
                         sumSel++;
                     }
@@ -786,17 +786,17 @@ namespace SalesSystem.Sales.O
                         break;
                     }
                 }
-                for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount; i++)
+                for (int i = 0; i < gridView1.DataRowCount; i++)
                 {
-                    if (((GridView)gridView1).GetRowCellValue(i, ((GridView)gridView1).Columns["Sel"]).ToString() == "Y")
+                    if (gridView1.GetRowCellValue(i, gridView1.Columns["Sel"]).ToString() == "Y")
                     {
                         // These fields are read by the page handler, so they must be set before
                         // Print is called.
-                        strCurr_BK_PLT_NO = ((GridView)gridView1).GetRowCellValue(i, ((GridView)gridView1).Columns["BK_PLT_NO"]).ToString();
-                        CurrCargoId = ((GridView)gridView1).GetRowCellValue(i, ((GridView)gridView1).Columns["BK_CARGO_ID"]).ToString();
+                        strCurr_BK_PLT_NO = gridView1.GetRowCellValue(i, gridView1.Columns["BK_PLT_NO"]).ToString();
+                        CurrCargoId = gridView1.GetRowCellValue(i, gridView1.Columns["BK_CARGO_ID"]).ToString();
                         // Printing also overwrites the shared current waybill with the label's
                         // waybill.
-                        str_BK_WB_No = ((GridView)gridView1).GetRowCellValue(i, ((GridView)gridView1).Columns["BK_WB_NO"]).ToString();
+                        str_BK_WB_No = gridView1.GetRowCellValue(i, gridView1.Columns["BK_WB_NO"]).ToString();
                         // The handler is attached for one Print call and detached afterwards, so
                         // each ticked label prints exactly one page.
                         fPrintDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.PrintDocument_PrintPage);
@@ -923,28 +923,28 @@ namespace SalesSystem.Sales.O
 
         private void gridView3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView3).DataRowCount == 0)
+            if (gridView3.DataRowCount == 0)
             {
                 return;
             }
             //Ctrl+C
             if (e.Control & e.KeyCode == Keys.C)
             {
-                Clipboard.SetDataObject(((GridView)gridView3).GetFocusedRowCellValue(((GridView)gridView3).FocusedColumn));
+                Clipboard.SetDataObject(gridView3.GetFocusedRowCellValue(gridView3.FocusedColumn));
                 e.Handled = true;
             }
         }
 
         private void gridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount == 0)
+            if (gridView1.DataRowCount == 0)
             {
                 return;
             }
             //Ctrl+C
             if (e.Control & e.KeyCode == Keys.C)
             {
-                Clipboard.SetDataObject(((GridView)gridView1).GetFocusedRowCellValue(((GridView)gridView1).FocusedColumn));
+                Clipboard.SetDataObject(gridView1.GetFocusedRowCellValue(gridView1.FocusedColumn));
                 e.Handled = true;
             }
             // The Delete key runs the same checks and confirmation as the delete button.
@@ -959,11 +959,11 @@ namespace SalesSystem.Sales.O
             try
             {
                 // Setting ValueChecked to "Y" makes the check editor treat "Y" as ticked.
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount > 0)
+                if (gridView1.DataRowCount > 0)
                 {
-                    for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount; i++)
+                    for (int i = 0; i < gridView1.DataRowCount; i++)
                     {
-                        ((GridView)gridView1).SetRowCellValue(i, ((GridView)gridView1).Columns["Sel"], "Y");
+                        gridView1.SetRowCellValue(i, gridView1.Columns["Sel"], "Y");
                         this.repositoryItemCheckEdit1.ValueChecked = "Y";
                     }
                 }
@@ -979,11 +979,11 @@ namespace SalesSystem.Sales.O
             try
             {
                 
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount > 0)
+                if (gridView1.DataRowCount > 0)
                 {
-                    for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount; i++)
+                    for (int i = 0; i < gridView1.DataRowCount; i++)
                     {
-                        ((GridView)gridView1).SetRowCellValue(i, ((GridView)gridView1).Columns["Sel"], "N");
+                        gridView1.SetRowCellValue(i, gridView1.Columns["Sel"], "N");
                         this.repositoryItemCheckEdit1.ValueUnchecked = "N";
                     }
                 }
@@ -1000,15 +1000,15 @@ namespace SalesSystem.Sales.O
             try
             {
 
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount == 0)
+                if (gridView1.DataRowCount == 0)
                 {
                     MessageBox.Show("没有标签数据可以导出，请确认！            ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
                 int a = 0;
-                for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount; i++)
+                for (int i = 0; i < gridView1.DataRowCount; i++)
                 {
-                    if (((GridView)gridView1).GetRowCellValue(i, ((GridView)gridView1).Columns["Sel"]).ToString() == "Y")
+                    if (gridView1.GetRowCellValue(i, gridView1.Columns["Sel"]).ToString() == "Y")
                     {
                         a++;
                     }
@@ -1020,7 +1020,7 @@ namespace SalesSystem.Sales.O
                 }
                 // The cargo id comes from the focused row, not from the ticked rows. Ticking only
                 // confirms that something is chosen.
-                string strBK_CARGO_ID = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_CARGO_ID"].ToString();
+                string strBK_CARGO_ID = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_CARGO_ID"].ToString();
                 SQL = "select * from TB_LabelSubList where BK_WB_No='" + SqlText(str_BK_WB_No) + "' and BK_CARGO_ID='" + SqlText(strBK_CARGO_ID) + "'";
                 rs=VarAbstr.GetDataSetbysql(SQL, "");
                 if(rs.Tables[0].Rows.Count==0)
@@ -1082,7 +1082,7 @@ namespace SalesSystem.Sales.O
         {
             try
             {
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView3).DataRowCount == 0)
+                if (gridView3.DataRowCount == 0)
                 {
                     return;
                 }
@@ -1192,43 +1192,43 @@ namespace SalesSystem.Sales.O
             {
                 // Handles below zero are group or new rows, and there is no waybill line to load
                 // for them.
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView3).DataRowCount == 0 || ((GridView)gridView3).FocusedRowHandle < 0)
+                if (gridView3.DataRowCount == 0 || gridView3.FocusedRowHandle < 0)
                 {
                     return;
                 }
                 //运单号码
-                str_BK_WB_No = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_WB_No"]).ToString();
+                str_BK_WB_No = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_WB_No"]).ToString();
 
-                intBK_LINENO = (int)(Microsoft.VisualBasic.Conversion.Val(((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_LINENO"]).ToString()));
+                intBK_LINENO = (int)(Microsoft.VisualBasic.Conversion.Val(gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_LINENO"]).ToString()));
                 LabWBNo.Text = str_BK_WB_No;
                 //订单号码
-                str_BK_OrdNo = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_OrdNo"]).ToString();
+                str_BK_OrdNo = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_OrdNo"]).ToString();
                 //始发城市
-                str_BK_BeginCity_Name = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_BeginCity_Name"]).ToString();
+                str_BK_BeginCity_Name = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_BeginCity_Name"]).ToString();
                 //目的城市
-                str_BK_EndCity_Name = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_EndCity_Name"]).ToString();
+                str_BK_EndCity_Name = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_EndCity_Name"]).ToString();
                 //仓库代码
-                str_BK_INSTOCK_CODE = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_INSTOCK_CODE"]).ToString();
+                str_BK_INSTOCK_CODE = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_INSTOCK_CODE"]).ToString();
                 //BK_Pick_Cust_Flag
-                str_BK_Pick_Cust_Flag = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_Pick_Cust_Flag"]).ToString();
+                str_BK_Pick_Cust_Flag = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_Pick_Cust_Flag"]).ToString();
                 //BK_Pick_Flag
-                str_BK_Pick_Flag = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_Pick_Flag"]).ToString(); ;
+                str_BK_Pick_Flag = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_Pick_Flag"]).ToString(); ;
                 //发货人
-                str_BK_ShipperName = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_ShipperName"]).ToString();
+                str_BK_ShipperName = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_ShipperName"]).ToString();
                 //收货人
-                str_BK_ConsigneeName = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_ConsigneeName"]).ToString();
+                str_BK_ConsigneeName = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_ConsigneeName"]).ToString();
                 //货物
-                str_BK_SUM_ITM_NAME = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_ITM_NAME"]).ToString();
+                str_BK_SUM_ITM_NAME = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_ITM_NAME"]).ToString();
                 //发票
-                str_BK_INVNO_List = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_INV_NO"]).ToString();
+                str_BK_INVNO_List = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_INV_NO"]).ToString();
                 //件数
-                str_BK_ToT_PCS = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_ITM_PCS"]).ToString();
+                str_BK_ToT_PCS = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_ITM_PCS"]).ToString();
                 //板数
-                str_BK_ToT_PLT = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_ITM_PLT"]).ToString();
+                str_BK_ToT_PLT = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_ITM_PLT"]).ToString();
                 //箱数
-                str_BK_ToT_CTN = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_ITM_CTN"]).ToString();
+                str_BK_ToT_CTN = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_ITM_CTN"]).ToString();
                 //重量
-                str_BK_ToT_WT = ((GridView)gridView3).GetRowCellValue(((GridView)gridView3).FocusedRowHandle, ((GridView)gridView3).Columns["BK_ITM_WT"]).ToString();
+                str_BK_ToT_WT = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, gridView3.Columns["BK_ITM_WT"]).ToString();
                 //包装信息
                 Load_GridPackList_Data();
                 //体积系数
@@ -1249,28 +1249,28 @@ namespace SalesSystem.Sales.O
         {
             try
             {
-                if (((GridView)gridView1).FocusedRowHandle < 0)
+                if (gridView1.FocusedRowHandle < 0)
                 {
                     return;
                 }
-                if (((DevExpress.XtraGrid.Views.Base.BaseView)gridView1).DataRowCount == 0)
+                if (gridView1.DataRowCount == 0)
                 {
                     return;
                 }
                 // Focusing a label row also overwrites the shared current waybill number.
-                str_BK_WB_No = ((GridView)gridView1).GetRowCellValue(((GridView)gridView1).FocusedRowHandle, ((GridView)gridView1).Columns["BK_WB_NO"]).ToString();
-                str_BK_CARGO_ID = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_CARGO_ID"].ToString().Trim();
-                str_BK_PLT_TYPE = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_PLT_TYPE"].ToString().Trim();
-                str_BK_PLT = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_PLT"].ToString().Trim();
-                str_BK_CTN = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_CTN"].ToString().Trim();
-                str_BK_INNER_CTN = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_INNER_CTN"].ToString().Trim();
-                str_BK_LH = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_LH"].ToString().Trim();
-                str_BK_WH = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_WH"].ToString().Trim();
-                str_BK_HH = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_HH"].ToString().Trim();
-                str_BK_Vol = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_Vol"].ToString().Trim();
-                str_BK_Vol_WT = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_Vol_WT"].ToString().Trim();
-                str_BK_WT = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_WT"].ToString().Trim();
-                str_BK_ITM_NO = ((GridView)gridView1).GetDataRow(((GridView)gridView1).FocusedRowHandle)["BK_ITM_NO"].ToString().Trim();
+                str_BK_WB_No = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns["BK_WB_NO"]).ToString();
+                str_BK_CARGO_ID = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_CARGO_ID"].ToString().Trim();
+                str_BK_PLT_TYPE = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_PLT_TYPE"].ToString().Trim();
+                str_BK_PLT = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_PLT"].ToString().Trim();
+                str_BK_CTN = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_CTN"].ToString().Trim();
+                str_BK_INNER_CTN = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_INNER_CTN"].ToString().Trim();
+                str_BK_LH = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_LH"].ToString().Trim();
+                str_BK_WH = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_WH"].ToString().Trim();
+                str_BK_HH = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_HH"].ToString().Trim();
+                str_BK_Vol = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_Vol"].ToString().Trim();
+                str_BK_Vol_WT = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_Vol_WT"].ToString().Trim();
+                str_BK_WT = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_WT"].ToString().Trim();
+                str_BK_ITM_NO = gridView1.GetDataRow(gridView1.FocusedRowHandle)["BK_ITM_NO"].ToString().Trim();
             }
             catch (Exception gridView1_FocusedRowChanged)
             {
