@@ -399,12 +399,11 @@ namespace SalesSystem.Sales.O
                 // keeps the earlier default so it can be restored at the end.
                 foreach (ManagementObject mo in queryCollection)
                 {
-                    ManagementObject comObject = (ManagementObject)mo;
                     // 查找并设置为默认打印机
-                    if (comObject["Name"].ToString().IndexOf("T82") >= 0)
+                    if (mo["Name"].ToString().IndexOf("T82") >= 0)
                     {
-                        CurrPrinterName = comObject["Name"].ToString();
-                        comObject.InvokeMethod("SetDefaultPrinter", null);
+                        CurrPrinterName = mo["Name"].ToString();
+                        mo.InvokeMethod("SetDefaultPrinter", null);
                         break;
                     }
                 }
@@ -485,12 +484,11 @@ namespace SalesSystem.Sales.O
                 queryCollection = query.Get();
                 foreach (ManagementObject mo in queryCollection)
                 {
-                    ManagementObject comObject = (ManagementObject)mo;
                     // 查找并设置为默认打印机
-                    if (comObject["Name"].ToString().IndexOf("T82") >= 0)
+                    if (mo["Name"].ToString().IndexOf("T82") >= 0)
                     {
-                        CurrPrinterName = comObject["Name"].ToString();
-                        comObject.InvokeMethod("SetDefaultPrinter", null);
+                        CurrPrinterName = mo["Name"].ToString();
+                        mo.InvokeMethod("SetDefaultPrinter", null);
                         break;
                     }
                 }

@@ -636,7 +636,6 @@ namespace SalesSystem.Sales.O
                 int a = 0;
                 for (int i = 0; i < gridView1.DataRowCount; i++)
                 {
-                    string yc = gridView1.GetDataRow(i)["Sel"].ToString();
                     if (gridView1.GetRowCellValue(i, gridView1.Columns["Sel"]).ToString() == "Y")
                     {
                         a++;
