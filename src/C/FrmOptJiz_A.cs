@@ -287,10 +287,8 @@ namespace SalesSystem.Sales.C
                 // written to all three tables below.
                 str_CurrBillCode = "B" + VarAbstr.GetSeqByDate("B");
                 string GetWB_NO = "";
-                string Sqlcontext = "";
                 string SqlcontextA = "";
 
-                string GetUOM_CODE = "";
                 string SqlcontextB = "";
                 string SqlcontextC = "";
 

@@ -55,7 +55,6 @@ namespace SalesSystem.Sales.S
                     string tempOne = "", tempTwo = "", tempThree = "", tempFour = "", tempFive = "", tempSix = "", tempSeven = "";
                     int indexOne = 0, indexTwo = 0, indexThree = 0, indexFour = 0, indexFive = 0, indexSix = 0, indexSeven = 0,
                         indexEight = 0, indexNine =0, indexTen =0, indexEle=0, indexTwe=0, indexThir=0, indexFif = 0, indexFouf = 0, indexSixt=0, indexSevt = 0, indexWeigh = 0, totalCount=0;
-                    int num = 1;
                     for (int i = 1; i <= xSt.UsedRange.Columns.Count; i++)
                     {
                         this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
