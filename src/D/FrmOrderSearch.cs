@@ -113,7 +113,7 @@ namespace SalesSystem.Sales.D
                 string fullpath = "";
                 try
                 {
-                    int DriverCol;
+                    int index;
                     this.Cursor = Cursors.WaitCursor;
                     fullpath = ExcelManager.DialogToExcel(this.gridView1, "订单查询" + DateTime.Now.ToString("yyMMdd"), 0);
                     if (fullpath != "No")
@@ -125,88 +125,88 @@ namespace SalesSystem.Sales.D
                         Excel.ActiveWindow.DisplayZeros = false;
                         Excel.ActiveWindow.SplitRow = 1;
                         Excel.ActiveWindow.FreezePanes = true;
-                        string strold = "";
-                        string s = "";
-                        int num = 0;
-                        int num2 = 0;
-                        int num3 = 0;
-                        int num4 = 0;
-                        int num5 = 0;
-                        for (DriverCol = 1; DriverCol <= wsheet.UsedRange.Columns.Count; DriverCol++)
+                        string lastChargeNo = "";
+                        string lastDispatchDate = "";
+                        int chargeNoCol = 0;
+                        int routeCol = 0;
+                        int tonnageCol = 0;
+                        int dispatchDateCol = 0;
+                        int mergeEndRow = 0;
+                        for (index = 1; index <= wsheet.UsedRange.Columns.Count; index++)
                         {
                             this.Cursor = Cursors.WaitCursor;
-                            string str3 = ((Microsoft.Office.Interop.Excel.Range) wsheet.Cells[1, DriverCol]).Text.ToString();
-                            if (str3 == "计费单号")
+                            string caption = ((Microsoft.Office.Interop.Excel.Range) wsheet.Cells[1, index]).Text.ToString();
+                            if (caption == "计费单号")
                             {
-                                num = DriverCol;
+                                chargeNoCol = index;
                             }
-                            if (str3 == "结算路线")
+                            if (caption == "结算路线")
                             {
-                                num2 = DriverCol;
+                                routeCol = index;
                             }
-                            if (str3 == "吨位")
+                            if (caption == "吨位")
                             {
-                                num3 = DriverCol;
+                                tonnageCol = index;
                             }
-                            if (str3 == "发车日期")
+                            if (caption == "发车日期")
                             {
-                                num4 = DriverCol;
+                                dispatchDateCol = index;
                             }
                         }
-                        for (DriverCol = 1; DriverCol < wsheet.UsedRange.Rows.Count; DriverCol++)
+                        for (index = 1; index < wsheet.UsedRange.Rows.Count; index++)
                         {
                             Microsoft.Office.Interop.Excel.Range range;
                             this.Cursor = Cursors.WaitCursor;
-                            if (DriverCol == (this.gridView1.DataRowCount + 1))
+                            if (index == (this.gridView1.DataRowCount + 1))
                             {
-                                num5 = DriverCol + 1;
+                                mergeEndRow = index + 1;
                             }
                             else
                             {
-                                num5 = DriverCol;
+                                mergeEndRow = index;
                             }
-                            if (num == 0)
+                            if (chargeNoCol == 0)
                             {
                                 break;
                             }
-                            string str = ((Microsoft.Office.Interop.Excel.Range) wsheet.Cells[DriverCol + 1, num]).Text.ToString().Trim();
-                            if (str == "")
+                            string chargeNo = ((Microsoft.Office.Interop.Excel.Range) wsheet.Cells[index + 1, chargeNoCol]).Text.ToString().Trim();
+                            if (chargeNo == "")
                             {
                                 break;
                             }
-                            string str4 = ((Microsoft.Office.Interop.Excel.Range) wsheet.Cells[DriverCol + 1, num4]).Text.ToString().Trim();
-                            if (strold == str)
+                            string dispatchDate = ((Microsoft.Office.Interop.Excel.Range) wsheet.Cells[index + 1, dispatchDateCol]).Text.ToString().Trim();
+                            if (lastChargeNo == chargeNo)
                             {
-                                range = wsheet.get_Range(wsheet.Cells[DriverCol + 1, num], wsheet.Cells[num5, num]);
+                                range = wsheet.get_Range(wsheet.Cells[index + 1, chargeNoCol], wsheet.Cells[mergeEndRow, chargeNoCol]);
                                 range.Application.DisplayAlerts = false;
                                 range.Merge(Nothing);
                                 range.Application.DisplayAlerts = true;
-                                if (num2 != 0)
+                                if (routeCol != 0)
                                 {
-                                    range = wsheet.get_Range(wsheet.Cells[DriverCol + 1, num2], wsheet.Cells[num5, num2]);
+                                    range = wsheet.get_Range(wsheet.Cells[index + 1, routeCol], wsheet.Cells[mergeEndRow, routeCol]);
                                     range.Application.DisplayAlerts = false;
                                     range.Merge(Nothing);
                                     range.Application.DisplayAlerts = true;
                                 }
-                                if (num3 != 0)
+                                if (tonnageCol != 0)
                                 {
-                                    range = wsheet.get_Range(wsheet.Cells[DriverCol + 1, num3], wsheet.Cells[num5, num3]);
+                                    range = wsheet.get_Range(wsheet.Cells[index + 1, tonnageCol], wsheet.Cells[mergeEndRow, tonnageCol]);
                                     range.Application.DisplayAlerts = false;
                                     range.Merge(Nothing);
                                     range.Application.DisplayAlerts = true;
                                 }
-                                if ((num4 != 0) && (s == str4))
+                                if ((dispatchDateCol != 0) && (lastDispatchDate == dispatchDate))
                                 {
-                                    range = wsheet.get_Range(wsheet.Cells[DriverCol + 1, num4], wsheet.Cells[num5, num4]);
+                                    range = wsheet.get_Range(wsheet.Cells[index + 1, dispatchDateCol], wsheet.Cells[mergeEndRow, dispatchDateCol]);
                                     range.Application.DisplayAlerts = false;
                                     range.Merge(Nothing);
                                     range.Application.DisplayAlerts = true;
                                 }
                             }
-                            strold = str;
-                            s = str4;
+                            lastChargeNo = chargeNo;
+                            lastDispatchDate = dispatchDate;
                         }
-                        for (DriverCol = 0; DriverCol < 2; DriverCol++)
+                        for (index = 0; index < 2; index++)
                         {
                             Microsoft.Office.Interop.Excel.Range rDel = (Microsoft.Office.Interop.Excel.Range) wsheet.Rows[this.gridView1.DataRowCount + 2, Nothing];
                             rDel.Delete(Nothing);
