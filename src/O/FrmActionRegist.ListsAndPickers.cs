@@ -33,10 +33,10 @@ namespace SalesSystem.Sales.O
             try
             {
                 GridFee.DataSource = null;
-                decimal num = 0M;
-                decimal num2 = 0M;
-                decimal num3 = 0M;
-                decimal num4 = 0M;
+                decimal counterCash = 0M;
+                decimal counterOctopus = 0M;
+                decimal otherCash = 0M;
+                decimal otherCheque = 0M;
                 // SQL is kept on the form because pageControls2_PagerChanged wraps the same text
                 // to fetch other pages. The inner query must stay wrapped in "(...) as x1",
                 // because that alias is passed to the pager.
@@ -107,10 +107,10 @@ namespace SalesSystem.Sales.O
                 this.pageControls2.RowsTotal = this.rs.Tables[0].Rows.Count;
                 if (this.rs.Tables[0].Rows.Count > 0)
                 {
-                    // The loop builds four running totals. num is gate, registration and overtime
-                    // fees paid with the cash value. num2 is those same fees with any other pay
-                    // value, including blank. num3 is other fees paid with the cash value, and
-                    // num4 is other fees paid with the cheque value.
+                    // The loop builds four running totals. counterCash is gate, registration and
+                    // overtime fees paid with the cash value. counterOctopus is those same fees with
+                    // any other pay value, including blank. otherCash is other fees paid with the
+                    // cash value, and otherCheque is other fees paid with the cheque value.
                     for (int i = 0; i < this.rs.Tables[0].Rows.Count; i++)
                     {
                         if (this.rs.Tables[0].Rows[i]["RPT_GateFee_Pay"].ToString() == "现金")
@@ -118,37 +118,37 @@ namespace SalesSystem.Sales.O
                             // Conversion.Val reads the leading number of the text and gives 0 for
                             // empty or non-numeric text, so a null fee adds nothing instead of
                             // throwing. For example, "12.5" adds 12.5.
-                            num += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_GateFee"].ToString());
+                            counterCash += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_GateFee"].ToString());
                         }
                         else
                         {
-                            num2 += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_GateFee"].ToString());
+                            counterOctopus += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_GateFee"].ToString());
                         }
                         if (this.rs.Tables[0].Rows[i]["RPT_RegFee_Pay"].ToString() == "现金")
                         {
-                            num += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_RegFee"].ToString());
+                            counterCash += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_RegFee"].ToString());
                         }
                         else
                         {
-                            num2 += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_RegFee"].ToString());
+                            counterOctopus += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_RegFee"].ToString());
                         }
                         if (this.rs.Tables[0].Rows[i]["RPT_OTFee_Pay"].ToString() == "现金")
                         {
-                            num += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_OTFee"].ToString());
+                            counterCash += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_OTFee"].ToString());
                         }
                         else
                         {
-                            num2 += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_OTFee"].ToString());
+                            counterOctopus += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["RPT_OTFee"].ToString());
                         }
                         // Other fees use their own pay column. An other fee whose pay value is
                         // neither cash nor cheque is left out of every total.
                         if (this.rs.Tables[0].Rows[i]["RPT_OptFee_Pay"].ToString() == "现金")
                         {
-                            num3 += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["AC_RPT_OthFee"].ToString());
+                            otherCash += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["AC_RPT_OthFee"].ToString());
                         }
                         else if (this.rs.Tables[0].Rows[i]["RPT_OptFee_Pay"].ToString() == "支票")
                         {
-                            num4 += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["AC_RPT_OthFee"].ToString());
+                            otherCheque += (decimal) Conversion.Val(this.rs.Tables[0].Rows[i]["AC_RPT_OthFee"].ToString());
                         }
                     }
                 }
@@ -163,13 +163,13 @@ namespace SalesSystem.Sales.O
                 DevExpress.XtraEditors.LabelControl lab_Amt = this.Lab_Amt4;
                 // Example: cash fees of 30 and non-cash fees of 20 show a combined total of 50,
                 // with 30 cash and 20 in the other label.
-                object[] objArray1 = new object[] { "【登記+入闸合计】:  ", Convert.ToDecimal((decimal) (num + num2)), "  【其中現金】:  ", Convert.ToDecimal(num), "  【八達通】:  ", Convert.ToDecimal(num2) };
+                object[] objArray1 = new object[] { "【登記+入闸合计】:  ", Convert.ToDecimal((decimal) (counterCash + counterOctopus)), "  【其中現金】:  ", Convert.ToDecimal(counterCash), "  【八達通】:  ", Convert.ToDecimal(counterOctopus) };
                 lab_Amt.Text = string.Concat(objArray1);
                 DevExpress.XtraEditors.LabelControl lab_Amt2 = this.Lab_Amt5;
-                objArray1 = new object[] { "【杂费合计】:  ", Convert.ToDecimal((decimal) (num3 + num4)), "   【其中現金】:  ", Convert.ToDecimal(num3), "   【支票】:  ", Convert.ToDecimal(num4) };
+                objArray1 = new object[] { "【杂费合计】:  ", Convert.ToDecimal((decimal) (otherCash + otherCheque)), "   【其中現金】:  ", Convert.ToDecimal(otherCash), "   【支票】:  ", Convert.ToDecimal(otherCheque) };
                 lab_Amt2.Text = string.Concat(objArray1);
-                // The cash total is num + num3, which covers cash from both fee groups.
-                this.Lab_Amt6.Text = "【现金合计】:  " + Convert.ToDecimal((decimal) (num + num3));
+                // The cash total is counterCash + otherCash, which covers cash from both fee groups.
+                this.Lab_Amt6.Text = "【现金合计】:  " + Convert.ToDecimal((decimal) (counterCash + otherCash));
             }
             catch (Exception exception)
             {
@@ -274,23 +274,23 @@ namespace SalesSystem.Sales.O
                 }
                 if (this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, this.gridView1.Columns["RPT_STATUS"]).ToString() != "D")
                 {
-                    string str = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, this.gridView1.Columns["RPT_ID"]).ToString();
-                    string str2 = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, this.gridView1.Columns["RPT_NO"]).ToString();
-                    string str3 = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, this.gridView1.Columns["RPT_WB_NO"]).ToString();
+                    string rptId = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, this.gridView1.Columns["RPT_ID"]).ToString();
+                    string rptNo = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, this.gridView1.Columns["RPT_NO"]).ToString();
+                    string wbNo = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, this.gridView1.Columns["RPT_WB_NO"]).ToString();
                     // If the booking for this waybill is already confirmed (BK_RPT_STATUS='Y'),
                     // deletion is refused.
-                    string strCheck = "select BK_RPT_STATUS,BK_RPT_KRNO from TB_CustBookingInfo where BK_RPT_STATUS='Y'  and BK_WB_NO='" + EscapeSql(str3) + "'";
+                    string strCheck = "select BK_RPT_STATUS,BK_RPT_KRNO from TB_CustBookingInfo where BK_RPT_STATUS='Y'  and BK_WB_NO='" + EscapeSql(wbNo) + "'";
                     this.rs = VarAbstr.GetDataSetbysql(strCheck, "");
                     if (this.rs.Tables[0].Rows.Count <= 0)
                     {
-                        if (MessageBox.Show("确定要刪除ID號【 " + str + "】收據號碼為【 " + str2 + "】的记录？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+                        if (MessageBox.Show("确定要刪除ID號【 " + rptId + "】收據號碼為【 " + rptNo + "】的记录？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                         {
                             // One batch does two things: it marks the registration 'D' and clears
                             // BK_Status on the waybill's inbound ('I') charge rows, so the booking
                             // can be charged again.
-                            string str4 = "update TB_InStockRegist set RPT_STATUS='D',RPT_RMK='Delete Status',Modifier='" + EscapeSql(VarAbstr.g_UserCodeName) + "',ModifyDate=getdate() ";
-                            str4 = ((str4 + "where RPT_ID = '" + EscapeSql(str) + "';") + "update TB_CustOrderCharge set BK_Status=null,Modifier='" + EscapeSql(VarAbstr.g_UserCodeName) + "',ModifyDate=getdate() ") + "where BK_No='" + EscapeSql(str3) + "' and BK_InOut_Type='I'";
-                            VarAbstr.DoSqlString(str4);
+                            string deleteSql = "update TB_InStockRegist set RPT_STATUS='D',RPT_RMK='Delete Status',Modifier='" + EscapeSql(VarAbstr.g_UserCodeName) + "',ModifyDate=getdate() ";
+                            deleteSql = ((deleteSql + "where RPT_ID = '" + EscapeSql(rptId) + "';") + "update TB_CustOrderCharge set BK_Status=null,Modifier='" + EscapeSql(VarAbstr.g_UserCodeName) + "',ModifyDate=getdate() ") + "where BK_No='" + EscapeSql(wbNo) + "' and BK_InOut_Type='I'";
+                            VarAbstr.DoSqlString(deleteSql);
                             // The grid row is updated in memory first so it shows the new status
                             // even before the reload below.
                             this.gridView1.GetDataRow(this.gridView1.FocusedRowHandle)["RPT_STATUS"] = "D";
