@@ -538,9 +538,9 @@ namespace SalesSystem.Sales.Q
                 String txt_RP_PickAll = "";
                 String txt_RP_DeliAll = "";
                 String valRP_Rmk = "";
-                // Saving replaces every 'T' price item of the routes in the grid: this delete runs first
-                // in the same batch as the inserts, so rows for cells that are now blank disappear
-                // instead of lingering from an earlier save.
+                // Saving replaces every 'T' price item of the routes in the grid: this delete runs
+                // first in the same batch as the inserts, so rows for cells that are now blank
+                // disappear instead of lingering from an earlier save.
                 String strsql = "delete from TB_SalesPriceRecItem where RP_NO='" + SafeSql(LabQt_No.Text) + "' and RP_Rec_Type='T' and (1=0";
                 if (Lab_OptSel.Text == "专车" || Lab_OptSel.Text == "整车")
                 {
@@ -654,9 +654,6 @@ namespace SalesSystem.Sales.Q
                                     Str_INSERT = Str_INSERT + "'" + SafeSql(Str_RP_TIME) + "','" + valRP_Rmk + "')";
                                     strSql = strSql + Str_INSERT + ";";
                                 }
-                                // The flag is set back after every non-empty cell so the next
-                                // column is judged on its own name.
-                                IsFullFlag = true;
                             }
                         }
                     }
@@ -766,8 +763,8 @@ namespace SalesSystem.Sales.Q
                             }
                             if (IsFullFlag)
                             {
-                                // When no price cell of this row was processed, the item code and name
-                                // fall back to the base freight item.
+                                // When no price cell of this row was processed, the item code and
+                                // name fall back to the base freight item.
                                 if (Str_RT_CODE == "")
                                 {
                                     Str_RT_CODE = "TIN";
