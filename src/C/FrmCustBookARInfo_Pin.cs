@@ -1082,7 +1082,10 @@ namespace SalesSystem.Sales.C
 					{
 						SQL = "select PC_NO,BK_NO from TB_CustBookingChargeForConfirm where PC_NO='" + SqlText(this.strPC_NO) + "' and BK_NO='" + strWB_NO + "'";
 						rs = VarAbstr.GetDataSetbysql(SQL, "");
-						if (rs.Tables[0].Rows.Count > 0)
+						// Un-signing checks the database lock as signing does, so a lock toggled
+						// off in the grid does not open a locked or settled waybill.
+						if (rs.Tables[0].Rows.Count > 0 && VarAbstr.GetDataSetbyParams("select BK_WB_NO from TB_CustBookingSignStatus where BK_WB_NO=@p0 and (System_LockStatus='Y' or AR_TRUCK_STATUS='Y')",
+							gridView1.GetDataRow(idx)["PC_WB_NO"].ToString().Trim()).Tables[0].Rows.Count == 0)
 						{
 							SQL = "update TB_CustBookingChargeForConfirm set CIN_QTY=" + CIN_QTY + ",C11_QTY=" + C11_QTY + ",C12_QTY=" + C12_QTY + ",";
 							SQL += "C13_QTY=" + C13_QTY + ",C14_QTY=" + C14_QTY + ",H01_QTY=" + H01_QTY + ",H02_QTY=" + H02_QTY + ",H03_QTY=" + H03_QTY + ",";

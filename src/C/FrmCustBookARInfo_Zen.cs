@@ -219,10 +219,12 @@ namespace SalesSystem.Sales.C {
 						}
 					} else {
 						// For a row marked not audited, only an existing record that is currently
-						// 'Y' is changed, back to 'N'. A waybill with no record writes nothing.
+						// 'Y' is changed, back to 'N'. A waybill with no record, or one locked or
+						// settlement-audited in the database, writes nothing.
 						SQL = "select PC_NO,BK_NO from TB_CustBookingChargeForConfirm where PC_NO='" + pcNo + "' and BK_NO='" + wbNo + "'";
 						rs = VarAbstr.GetDataSetbysql(SQL);
-						if (rs.Tables[0].Rows.Count > 0) {
+						if (rs.Tables[0].Rows.Count > 0 && VarAbstr.GetDataSetbyParams("select BK_WB_NO from TB_CustBookingSignStatus where BK_WB_NO=@p0 and (System_LockStatus='Y' or AR_TRUCK_STATUS='Y')",
+							strWB_NO).Tables[0].Rows.Count == 0) {
 							SQL = "update TB_CustBookingChargeForConfirm set T04_QTY=" + T04_QTY + ",";
 							SQL = SQL + "T05_QTY=" + T05_QTY + ",T08_QTY=" + T08_QTY + ",G05_QTY=" + G05_QTY + ",";
 							SQL = SQL + "G06_QTY=" + G06_QTY + ",G10_QTY=" + G10_QTY + ",T06_QTY=" + T06_QTY + ",T07_QTY=" + T07_QTY + ",P02_QTY=" + P02_QTY + ",";

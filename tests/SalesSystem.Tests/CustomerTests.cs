@@ -319,6 +319,7 @@ namespace SalesSystem.Tests
         public void Pin_fills_and_clears_fee_columns_reviews_and_saves_the_unlocked_waybills_of_the_order()
         {
             DispatchOrder("TPC91", "N", "1-NN", "2-NN", "3-YN");
+            Db.Exec("insert into TB_CustBookingChargeForConfirm(PC_NO,BK_NO,AR_SIGN_STATUS) values ('TPC91','TPC913','Y')");
             Ui.Run(() =>
             {
                 FrmCustBookWork orders = Orders("TPC91");
@@ -344,6 +345,9 @@ namespace SalesSystem.Tests
                     FocusCell(form, "GridMain", "gridColumn2", 1);
                     Ui.DoubleClick(Table(form, "GridMain"));
                     Assert.Equal(new object[] { "已审核", "未审核", "已审核" }, Enumerable.Range(0, 3).Select(i => view.GetDataRow(i)["AR_SIGN_STATUS"]));
+                    // The waybill unlocked in the grid alone is un-signed there; its signed row stays.
+                    FocusCell(form, "GridMain", "gridColumn2", 2);
+                    Ui.DoubleClick(Table(form, "GridMain"));
                     Press(form, "btnSave");
                 });
                 Press(orders, "btnPin");
@@ -351,7 +355,8 @@ namespace SalesSystem.Tests
                 Assert.Equal("Y", Ui.Get<GridView>(orders, "gridView2").GetDataRow(0)["AR_SIGN_STATUS"]);
             });
             Assert.Equal(new[] { "记录已被系统锁定，不能删除数据！", "应收费用(境外)【保存】成功！" }, Said());
-            DataRow saved = Confirmed("TPC91").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Y", Confirmed("TPC91").Rows[1]["AR_SIGN_STATUS"]);
+            DataRow saved = Confirmed("TPC91").Rows[0];
             Assert.Equal(new object[] { "TPC911", "O", "Y", "demo-IT", 1m, 0m }, new[] { saved["BK_NO"], saved["Confirm_Type"], saved["AR_SIGN_STATUS"], saved["AR_SIGN_NAME"], saved["H06_QTY"], saved["S01_QTY"] });
         }
 
@@ -394,7 +399,8 @@ namespace SalesSystem.Tests
         [Fact]
         public void Zen_defaults_the_toll_for_high_way_orders_fills_a_column_and_flags_the_order_once_all_are_saved()
         {
-            DispatchOrder("TPC93", "Y", "1-NN", "2-NN");
+            DispatchOrder("TPC93", "Y", "1-NN", "2-NN", "3-YN");
+            Db.Exec("insert into TB_CustBookingChargeForConfirm(PC_NO,BK_NO,Confirm_Type,AR_SIGN_STATUS,T04_QTY,G10_QTY) values ('TPC93','TPC933','I','Y',1,1)");
             Ui.Run(() =>
             {
                 FrmCustBookWork orders = Orders("TPC93");
@@ -404,8 +410,13 @@ namespace SalesSystem.Tests
                     Assert.Equal(1, Convert.ToInt32(view.GetDataRow(1)["T04_QTY"]));
                     FocusCell(form, "GridMain", "colZenG10", 0);
                     Button(form, "btnColumnsEdit");
+                    // The locked waybill, unlocked and un-signed in the grid alone, keeps its signed row.
+                    Action<string> toggle = column => { FocusCell(form, "GridMain", column, 2); Ui.DoubleClick(Table(form, "GridMain")); };
+                    toggle("gridColumn3");
+                    toggle("gridColumn2");
                     Press(form, "btnSave");
                     Button(form, "btnSelAll");
+                    toggle("gridColumn2");
                     Press(form, "btnSave");
                 });
                 Press(orders, "btnZen");
@@ -413,7 +424,7 @@ namespace SalesSystem.Tests
             });
             Assert.Equal(new[] { "所有记录未审核，不能保存数据！", "应收费用(国内)【保存】成功！" }, Said());
             Assert.Equal("Y", FrmCustBookARInfo_Zen.strPC_Bill_Flag);
-            Assert.Equal(new[] { "I|Y|1|1", "I|Y|1|1" }, Confirmed("TPC93").Rows.Cast<DataRow>()
+            Assert.Equal(new[] { "I|Y|1|1", "I|Y|1|1", "I|Y|1|1" }, Confirmed("TPC93").Rows.Cast<DataRow>()
                 .Select(r => r["Confirm_Type"] + "|" + r["AR_SIGN_STATUS"] + "|" + Convert.ToInt32(r["T04_QTY"]) + "|" + Convert.ToInt32(r["G10_QTY"])));
             Assert.Equal("Y", Db.Query("select PC_Bill_Flag from TB_TransTruckInfo where PC_NO = 'TPC93'").Rows[0][0]);
         }
