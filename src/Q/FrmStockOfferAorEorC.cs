@@ -117,7 +117,8 @@ namespace SalesSystem.Sales.Q
                 DataSet dsTemp = VarAbstr.GetDataSetbysql(strCommm, "");
                 if (dsTemp.Tables[0].Rows.Count > 0)
                 {
-                    strSCode = VarAbstr.GetInfoCode(dsTemp.Tables[0].Rows[0]["RT_Code"].ToString(), "-");
+                    // RT_Code holds short code and warehouse code (WHK-HKWH); the list shows the latter.
+                    strSCode = VarAbstr.GetInfoName(dsTemp.Tables[0].Rows[0]["RT_Code"].ToString(), "-");
                     strSName = VarAbstr.GetInfoCode(dsTemp.Tables[0].Rows[0]["RT_NAME"].ToString(), "-");
                     comStock.Text = strSCode + "-" + strSName;
                     comUnit.Text = dsTemp.Tables[0].Rows[0]["RP_Rec_Unit"].ToString();

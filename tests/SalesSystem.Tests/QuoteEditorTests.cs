@@ -359,8 +359,18 @@ namespace SalesSystem.Tests
                 });
                 Ui.Get<BarButtonItem>(form, "btnCopy").PerformClick();
                 listed[2] = Rows(view, "RP_Cust_Code", "RP_OptSel", "RP_Rec_Unit", "RP_Value", "RP_TIME");
+
+                // A second copy for the same customer meets the live quote in the same warehouse.
+                view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(i => view.GetDataRow(i)["RP_NO"].ToString() == "TR6S");
+                Ui.WhenShown<FrmStockOfferAorEorC>(dialog =>
+                {
+                    EnterCustomer(dialog, "TR603");
+                    Ui.Get<BarButtonItem>(dialog, "btnSave").PerformClick();
+                    dialog.Close();
+                });
+                Ui.Get<BarButtonItem>(form, "btnCopy").PerformClick();
             });
-            Assert.Equal(new[] { "新增资料 保存成功！", "修改资料 保存完成！", "复制 保存完成！" }, Ui.Messages.Select(m => m.Trim()));
+            Assert.Equal(new[] { "新增资料 保存成功！", "修改资料 保存完成！", "复制 保存完成！", "此客户已存在相同业务类型的报价,请检查时间段！" }, Ui.Messages.Select(m => m.Trim()));
             Assert.Equal("TR601,整租,香港示例仓-香港示例仓,平方,35,月,未审核;TR602,散租,香港示例仓-香港示例仓,CBM,1.5,天,未审核", listed[0]);
             Assert.Equal("TR601,38;TR602,1.5", listed[1]);
             Assert.Equal("TR601,整租,平方,38,月;TR602,散租,CBM,1.5,天;TR603,散租,CBM,1.5,天", listed[2]);
