@@ -373,9 +373,8 @@ namespace SalesSystem.Sales.O
                         tmpBK_Sql1 = "";
                         // Conversion.Val reads the leading number and gives 0 for empty or
                         // non-numeric text, e.g. "12abc" gives 12. The cast to int drops any
-                        // fraction. This writes the same static field that the waybill stock-in
-                        // hands to FrmStockIn.
-                        intBK_LINENO = (int)Conversion.Val(((ColumnView)gridView6).GetDataRow(i)["BK_LINENO"].ToString().Trim());
+                        // fraction. A local, so the line chosen for the waybill stock-in stays.
+                        int intLineNo = (int)Conversion.Val(((ColumnView)gridView6).GetDataRow(i)["BK_LINENO"].ToString().Trim());
                         string tmpPC_WB_NO = ((ColumnView)gridView6).GetDataRow(i)["PC_WB_NO"].ToString().Trim();
                         string tmpBK_OLD_NO = ((ColumnView)gridView6).GetDataRow(i)["BK_OLD_NO"].ToString().Trim();
                         int tmpBK_OLD_LINE = (int)Conversion.Val(((ColumnView)gridView6).GetDataRow(i)["BK_OLD_LINE"].ToString().Trim());
@@ -394,14 +393,14 @@ namespace SalesSystem.Sales.O
                             else
                             {
                                 tmpWB_NO = tmpPC_WB_NO;
-                                tmpBK_LINENO = intBK_LINENO;
+                                tmpBK_LINENO = intLineNo;
                             }
                             tmpBK_Sql1 = "select BK_WB_NO,BK_PLT,BK_CTN,BK_PCS,BK_VOL,BK_VOL_WT,BK_WT,BK_QTY,BK_RPT_VOL,BK_RPT_WT from TB_StockInOut ";
                             // The inbound row is looked up by the line's own waybill and line
                             // number. The totals below are keyed by tmpWB_NO/tmpBK_LINENO, which
                             // switch to the original waybill and line when BK_OLD_NO is set.
                             tmpBK_Sql1 = tmpBK_Sql1 + "where BK_WB_NO='" + SqlQuote(tmpPC_WB_NO) + "' and isnull(BK_STOCK_CODE,'')='" + SqlQuote(t_Stock_Code) + "' ";
-                            tmpBK_Sql1 = tmpBK_Sql1 + "and BK_LINENO=" + intBK_LINENO + " and BK_InOut_Type='I'";
+                            tmpBK_Sql1 = tmpBK_Sql1 + "and BK_LINENO=" + intLineNo + " and BK_InOut_Type='I'";
                             DataSet rsTMP1 = VarAbstr.GetDataSetbysql(tmpBK_Sql1, "");
                             if (rsTMP1 != null && rsTMP1.Tables[0].Rows.Count > 0)
                             {

@@ -211,6 +211,8 @@ namespace SalesSystem.Tests
         {
             Booking("ZT14WB05", "", 1, 4);
             Db.Exec("insert into TB_CustBookingDetail(BK_WB_NO,BK_LINENO,BK_ITM_NAME,BK_ITM_PLT,BK_ITM_CTN,BK_ITM_QTY) values ('ZT14WB05',2,'电子元件',1,3,3)");
+            Booking("ZT14WB06", "", 1, 1);
+            Truck("ZT14PC06", "ZT14WB06", "Y", "N");
             Ui.Run(() =>
             {
                 FrmStockInMenu menu = Ui.OpenFromMenu<FrmStockInMenu>("仓库管理", "入仓管理");
@@ -221,6 +223,13 @@ namespace SalesSystem.Tests
                 Assert.Equal(new object[] { "", "" }, new[] { lines.GetDataRow(0)["BK_RPT_STATUS"], lines.GetDataRow(1)["BK_RPT_STATUS"] });
 
                 lines.FocusedRowHandle = 1;
+                // A truck's stock-in cancelled on the other tab leaves the line chosen here.
+                XtraTabControl tabs = Ui.Get<XtraTabControl>(menu, "xtraTabControl1");
+                tabs.SelectedTabPageIndex = 1;
+                Ui.Get<TextEdit>(menu, "txtPC_NO").Text = "ZT14PC06";
+                Click(menu, "btnSearch");
+                Click(menu, "btnEditDate");
+                tabs.SelectedTabPageIndex = 0;
                 StockInByWaybill(menu);
                 Assert.Equal(new object[] { "已确认", "已确认" }, new[] { lines.GetDataRow(0)["BK_RPT_STATUS"], lines.GetDataRow(1)["BK_RPT_STATUS"] });
             });
