@@ -431,8 +431,8 @@ namespace SalesSystem.Sales.O
                 {
                     CarSQL = CarSQL + " and PC_EndName like '%" + SqlText(com_ECity.Text.Trim()) + "%'";
                 }
-                // 是 matches Y, 否 matches N or an empty flag, and any other non-empty text matches
-                // P. A NULL flag is shown as 否 in the list but is not matched by the 否 branch.
+                // 是 matches Y, 否 matches N or an empty or NULL flag (shown as 否 in the list), and
+                // any other non-empty text matches P.
                 if (comIn.Text.Trim() != "")
                 {
                     if (comIn.Text.Trim() == "是")
@@ -441,7 +441,7 @@ namespace SalesSystem.Sales.O
                     }
                     else if (comIn.Text.Trim() == "否")
                     {
-                        CarSQL += " and (PC_InStock_Flag = 'N' or PC_InStock_Flag = '')";
+                        CarSQL += " and (PC_InStock_Flag = 'N' or isnull(PC_InStock_Flag,'') = '')";
                     }
                     else 
                     {

@@ -225,15 +225,15 @@ namespace SalesSystem.Sales.O
                 //是否出仓
                 if (comOut.Text.Trim() != "")
                 {
-                    // 否 matches 'N' or '' but not a null flag. Any text other than 是 or 否 is
-                    // treated as 部分.
+                    // 否 matches 'N', '' or a null flag. Any text other than 是 or 否 is treated as
+                    // 部分.
                     if (comOut.Text.Trim() == "是")
                     {
                         CarSQL += " and PC_OutStock_Flag = 'Y'";
                     }
                     else if (comOut.Text.Trim() == "否")
                     {
-                        CarSQL += " and (PC_OutStock_Flag = 'N' or PC_OutStock_Flag = '')";
+                        CarSQL += " and (PC_OutStock_Flag = 'N' or isnull(PC_OutStock_Flag,'') = '')";
                     }
                     else
                     {
