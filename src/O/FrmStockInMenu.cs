@@ -572,13 +572,14 @@ namespace SalesSystem.Sales.O
                 GridTruckInfo.DataSource = newlist.Tables[0].DefaultView;
                 GridTruckDet.DataSource = null;
 
-                // On a page change the detail grid is cleared but not reloaded. Only the selected
-                // truck's number, warehouse and flags are stored.
+                // On a page change the selected truck's number, warehouse and flags are stored and
+                // its detail grid is loaded again.
                 strCurrPC_NO = gridView5.GetDataRow(gridView5.GetSelectedRows()[0])["PC_NO"].ToString();
                 strINStock = gridView5.GetDataRow(gridView5.GetSelectedRows()[0])["PC_IN_STOCK"].ToString();
                 strInStock_Flag = gridView5.GetDataRow(gridView5.GetSelectedRows()[0])["PC_InStock_Flag"].ToString();
 
                 strOutStock_Flag = gridView5.GetDataRow(gridView5.GetSelectedRows()[0])["PC_OutStock_Flag"].ToString();
+                Load_GridTruckDet_Data();
                 this.Cursor = Cursors.Arrow;
             }
             catch (Exception ex)

@@ -357,10 +357,11 @@ namespace SalesSystem.Sales.O
                 //置空派车单明细
                 GridTruckDet.DataSource = null;
 
-                // Reads the selection as it was before the new page was bound.
+                // Reads the order selected on the new page and loads its lines.
                 strCurrPC_NO = gridView5.GetDataRow(gridView5.GetSelectedRows()[0])["PC_NO"].ToString();
                 strOutStock = gridView5.GetDataRow(gridView5.GetSelectedRows()[0])["PC_OUT_STOCK"].ToString();
                 strOutStock_Flag = gridView5.GetDataRow(gridView5.GetSelectedRows()[0])["PC_OutStock_Flag"].ToString();
+                Load_GridTruckDet_Data();
 
             }
             catch (Exception ex)

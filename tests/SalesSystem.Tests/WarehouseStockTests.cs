@@ -166,6 +166,35 @@ namespace SalesSystem.Tests
         }
 
         [Fact]
+        public void Not_stocked_filters_list_trucks_without_a_flag_and_the_truck_pagers_load_the_new_pages_lines()
+        {
+            Truck("ZT14PG1", "ZT14WB71", "N", "N");
+            Truck("ZT14PG2", "ZT14WB72", "N", "N");
+            Db.Exec("update TB_TransTruckInfo set PC_InStock_Flag=null,PC_OutStock_Flag=null where PC_NO='ZT14PG1'");
+            Ui.Run(() =>
+            {
+                // One truck a page: both are listed, and the next page shows its own truck's line.
+                Action<Form, string, string> searchAndPage = (form, flag, linesView) =>
+                {
+                    Ui.Get<TextEdit>(form, "txtPC_NO").Text = "ZT14PG";
+                    Ui.Get<ComboBoxEdit>(form, flag).Text = "否";
+                    PageControls pager = Ui.Get<PageControls>(form, "pageControls3");
+                    pager.RowsInPage = 1;
+                    Click(form, "btnSearch");
+                    Assert.Equal(2, pager.RowsTotal);
+                    ((Button)pager.Controls.Find("btnNext", true).Single()).PerformClick();
+                    string truck = Ui.Get<GridView>(form, "gridView5").GetDataRow(0)["PC_NO"].ToString();
+                    GridView lines = Ui.Get<GridView>(form, linesView);
+                    Assert.Equal(new[] { "ZT14WB7" + truck.Substring(6) }, Enumerable.Range(0, lines.DataRowCount).Select(i => lines.GetDataRow(i)[0]));
+                };
+                FrmStockInMenu menu = Ui.OpenFromMenu<FrmStockInMenu>("仓库管理", "入仓管理");
+                Ui.Get<XtraTabControl>(menu, "xtraTabControl1").SelectedTabPageIndex = 1;
+                searchAndPage(menu, "comIn", "gridView6");
+                searchAndPage(Ui.OpenFromMenu<FrmStockOutMenu>("仓库管理", "出仓管理"), "comOut", "gridView2");
+            });
+        }
+
+        [Fact]
         public void Waybill_line_is_stocked_in_cancelled_stocked_in_again_and_stocked_out_from_the_balance_list()
         {
             Booking("ZT14WB02", "", 1, 4, "ZT14WB02-001");
