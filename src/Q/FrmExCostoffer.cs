@@ -634,8 +634,8 @@ namespace SalesSystem.Sales.Q
 				}
 				if (this.DelRow != "")
 				{
-					this.DelRow = this.DelRow.Substring(0, this.DelRow.Length - 1);
-					text = "delete from TB_SalesPriceRecItemAdd where RP_RowID in (" + this.DelRow + ")";
+					string delRowIds = this.DelRow.Substring(0, this.DelRow.Length - 1);
+					text = "delete from TB_SalesPriceRecItemAdd where RP_RowID in (" + delRowIds + ")";
 					text2 = text2 + text + ";";
 				}
 				// If the batch is empty, the call still runs with an empty string.
