@@ -639,9 +639,9 @@ namespace SalesSystem.Sales.S
                         curStatus2 = cStatus2;
                     }
                     // mergeRowCount20 counts consecutive rows sharing the dispatch date. The plate
-                    // and dispatch note columns are only looked at while that count is above zero.
-                    // Each of them keeps its own run, which needs both the date and its own value
-                    // to repeat.
+                    // and dispatch note columns are only compared while that count is above zero;
+                    // a new date starts their runs afresh at this row. Each of them keeps its own
+                    // run, which needs both the date and its own value to repeat.
                     if (mergeRowCount13 > 0)
                     {
                         string cStatus3 = mySaveSheet.Cells.Rows[ii + 1][mergeRowCount13].StringValue.Trim();
@@ -652,6 +652,11 @@ namespace SalesSystem.Sales.S
                         else
                         {
                             mergeRowCount20 = 0;
+                            mergeRowCount22 = mergeRowCount23 = mergeRowCount24 = mergeRowCount25 = 0;
+                            curStatus4 = mySaveSheet.Cells.Rows[ii + 1][mergeRowCount14].StringValue.Trim();
+                            curStatus5 = mySaveSheet.Cells.Rows[ii + 1][mergeRowCount15].StringValue.Trim();
+                            curStatus6 = mySaveSheet.Cells.Rows[ii + 1][mergeRowCount16].StringValue.Trim();
+                            curStatus7 = mySaveSheet.Cells.Rows[ii + 1][mergeRowCount17].StringValue.Trim();
                         }
                         if (mergeRowCount20 > 0)
                         {
