@@ -22,8 +22,8 @@ namespace SalesSystem
         public static bool runPzy = false;
         //01.连接数据库
         private static SqlConnection conn = null;
-        // 创建连接数据库的语句
-        public static string constr = "Data Source=192.168.0.54;Initial Catalog=SOPDatabase;Persist Security Info=False;User ID=sa;Password=<db-password>;Connection Timeout=30;";
+        // 创建连接数据库的语句：配置文件的 SOPDatabase 连接串
+        public static string constr = System.Configuration.ConfigurationManager.ConnectionStrings["SOPDatabase"]?.ConnectionString;
         //02.获取连接
         public static SqlConnection GetConnection()
         {
@@ -71,7 +71,7 @@ namespace SalesSystem
             get { return _webServicePassword; }
             set { _webServicePassword = value; }
         }
-        private static string _webServicePassword = @"<web-service-password>";
+        private static string _webServicePassword = System.Configuration.ConfigurationManager.AppSettings["WebServicePassword"];
         //【02】、从视图里面去数据
         public static DataTable GetDataTableBySqlString(string strSQL)
         {
